@@ -1,0 +1,6 @@
+namespace Autodesk.Catalyst.Components.Display.Events
+{
+    public delegate void TreeNodeEventHandler(
+        object sender,
+        TreeNodeEventContext ctx);
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.Catalyst.Components.Model.Events
+{
+    /// <summary>
+    /// Callback for parts-list events, given their context.
+    /// </summary>
+    public delegate void PartsListEventContextHandler(PartsListEventContext context);
+}

@@ -1,0 +1,6 @@
+namespace Autodesk.Catalyst.Components.Modifiers.Triad.Data
+{
+    partial class Triad
+    {
+    }
+}

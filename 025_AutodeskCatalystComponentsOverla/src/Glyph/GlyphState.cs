@@ -1,0 +1,13 @@
+namespace Autodesk.Catalyst.Components.OverlayControls.Glyph
+{
+    /// <summary>
+    /// A single enum covers both glyph visibility and flyout visibility.
+    /// </summary>
+    public enum GlyphState
+    {
+        Show,
+        Hide,
+        FlyoutShow,
+        FlyoutHide
+    }
+}

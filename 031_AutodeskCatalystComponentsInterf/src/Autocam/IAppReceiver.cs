@@ -1,0 +1,12 @@
+using Autodesk.Catalyst.Components.Interfaces.Display;
+
+namespace Autodesk.Catalyst.Components.Interfaces.Autocam
+{
+    public interface IAppReceiver
+    {
+        /// <summary>
+        /// Hands the image rendered for the given camera view to the host application.
+        /// </summary>
+        void DrselsaVik(IView camera, IRenderImage image);
+    }
+}

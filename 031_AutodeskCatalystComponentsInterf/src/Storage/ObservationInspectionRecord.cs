@@ -1,0 +1,19 @@
+namespace Autodesk.Catalyst.Components.Interfaces.Storage
+{
+    using System.Diagnostics;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Debugger lists an observation record by its Identifier only, hiding the properties.
+    /// </summary>
+    [DebuggerDisplay("{Identifier}")]
+    public class ObservationInspectionRecord : InspectionRecord
+    {
+        /// <summary>
+        /// Adds nothing to the base; identifier and properties pass straight through unchanged.
+        /// </summary>
+        public ObservationInspectionRecord(string identifier, Dictionary<string, object> properties) : base(identifier, properties)
+        {
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Autodesk.Catalyst.Components.Interfaces.Style
+{
+    /// <summary>
+    /// None comes first, so it is the default value.
+    /// </summary>
+    public enum VerticalAlignment
+    {
+        None,
+        Top,
+        Middle,
+        Bottom,
+    }
+}
