@@ -1,0 +1,32 @@
+// Stand-in for the framework's object model (application, document, window, selection, styles),
+// the host side that the parts run in.
+using Autodesk.Catalyst.Components.Core.Utility;
+
+namespace Autodesk.Catalyst.Components.Framework.Objects
+{
+    public class Application { }
+    public class Document { }
+    public class Window { }
+    public class SelectionContext { }
+
+    public class Selection
+    {
+        public Selection(SelectionContext selectionContext, PathedObject pathedObject)
+        {
+            SelectionContext = selectionContext;
+            PathedObject = pathedObject;
+        }
+
+        public SelectionContext SelectionContext { get; }
+        public PathedObject PathedObject { get; }
+    }
+
+    public class RenderingStyle { }
+    public interface ISupportOverride { }
+}
+namespace Autodesk.Catalyst.Components.Framework.Environments { internal class Placeholder { } }
+namespace Autodesk.Catalyst.Components.Framework.Managers { internal class Placeholder { } }
+namespace Autodesk.Catalyst.Components.Framework.Style { internal class Placeholder { } }
+namespace Autodesk.Catalyst.Components.Framework.Utilities { internal class Placeholder { } }
+namespace Autodesk.Catalyst.Components.RemotingSupport { internal class Placeholder { } }
+namespace Autodesk.Catalyst.Components.RemotingSupport.Objects { internal class Placeholder { } }
