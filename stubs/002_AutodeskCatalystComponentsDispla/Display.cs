@@ -2,34 +2,34 @@
 // that its files name but that are not in this source.
 namespace Autodesk.Catalyst.Components.Display.Attributes
 {
-    public class Attribute { }
-    public class LineAppearanceAttribute : Attribute { }
-    public class DepthRangeAttribute : Attribute { }
-    public class DepthPriorityAttribute : Attribute { }
-    public class ViewPlacementAttribute : Attribute { }
-    public class ColorBlendAttribute : Attribute { }
-    public class ClipabilityAttribute : Attribute { }
-    public class ClippingPlaneAttribute : Attribute { }
-    public class ClippingRectangleAttribute : Attribute { }
-    public class OpacityAttribute : Attribute { }
-    public class QualificationAttribute : Attribute { }
-    public class AntiAliasingAttribute : Attribute { }
-    public class OcclusionGroupAttribute : Attribute { }
+    public partial class Attribute { }
+    public partial class LineAppearanceAttribute : Attribute { }
+    public partial class DepthRangeAttribute : Attribute { }
+    public partial class DepthPriorityAttribute : Attribute { }
+    public partial class ViewPlacementAttribute : Attribute { }
+    public partial class ColorBlendAttribute : Attribute { }
+    public partial class ClipabilityAttribute : Attribute { }
+    public partial class ClippingPlaneAttribute : Attribute { }
+    public partial class ClippingRectangleAttribute : Attribute { }
+    public partial class OpacityAttribute : Attribute { }
+    public partial class QualificationAttribute : Attribute { }
+    public partial class AntiAliasingAttribute : Attribute { }
+    public partial class OcclusionGroupAttribute : Attribute { }
 }
 namespace Autodesk.Catalyst.Components.Display.Renderer
 {
-    public class Renderer { }
-    public class RenderImage { }
-    public class DisplayList { }
+    public partial class Renderer { }
+    public partial class RenderImage { }
+    public partial class DisplayList { }
 }
 namespace Autodesk.Catalyst.Components.Display.Scene
 {
-    public class Scene { }
+    public partial class Scene { }
 }
 namespace Autodesk.Catalyst.Components.Display.Events
 {
-    public class PickEventContext { }
-    public class SceneEventContext { }
-    public class TreeNodeEventContext { }
-    public class ViewEventContext { }
+    public partial class PickEventContext { }
+    public partial class SceneEventContext { }
+    public partial class TreeNodeEventContext { }
+    public partial class ViewEventContext { }
 }

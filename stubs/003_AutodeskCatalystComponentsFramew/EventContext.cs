@@ -5,7 +5,7 @@ using Autodesk.Catalyst.Components.Interfaces.Framework.Events;
 
 namespace Autodesk.Catalyst.Components.Framework.Events
 {
-    public class EventContext
+    public partial class EventContext
     {
         public EventContext() { }
 

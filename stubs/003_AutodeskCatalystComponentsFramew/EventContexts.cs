@@ -2,66 +2,66 @@
 // this source. Each carries what the base EventContext carries.
 namespace Autodesk.Catalyst.Components.Framework.Events
 {
-    public class ActionEventContext : EventContext { }
-    public class ApplicationEventClipboardQueryContext : EventContext { }
-    public class ApplicationEventDeleteQueryContext : EventContext { }
-    public class ApplicationEventProcessCommandLineContext : EventContext { }
-    public class ApplicationEventSettingsContext : EventContext { }
-    public class AutomationBrowserEventContext : EventContext { }
-    public class DocumentCreatedEventContext : EventContext { }
-    public class DocumentEventContext : EventContext { }
-    public class DocumentEventQueryCloseContext : EventContext { }
-    public class DocumentNewEventContext : EventContext { }
-    public class DocumentOpenEventContext : EventContext { }
-    public class DocumentSaveOnCloseEventContext : EventContext { }
-    public class DocumentTranslationContext : EventContext { }
-    public class DocumentUpdateEventContext : EventContext { }
-    public class DragAndDropEventContext : EventContext { }
-    public class DragAndDropInteractorEventContext : EventContext { }
-    public class DragEventContext : EventContext { }
-    public class DragEventEndContext : EventContext { }
-    public class DragEventQueryContext : EventContext { }
-    public class HeadsUpDisplayEventContext : EventContext { }
-    public class InPlaceEditChangeStyleEventContext : EventContext { }
-    public class InPlaceEditClosedEventContext : EventContext { }
-    public class InPlaceEditEventContexts : EventContext { }
-    public class InPlaceEditHideEventContext : EventContext { }
-    public class InPlaceEditOpenedEventContext : EventContext { }
-    public class InPlaceEditShowEventContext : EventContext { }
-    public class InPlaceEditSizeChangedEventContext : EventContext { }
-    public class InPlaceEditTextChangedEventContext : EventContext { }
-    public class InplaceEditChangeTextEventContext : EventContext { }
-    public class KeyboardEventContext : EventContext { }
-    public class KeyboardPressEventContext : EventContext { }
-    public class ManipulatorEventContext : EventContext { }
-    public class ModifierEventDragContext : EventContext { }
-    public class ModifierEventQueryComponentForObjectContext : EventContext { }
-    public class MouseEventContext : EventContext { }
-    public class PublishAreaEventContext : EventContext { }
-    public class SavedSelectionSetEventContext : EventContext { }
-    public class ScopeEditEventContext : EventContext { }
-    public class SelectAreaEventContext : EventContext { }
-    public class SelectAreaEventQueryContext : EventContext { }
-    public class SelectionChangedEventQueryContext : EventContext { }
-    public class SelectionEventContext : EventContext { }
-    public class SelectionEventQueryAdornerContext : EventContext { }
-    public class SelectionEventQueryContext : EventContext { }
-    public class SelectionEventQueryMultiselectContext : EventContext { }
-    public class SelectionEventQueryRibbonCategoriesContext : EventContext { }
-    public class SelectionModeEventContext : EventContext { }
-    public class SequenceEventContext : EventContext { }
-    public class SnapshotEventContext : EventContext { }
-    public class StoryboardEventContext : EventContext { }
-    public class ToolTipEventQueryContentsContext : EventContext { }
-    public class UnSelectEventQueryContext : EventContext { }
-    public class WindowEventContext : EventContext { }
+    public partial class ActionEventContext : EventContext { }
+    public partial class ApplicationEventClipboardQueryContext : EventContext { }
+    public partial class ApplicationEventDeleteQueryContext : EventContext { }
+    public partial class ApplicationEventProcessCommandLineContext : EventContext { }
+    public partial class ApplicationEventSettingsContext : EventContext { }
+    public partial class AutomationBrowserEventContext : EventContext { }
+    public partial class DocumentCreatedEventContext : EventContext { }
+    public partial class DocumentEventContext : EventContext { }
+    public partial class DocumentEventQueryCloseContext : EventContext { }
+    public partial class DocumentNewEventContext : EventContext { }
+    public partial class DocumentOpenEventContext : EventContext { }
+    public partial class DocumentSaveOnCloseEventContext : EventContext { }
+    public partial class DocumentTranslationContext : EventContext { }
+    public partial class DocumentUpdateEventContext : EventContext { }
+    public partial class DragAndDropEventContext : EventContext { }
+    public partial class DragAndDropInteractorEventContext : EventContext { }
+    public partial class DragEventContext : EventContext { }
+    public partial class DragEventEndContext : EventContext { }
+    public partial class DragEventQueryContext : EventContext { }
+    public partial class HeadsUpDisplayEventContext : EventContext { }
+    public partial class InPlaceEditChangeStyleEventContext : EventContext { }
+    public partial class InPlaceEditClosedEventContext : EventContext { }
+    public partial class InPlaceEditEventContexts : EventContext { }
+    public partial class InPlaceEditHideEventContext : EventContext { }
+    public partial class InPlaceEditOpenedEventContext : EventContext { }
+    public partial class InPlaceEditShowEventContext : EventContext { }
+    public partial class InPlaceEditSizeChangedEventContext : EventContext { }
+    public partial class InPlaceEditTextChangedEventContext : EventContext { }
+    public partial class InplaceEditChangeTextEventContext : EventContext { }
+    public partial class KeyboardEventContext : EventContext { }
+    public partial class KeyboardPressEventContext : EventContext { }
+    public partial class ManipulatorEventContext : EventContext { }
+    public partial class ModifierEventDragContext : EventContext { }
+    public partial class ModifierEventQueryComponentForObjectContext : EventContext { }
+    public partial class MouseEventContext : EventContext { }
+    public partial class PublishAreaEventContext : EventContext { }
+    public partial class SavedSelectionSetEventContext : EventContext { }
+    public partial class ScopeEditEventContext : EventContext { }
+    public partial class SelectAreaEventContext : EventContext { }
+    public partial class SelectAreaEventQueryContext : EventContext { }
+    public partial class SelectionChangedEventQueryContext : EventContext { }
+    public partial class SelectionEventContext : EventContext { }
+    public partial class SelectionEventQueryAdornerContext : EventContext { }
+    public partial class SelectionEventQueryContext : EventContext { }
+    public partial class SelectionEventQueryMultiselectContext : EventContext { }
+    public partial class SelectionEventQueryRibbonCategoriesContext : EventContext { }
+    public partial class SelectionModeEventContext : EventContext { }
+    public partial class SequenceEventContext : EventContext { }
+    public partial class SnapshotEventContext : EventContext { }
+    public partial class StoryboardEventContext : EventContext { }
+    public partial class ToolTipEventQueryContentsContext : EventContext { }
+    public partial class UnSelectEventQueryContext : EventContext { }
+    public partial class WindowEventContext : EventContext { }
 }
 namespace Autodesk.Catalyst.Components.Framework.Contexts
 {
     using Autodesk.Catalyst.Components.Framework.Events;
 
-    public class ContextMenuEventContext : EventContext { }
-    public class ContextMenuEventQueryContentsContext : EventContext { }
-    public class ContextMenuEventQuerySourceContext : EventContext { }
-    public class ContextMenuEventShowContext : EventContext { }
+    public partial class ContextMenuEventContext : EventContext { }
+    public partial class ContextMenuEventQueryContentsContext : EventContext { }
+    public partial class ContextMenuEventQuerySourceContext : EventContext { }
+    public partial class ContextMenuEventShowContext : EventContext { }
 }

@@ -4,12 +4,12 @@ using Autodesk.Catalyst.Components.Core.Utility;
 
 namespace Autodesk.Catalyst.Components.Framework.Objects
 {
-    public class Application { }
-    public class Document { }
-    public class Window { }
-    public class SelectionContext { }
+    public partial class Application { }
+    public partial class Document { }
+    public partial class Window { }
+    public partial class SelectionContext { }
 
-    public class Selection
+    public partial class Selection
     {
         public Selection(SelectionContext selectionContext, PathedObject pathedObject)
         {
@@ -21,8 +21,8 @@ namespace Autodesk.Catalyst.Components.Framework.Objects
         public PathedObject PathedObject { get; }
     }
 
-    public class RenderingStyle { }
-    public interface ISupportOverride { }
+    public partial class RenderingStyle { }
+    public partial interface ISupportOverride { }
 }
 namespace Autodesk.Catalyst.Components.Framework.Environments { internal class Placeholder { } }
 namespace Autodesk.Catalyst.Components.Framework.Managers { internal class Placeholder { } }

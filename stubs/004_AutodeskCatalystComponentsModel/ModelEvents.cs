@@ -4,16 +4,16 @@ using Autodesk.Catalyst.Components.Framework.Events;
 
 namespace Autodesk.Catalyst.Components.Model.Events
 {
-    public class CameraEventContext : EventContext { }
-    public class ComponentDefinitionEventsContext : EventContext { }
-    public class ComponentInstanceEventContext : EventContext { }
-    public class ImagesEventContext : EventContext { }
-    public class ModelWindowEventContext : EventContext { }
-    public class PartsListEventContext : EventContext { }
-    public class PartsListItemEventContext : EventContext { }
-    public class PathedComponentInstanceEventContext : EventContext { }
-    public class TableMasterEventsContext : EventContext { }
-    public class TableViewEventsContext : EventContext { }
+    public partial class CameraEventContext : EventContext { }
+    public partial class ComponentDefinitionEventsContext : EventContext { }
+    public partial class ComponentInstanceEventContext : EventContext { }
+    public partial class ImagesEventContext : EventContext { }
+    public partial class ModelWindowEventContext : EventContext { }
+    public partial class PartsListEventContext : EventContext { }
+    public partial class PartsListItemEventContext : EventContext { }
+    public partial class PathedComponentInstanceEventContext : EventContext { }
+    public partial class TableMasterEventsContext : EventContext { }
+    public partial class TableViewEventsContext : EventContext { }
 }
 namespace Autodesk.Catalyst.Components.Model.Traits { internal class Placeholder { } }
 namespace Autodesk.Catalyst.Components.Management { internal class Placeholder { } }

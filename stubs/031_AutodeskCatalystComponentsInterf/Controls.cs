@@ -2,33 +2,33 @@
 // not in this source.
 namespace Autodesk.Catalyst.Components.Interfaces.Controls.Objects
 {
-    public interface IRibbonControl { }
-    public interface IRibbonControlComboBox : IRibbonControl { }
-    public interface IRibbonControlComboBoxItem { }
-    public interface IRibbonControlGallery : IRibbonControl { }
-    public interface IRibbonControlGalleryItem { }
-    public interface IRibbonControlLabel : IRibbonControl { }
-    public interface IRibbonControlListButton : IRibbonControl { }
-    public interface IRibbonControlMenuItem : IRibbonControl { }
-    public interface IRibbonControlRadioButtonGroup : IRibbonControl { }
-    public interface IRibbonControlSlider : IRibbonControl { }
-    public interface IRibbonControlSpinner : IRibbonControl { }
-    public interface IRibbonControlTextBox : IRibbonControl { }
-    public interface IRibbonPage { }
-    public interface IRibbonPageCategory { }
-    public interface IApplicationMenu { }
-    public interface IToolTip { }
-    public interface IToolboxPanel { }
-    public interface IToolboxPanes { }
+    public partial interface IRibbonControl { }
+    public partial interface IRibbonControlComboBox : IRibbonControl { }
+    public partial interface IRibbonControlComboBoxItem { }
+    public partial interface IRibbonControlGallery : IRibbonControl { }
+    public partial interface IRibbonControlGalleryItem { }
+    public partial interface IRibbonControlLabel : IRibbonControl { }
+    public partial interface IRibbonControlListButton : IRibbonControl { }
+    public partial interface IRibbonControlMenuItem : IRibbonControl { }
+    public partial interface IRibbonControlRadioButtonGroup : IRibbonControl { }
+    public partial interface IRibbonControlSlider : IRibbonControl { }
+    public partial interface IRibbonControlSpinner : IRibbonControl { }
+    public partial interface IRibbonControlTextBox : IRibbonControl { }
+    public partial interface IRibbonPage { }
+    public partial interface IRibbonPageCategory { }
+    public partial interface IApplicationMenu { }
+    public partial interface IToolTip { }
+    public partial interface IToolboxPanel { }
+    public partial interface IToolboxPanes { }
 }
 namespace Autodesk.Catalyst.Components.Interfaces.Controls.Support
 {
-    public interface ISupportForRibbonPage { }
+    public partial interface ISupportForRibbonPage { }
 }
 namespace Autodesk.Catalyst.Components.Interfaces.Controls.Handlers
 {
-    public interface IRibbonControlHandler { }
-    public class AbortInformation { }
-    public class ProgressAndAbortSettings { }
-    public class ProgressReport { }
+    public partial interface IRibbonControlHandler { }
+    public partial class AbortInformation { }
+    public partial class ProgressAndAbortSettings { }
+    public partial class ProgressReport { }
 }

@@ -4,95 +4,95 @@ using System;
 
 namespace Autodesk.Catalyst.Components.Interfaces.Framework
 {
-    public interface IPlugIns { }
-    public interface IRecipe { }
-    public class CustomTranslationArguments { }
-    public class TranslatorOptions { }
-    public class TranslatorOpenOptions : TranslatorOptions { }
-    public class TranslatorSaveOptions : TranslatorOptions { }
-    public class TranslatorImportOptions : TranslatorOptions { }
-    public class TranslatorExportOptions : TranslatorOptions { }
-    public class TranslatorUpdateOptions : TranslatorOptions { }
-    public class TranslatorOpenResults { }
-    public class TranslatorSaveResults { }
-    public class TranslatorImportResults { }
-    public class TranslatorExportResults { }
-    public class TranslatorUpdateResults { }
+    public partial interface IPlugIns { }
+    public partial interface IRecipe { }
+    public partial class CustomTranslationArguments { }
+    public partial class TranslatorOptions { }
+    public partial class TranslatorOpenOptions : TranslatorOptions { }
+    public partial class TranslatorSaveOptions : TranslatorOptions { }
+    public partial class TranslatorImportOptions : TranslatorOptions { }
+    public partial class TranslatorExportOptions : TranslatorOptions { }
+    public partial class TranslatorUpdateOptions : TranslatorOptions { }
+    public partial class TranslatorOpenResults { }
+    public partial class TranslatorSaveResults { }
+    public partial class TranslatorImportResults { }
+    public partial class TranslatorExportResults { }
+    public partial class TranslatorUpdateResults { }
 }
 namespace Autodesk.Catalyst.Components.Interfaces.Framework.Services
 {
-    public class Service { }
+    public partial class Service { }
 }
 namespace Autodesk.Catalyst.Components.Interfaces.Framework.Events
 {
-    public class Events { }
+    public partial class Events { }
 }
 namespace Autodesk.Catalyst.Components.Interfaces.Types
 {
-    public class RegisteredType { }
-    public class RegisteredTypeFactories { }
+    public partial class RegisteredType { }
+    public partial class RegisteredTypeFactories { }
 }
 namespace Autodesk.Catalyst.Components.Interfaces.EvaluationNetwork
 {
-    public class EvaluationNetwork { }
+    public partial class EvaluationNetwork { }
 }
 namespace Autodesk.Catalyst.Components.Interfaces.Render { internal class Placeholder { } }
 namespace Autodesk.Catalyst.Components.Interfaces.UI.Menus { internal class Placeholder { } }
 namespace Autodesk.Catalyst.Components.Interfaces.DragDrop
 {
-    public interface IDragDropManager { }
+    public partial interface IDragDropManager { }
 }
 namespace Autodesk.Catalyst.Components.Interfaces.Display
 {
-    public interface IRenderer { }
-    public interface IRenderCache { }
-    public interface IRenderCacheForGeometryDef : IRenderCache { }
-    public interface IRenderCacheForIndexBuffer : IRenderCache { }
-    public interface IRenderCacheForTexture : IRenderCache { }
-    public interface IRenderCacheForVertexBuffer : IRenderCache { }
-    public interface ISprite { }
-    public class DisplayNodeGraphicsFactoryAttachRequest { }
-    public class DisplayNodeGraphicsFactoryCreateRequest { }
-    public class DisplayNodeGraphicsFactoryDeleteRequest { }
-    public class DisplayNodeGraphicsFactoryDetachRequest { }
-    public class DisplayNodeGraphicsFactoryDirtyRequest { }
-    public class DisplayNodeGraphicsFactoryUpdateRequest { }
+    public partial interface IRenderer { }
+    public partial interface IRenderCache { }
+    public partial interface IRenderCacheForGeometryDef : IRenderCache { }
+    public partial interface IRenderCacheForIndexBuffer : IRenderCache { }
+    public partial interface IRenderCacheForTexture : IRenderCache { }
+    public partial interface IRenderCacheForVertexBuffer : IRenderCache { }
+    public partial interface ISprite { }
+    public partial class DisplayNodeGraphicsFactoryAttachRequest { }
+    public partial class DisplayNodeGraphicsFactoryCreateRequest { }
+    public partial class DisplayNodeGraphicsFactoryDeleteRequest { }
+    public partial class DisplayNodeGraphicsFactoryDetachRequest { }
+    public partial class DisplayNodeGraphicsFactoryDirtyRequest { }
+    public partial class DisplayNodeGraphicsFactoryUpdateRequest { }
 }
 namespace Autodesk.Catalyst.Components.Interfaces.Events
 {
-    public class EvaluationNetworkEventContext { }
-    public class SickObjectEventContext { }
-    public class StorageObjectEventContext { }
-    public class TraitSystemEventContext { }
-    public class TraitSystemInterpolatedEventContext { }
+    public partial class EvaluationNetworkEventContext { }
+    public partial class SickObjectEventContext { }
+    public partial class StorageObjectEventContext { }
+    public partial class TraitSystemEventContext { }
+    public partial class TraitSystemInterpolatedEventContext { }
 }
 namespace Autodesk.Catalyst.Components.Interfaces.Core
 {
-    public class VisitorContext { }
+    public partial class VisitorContext { }
 }
 namespace Autodesk.Catalyst.Components.Interfaces.Cloning
 {
-    public class ClonePreparationContext { }
-    public class PasteContainerContext { }
+    public partial class ClonePreparationContext { }
+    public partial class PasteContainerContext { }
 }
 namespace Autodesk.Catalyst.Components.Interfaces.Style
 {
-    public interface IStyle { }
+    public partial interface IStyle { }
 }
 namespace Autodesk.Catalyst.Components.Interfaces.Traits
 {
-    public class TraitChangedContext { }
-    public class TraitDictionary { }
-    public class TraitInterpolationContext { }
-    public class TraitLayer { }
-    public class TraitLayerStack { }
-    public class TraitSystem { }
+    public partial class TraitChangedContext { }
+    public partial class TraitDictionary { }
+    public partial class TraitInterpolationContext { }
+    public partial class TraitLayer { }
+    public partial class TraitLayerStack { }
+    public partial class TraitSystem { }
 }
 namespace Autodesk.Catalyst.Components.Interfaces.Storage
 {
     using System.Collections.Generic;
 
-    public class InspectionRecord
+    public partial class InspectionRecord
     {
         public InspectionRecord(string identifier, Dictionary<string, object> properties)
         {
@@ -104,20 +104,20 @@ namespace Autodesk.Catalyst.Components.Interfaces.Storage
         public Dictionary<string, object> Properties { get; }
     }
 
-    public class StorageObjectHandle<T> { }
-    public class TypedPathedStorageObject<T> { }
-    public class StorageObjectInformation { }
-    public class StorageObjectState { }
-    public class StorageProviderDescriptor { }
-    public class StorageProviderDescriptorFile : StorageProviderDescriptor { }
-    public class StorageProviderDescriptorEmbeddedChildStorage : StorageProviderDescriptor { }
-    public class Migrator { }
-    public class AttributeSets { }
-    public class PropertySets { }
+    public partial class StorageObjectHandle<T> { }
+    public partial class TypedPathedStorageObject<T> { }
+    public partial class StorageObjectInformation { }
+    public partial class StorageObjectState { }
+    public partial class StorageProviderDescriptor { }
+    public partial class StorageProviderDescriptorFile : StorageProviderDescriptor { }
+    public partial class StorageProviderDescriptorEmbeddedChildStorage : StorageProviderDescriptor { }
+    public partial class Migrator { }
+    public partial class AttributeSets { }
+    public partial class PropertySets { }
 }
 namespace Autodesk.Catalyst.Components.Interfaces.Outcomes
 {
-    public class Outcome
+    public partial class Outcome
     {
         public Outcome(string text, object[] arguments, OutcomeSeverity severity)
         {

@@ -1,21 +1,21 @@
 // Stand-in for the core library's math types. The interfaces only name them.
 namespace Autodesk.Catalyst.Components.Core.Math
 {
-    public struct Point2d { }
-    public struct Point2f { }
-    public struct Point3d { }
-    public struct Point3f { }
-    public struct Vector2d { }
-    public struct Vector2f { }
-    public struct Vector3d { }
-    public struct Vector3f { }
-    public struct Matrix2d { }
-    public struct Matrix3d { }
-    public struct Quatd { }
-    public struct Quatf { }
-    public class BoundBlock3d { }
-    public class Entity2d { }
-    public class Entity3d { }
-    public class Curve3d { }
-    public class Surface { }
+    public partial struct Point2d { }
+    public partial struct Point2f { }
+    public partial struct Point3d { }
+    public partial struct Point3f { }
+    public partial struct Vector2d { }
+    public partial struct Vector2f { }
+    public partial struct Vector3d { }
+    public partial struct Vector3f { }
+    public partial struct Matrix2d { }
+    public partial struct Matrix3d { }
+    public partial struct Quatd { }
+    public partial struct Quatf { }
+    public partial class BoundBlock3d { }
+    public partial class Entity2d { }
+    public partial class Entity3d { }
+    public partial class Curve3d { }
+    public partial class Surface { }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the core library's other namespaces. Its types that the parts name live here.
 namespace Autodesk.Catalyst.Components.Core.Services.Codecs
 {
-    public class CodecContext { }
+    public partial class CodecContext { }
 }
 namespace Autodesk.Catalyst.Components.Core.Outcomes { internal class Placeholder { } }
 namespace Autodesk.Catalyst.Components.Core.FilePath { internal class Placeholder { } }

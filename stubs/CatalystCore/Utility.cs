@@ -1,8 +1,8 @@
 // Stand-in for the core library's utility containers and paths. The interfaces only name them.
 namespace Autodesk.Catalyst.Components.Core.Utility
 {
-    public class PathedObject { }
-    public class Set<T> { }
-    public class Tree<T> { }
-    public class TypedPath<T> { }
+    public partial class PathedObject { }
+    public partial class Set<T> { }
+    public partial class Tree<T> { }
+    public partial class TypedPath<T> { }
 }
