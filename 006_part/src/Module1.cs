@@ -42,7 +42,7 @@ internal partial class Module1
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void* _getFiberPtrId();
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern void _amsg_exit(int p0);
@@ -51,154 +51,154 @@ internal partial class Module1
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern void __security_init_cookie();
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern void Sleep(uint p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern void ThrowModuleLoadException(string p0, System.Exception p1);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern void ThrowModuleLoadException(string p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern void ThrowModuleLoadFailure();
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern void ThrowNestedModuleLoadException(System.Exception p0, System.Exception p1);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern void RegisterUnloadHandler(System.EventHandler p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern void _cexit();
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern void terminate();
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe std.locale.facet* ReleaseFacet(std.locale.facet* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe std.al* AssignString(std.al* p0, std.al* p1);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void DestroyString(std.al* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe sbyte* GetStringData(std.al* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void* @new(ulong p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void delete(void* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void FreeNative(void* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern void AcquireFacetLock(int p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern void ReleaseFacetLock(int p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe std.exception* CreateException(std.exception* p0, std.exception* p1);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void DestroyException(std.exception* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern void abort();
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void* _encode_pointer(void* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void* _decode_pointer(void* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void* _encoded_null();
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe int __FrameUnwindFilter(_EXCEPTION_POINTERS* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	public static extern unsafe bool BeginAttachment(autodesk.platform.core.io.IDataReader* p0, autodesk.platform.core.io.IDataAttachment* p1);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	public static extern unsafe bool EndAttachment(autodesk.platform.core.io.IDataReader* p0, autodesk.platform.core.io.IDataAttachment* p1);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void ReleaseDataStream(autodesk.platform.core.io.IDataStream* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void* realloc(void* p0, ulong p1);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void free(void* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void* malloc(ulong p0);
@@ -215,225 +215,225 @@ internal partial class Module1
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe long AtomicCompareExchange(long* p0, long p1, long p2);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void ReleaseLibraryRequest(autodesk.platform.assets.ILibraryRequest* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe std.al* AssignString(std.al* p0, sbyte* p1);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe std.ep* AssignEntry(std.ep* p0, std.ep* p1);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe sbyte* ExceptionMessage(std.exception* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe std.exception* CreateException(std.exception* p0, sbyte** p1);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern int _purecall();
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void DestroyUtf8String(autodesk.platform.core.@string.UTF8String* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe autodesk.platform.core.@string.UTF8String* ConstructUtf8String(autodesk.platform.core.@string.UTF8String* p0, sbyte* p1);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe int CompareWideString(autodesk.platform.core.@string.WideString* p0, autodesk.platform.core.@string.WideString* p1);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	public static extern unsafe bool WideStringEquals(autodesk.platform.core.@string.WideString* p0, autodesk.platform.core.@string.WideString* p1);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe autodesk.platform.core.@string.WideString* ConstructWideString(autodesk.platform.core.@string.WideString* p0, char* p1);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe autodesk.platform.core.@string.WideString* ConcatWideString(autodesk.platform.core.@string.WideString* p0, autodesk.platform.core.@string.WideString* p1, autodesk.platform.core.@string.WideString* p2);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe autodesk.platform.core.@string.WideString* SubstringWideString(autodesk.platform.core.@string.WideString* p0, autodesk.platform.core.@string.WideString* p1, ulong p2, int p3);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe autodesk.platform.core.@string.WideString* AssignWideString(autodesk.platform.core.@string.WideString* p0, autodesk.platform.core.@string.WideString* p1);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe int FindInWideString(autodesk.platform.core.@string.WideString* p0, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U2)] char p1);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	public static extern unsafe bool IsEmptyWideChars(char* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe char* WideStringChars(autodesk.platform.core.@string.WideString* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe autodesk.platform.core.@string.WideString* ConstructWideString(autodesk.platform.core.@string.WideString* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe char* WideStringBuffer(autodesk.platform.core.@string.WideString* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe autodesk.platform.core.@string.WideString* ConstructWideString(autodesk.platform.core.@string.WideString* p0, autodesk.platform.core.@string.WideString* p1);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	public static extern unsafe bool IsWideStringEmpty(autodesk.platform.core.@string.WideString* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void DestroyWideString(autodesk.platform.core.@string.WideString* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe autodesk.platform.core.@string.WideString* ConstructWideString(autodesk.platform.core.@string.WideString* p0, autodesk.platform.core.@string.UTF8String* p1);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe sbyte* Utf8StringChars(autodesk.platform.core.@string.UTF8String* p0);
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe autodesk.platform.assets.IAssetLibraryManager* GetAssetLibraryManager();
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern void _invalid_parameter_noinfo();
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void __CxxUnregisterExceptionObject(void* p0, int p1);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern int __CxxQueryExceptionSize();
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe int __CxxDetectRethrow(void* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe int __CxxRegisterExceptionObject(void* p0, void* p1);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe int __CxxExceptionFilter(void* p0, void* p1, int p2, void* p3);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void _CxxThrowException(void* p0, _s__ThrowInfo* p1);
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe std.exception* CreateException(std.exception* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe char* wcsstr(char* p0, char* p1);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe char* wcsrchr(char* p0, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U2)] char p1);
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void ReleaseNative(void* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void DeleteNative(void* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void ReleaseClone(OGS.Objects.IClone* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe OGS.Objects.IClone* CloneObject(OGS.Objects.IClone* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void DestroyChart(OGS.Devices.Chart* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe OGS.Devices._EFeatureLevel GetFeatureLevel(OGS.Devices.ADeviceCaps* p0);
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe OGS.Objects.BaryVector* CopyBaryVector(OGS.Objects.BaryVector* p0, OGS.Objects.BaryVector* p1);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern void SetNativeFlag([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe fbxsdk_cm_infra.KgeRMatrix* CopyRMatrix(fbxsdk_cm_infra.KgeRMatrix* p0, fbxsdk_cm_infra.KgeRMatrix* p1);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe fbxsdk_cm_infra.KgeSMatrix* CopySMatrix(fbxsdk_cm_infra.KgeSMatrix* p0, fbxsdk_cm_infra.KgeSMatrix* p1);
@@ -450,204 +450,204 @@ internal partial class Module1
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe long AtomicCompareExchangeAlt(long* p0, long p1, long p2);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe autodesk.platform.core.io.IDataStream* AddRefDataStream(autodesk.platform.core.io.IDataStream* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	public static extern unsafe bool TranslationFlag(OGS.FBX.TranslationOptions* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void TranslationFlag(OGS.FBX.TranslationOptions* p0, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool p1);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void SetUnitsType(OGS.FBX.TranslationOptions* p0, adp.IDesignPropertyUnits.teType p1);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe OGS.FBX.TranslationOptions* GetTranslationOptions(OGS.FBX.FBXAssetTranslator* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe autodesk.platform.assets.ILibraryRequest* AddRefLibraryRequest(autodesk.platform.assets.ILibraryRequest* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void DestroyFbxArray(fbxsdk_cm_infra.iy* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe OGS.Objects.wt* GetEntry(OGS.Objects.ws* p0, OGS.Objects.wt* p1, int p2);
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void ReleaseObjectRef(OGS.Objects.adw* p0);
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void DestroyMutex(fbxsdk_cm_infra.kfbxmp.KFbxMutex* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe fbxsdk_cm_infra.kfbxmp.KFbxMutex* ConstructMutex(fbxsdk_cm_infra.kfbxmp.KFbxMutex* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe sbyte* ReallocFbxBuffer(sbyte* p0, ulong p1);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void FreeFbxBuffer(sbyte* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void OutputDebugStringW(char* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe OGS.Devices.EffectInstance* TranslateAsset(OGS.FBX.FBXAssetTranslator* p0, autodesk.platform.assets.IAssetInstance* p1);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe OGS.FBX.FBXAssetTranslator* ConstructAssetTranslator(OGS.FBX.FBXAssetTranslator* p0, OGS.Devices.AVirtualDevice* p1);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe OGS.Devices.VirtualDeviceList* GetVirtualDeviceList();
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe adskasset_converters.GenericMaterialTranslator* ConstructMaterialTranslator(adskasset_converters.GenericMaterialTranslator* p0, fbxsdk_cm_infra.KFbxSdkManager* p1, autodesk.platform.assets.IAssetLibrary* p2);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe autodesk.platform.assets.IAssetInstance* ConvertMaterial(adskasset_converters.GenericMaterialTranslator* p0, autodesk.platform.assets.IAssetInstance* p1);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe sbyte* Utf8StringData(autodesk.platform.core.@string.UTF8String* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe autodesk.platform.core.@string.UTF8String* ConstructUtf8String(autodesk.platform.core.@string.UTF8String* p0);
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void DestroyAssetTranslator(OGS.FBX.FBXAssetTranslator* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void DestroyMaterialTranslator(adskasset_converters.GenericMaterialTranslator* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe fbxsdk_cm_infra.KString* ConstructKString(fbxsdk_cm_infra.KString* p0, sbyte* p1);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	public static extern unsafe bool AddXRefProject(fbxsdk_cm_infra.KFbxXRefManager* p0, sbyte* p1, sbyte* p2);
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	public static extern unsafe bool RemoveXRefProject(fbxsdk_cm_infra.KFbxXRefManager* p0, sbyte* p1);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe fbxsdk_cm_infra.KFbxSdkManager* GetSdkManager();
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe fbxsdk_cm_infra.KFbxXRefManager* GetXRefManager(fbxsdk_cm_infra.KFbxSdkManager* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void* __RTDynamicCast(void* p0, int p1, void* p2, void* p3, int p4);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void* FbxMalloc(ulong p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void DestroyObjectString(OGS.Objects.KString* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void FbxFree(void* p0);
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void FbxDelete(void* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void AddRefQuery(fbxsdk_cm_infra.KFbxQuery* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void DestroyDataType(fbxsdk_cm_infra.KFbxDataType* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe fbxsdk_cm_infra.KFbxDataType* AssignDataType(fbxsdk_cm_infra.KFbxDataType* p0, fbxsdk_cm_infra.KFbxDataType* p1);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe sbyte* KStringBuffer(fbxsdk_cm_infra.KString* p0);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe fbxsdk_cm_infra.KString* AssignKString(fbxsdk_cm_infra.KString* p0, fbxsdk_cm_infra.KString* p1);
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe int memmove_s(void* p0, ulong p1, void* p2, ulong p3);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void* memmove(void* p0, void* p1, ulong p2);
 
-	[System.Runtime.InteropServices.DllImport("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+	[System.Runtime.InteropServices.DllImport("006_part", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void DestroyKString(fbxsdk_cm_infra.KString* p0);
