@@ -809,7 +809,7 @@ internal partial class Module1
         position = camera.Position;
         point3d6 = camera.Position;
         point3d5 = camera.Position;
-        SetCameraUp(w3dCamera, (float)point3d5.x, (float)point3d6.y, (float)position.z);
+        SetCameraPosition(w3dCamera, (float)point3d5.x, (float)point3d6.y, (float)position.z);
         target = camera.Target;
         point3d4 = camera.Target;
         point3d3 = camera.Target;
@@ -817,7 +817,7 @@ internal partial class Module1
         vector3d3 = camera.Up;
         vector3d2 = camera.Up;
         vector3d = camera.Up;
-        SetCameraPosition(w3dCamera, (float)vector3d.x, (float)vector3d2.y, (float)vector3d3.z);
+        SetCameraUp(w3dCamera, (float)vector3d.x, (float)vector3d2.y, (float)vector3d3.z);
         SetCameraRange(w3dCamera, (float)camera.Width, (float)camera.Height);
         return w3dCamera;
     }

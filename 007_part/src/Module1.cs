@@ -936,7 +936,7 @@ internal partial class Module1
 		Module1.delete(*(void**)proxy);
 	}
 
-	internal static unsafe void ReleaseProxy(AuxContainerA* proxy)
+	internal static unsafe void ReleaseProxy(std.AuxContainerA* proxy)
 	{
 		Module1.delete(*(void**)proxy);
 	}
@@ -951,7 +951,7 @@ internal partial class Module1
 		Module1.delete(*(void**)proxy);
 	}
 
-	internal static unsafe void ReleaseProxy(NodeAllocator* proxy)
+	internal static unsafe void ReleaseProxy(std.NodeAllocator* proxy)
 	{
 		Module1.delete(*(void**)proxy);
 	}
@@ -1003,9 +1003,9 @@ internal partial class Module1
 		return value;
 	}
 
-	internal static unsafe ConstContainerA.iterator* InitIterator(ConstContainerA.iterator* iterator)
+	internal static unsafe std.ConstContainerA.iterator* InitIterator(std.ConstContainerA.iterator* iterator)
 	{
-		Module1.ngv((ConstContainerA.const_iterator*)iterator);
+		Module1.ngv((std.ConstContainerA.const_iterator*)iterator);
 		return iterator;
 	}
 
@@ -1034,7 +1034,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe std.bfw* AllocateProxy(std.bfw* container, AllocatorBase* _Al)
+	internal static unsafe std.bfw* AllocateProxy(std.bfw* container, std.AllocatorBase* _Al)
 	{
 		void* memory = Module1.@new(8UL);
 		std._Aux_cont* result;
