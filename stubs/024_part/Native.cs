@@ -24,9 +24,8 @@ namespace Autodesk.Catalyst.Freeway.Components.FISketchUtil { internal class Pla
 // The native functions of the part's native half (absent here) that its Module1 calls.
 internal partial class Module1
 {
-    // The C++ runtime's delete.
-    internal unsafe static void delete(void* p) => Marshal.FreeHGlobal((System.IntPtr)p);
-
+    [DllImport("024_part", CallingConvention = CallingConvention.Cdecl)]
+    internal unsafe extern static void delete(void* param0);
     [DllImport("024_part", CallingConvention = CallingConvention.Cdecl)]
     internal unsafe extern static void cmz(Loop* param0);
     [DllImport("024_part", CallingConvention = CallingConvention.Cdecl)]
