@@ -5,13 +5,13 @@ using System.Runtime.CompilerServices;
 using AcDb;
 using Autodesk.Catalyst.Freeway.PlugIns.Objects;
 
-internal class Module1
+internal partial class Module1
 {
     /// <summary>
     /// Entry point into the host's native code; unmanaged, Cdecl, with no code-access security
     /// check on each call. Returns the drawing's current insertion-unit setting.
     /// </summary>
-    [DllImport("", EntryPoint="", CallingConvention=CallingConvention.Cdecl, SetLastError=true)]
+    [DllImport("029_part", CallingConvention=CallingConvention.Cdecl, SetLastError=true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern UnitsValue GetDrawingUnits();
@@ -116,19 +116,19 @@ internal class Module1
         switch (docUnit)
         {
             case UnitsValue.kUnitsInches:
-                result = Autodesk.Catalyst.Components.Framework.Objects.LengthUnit.Inch;
+                result = Autodesk.Catalyst.Components.Framework.Objects.LengthUnit.InchLengthUnit;
                 break;
             case UnitsValue.kUnitsFeet:
-                result = Autodesk.Catalyst.Components.Framework.Objects.LengthUnit.Foot;
+                result = Autodesk.Catalyst.Components.Framework.Objects.LengthUnit.FootLengthUnit;
                 break;
             case UnitsValue.kUnitsMillimeters:
-                result = Autodesk.Catalyst.Components.Framework.Objects.LengthUnit.Millimeter;
+                result = Autodesk.Catalyst.Components.Framework.Objects.LengthUnit.MillimeterLengthUnit;
                 break;
             case UnitsValue.kUnitsCentimeters:
-                result = Autodesk.Catalyst.Components.Framework.Objects.LengthUnit.Centimeter;
+                result = Autodesk.Catalyst.Components.Framework.Objects.LengthUnit.CentimeterLengthUnit;
                 break;
             case UnitsValue.kUnitsMeters:
-                result = Autodesk.Catalyst.Components.Framework.Objects.LengthUnit.Meter;
+                result = Autodesk.Catalyst.Components.Framework.Objects.LengthUnit.MeterLengthUnit;
                 break;
         }
 
@@ -187,7 +187,7 @@ internal class Module1
         UCRealDWGInterface.DrawingBorderLabelType result = UCRealDWGInterface.DrawingBorderLabelType.None;
         switch (labelType)
         {
-            case Autodesk.Catalyst.Freeway.PlugIns.Objects.DrawingBorderLabelType.Alphabetic:
+            case Autodesk.Catalyst.Freeway.PlugIns.Objects.DrawingBorderLabelType.Alphabetical:
                 result = UCRealDWGInterface.DrawingBorderLabelType.Alphabetic;
                 break;
             case Autodesk.Catalyst.Freeway.PlugIns.Objects.DrawingBorderLabelType.Numeric:
@@ -210,16 +210,16 @@ internal class Module1
         UCRealDWGInterface.DrawingTitleBlockDock result = UCRealDWGInterface.DrawingTitleBlockDock.BottomRight;
         switch (dock)
         {
-            case TitleBlockDock.BottomRight:
+            case TitleBlockDock.RightBottom:
                 result = UCRealDWGInterface.DrawingTitleBlockDock.BottomRight;
                 break;
-            case TitleBlockDock.TopRight:
+            case TitleBlockDock.RightTop:
                 result = UCRealDWGInterface.DrawingTitleBlockDock.TopRight;
                 break;
-            case TitleBlockDock.BottomLeft:
+            case TitleBlockDock.LeftBottom:
                 result = UCRealDWGInterface.DrawingTitleBlockDock.BottomLeft;
                 break;
-            case TitleBlockDock.TopLeft:
+            case TitleBlockDock.LeftTop:
                 result = UCRealDWGInterface.DrawingTitleBlockDock.TopLeft;
                 break;
         }

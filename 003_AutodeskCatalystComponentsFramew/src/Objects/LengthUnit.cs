@@ -54,5 +54,10 @@ namespace Autodesk.Catalyst.Components.Framework.Objects
         /// Length is returned in the mil unit.
         /// </summary>
         MilLengthUnit,
+
+        /// <summary>
+        /// The unit is not known.
+        /// </summary>
+        Unknown,
     }
 }
