@@ -1,0 +1,14 @@
+// Stand-in for the camera-control link's own native classes (view cube, space mouse, navigation
+// bar, renderer and their observers) and the handle holders through which they keep managed
+// objects. Only their names are used (as pointer targets).
+internal struct ViewCubeNative { }
+internal struct ViewCubeObserverNative { }
+internal struct SpaceMouseNative { }
+internal struct NavBarInitializer { }
+internal struct NavBarObserverNative { }
+internal struct RendererNative { }
+internal struct go { }
+internal struct gp { }
+internal struct ks { }
+internal struct kv { }
+internal struct lf { }
