@@ -75,7 +75,7 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     public extern static void _amsg_exit(int param0);
 
     [SuppressUnmanagedCodeSecurity]
@@ -84,102 +84,102 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.StdCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     public extern static void Sleep(uint param0);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     public extern static void ph(string param0, System.Exception param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     public extern static void ph(string param0);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     public extern static void pi();
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     public extern static void pj(System.Exception param0, System.Exception param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     public extern static void pk(System.EventHandler param0);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     public extern static void _cexit();
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     public extern static void terminate();
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static void pm(k* param0);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     public unsafe extern static void* @new(uint param0);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     public unsafe extern static void delete(void* param0);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     public unsafe extern static void pn(void* param0);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static exception* po(exception* param0, exception* param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static void pp(exception *param0);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     public unsafe extern static void* _encode_pointer(void* param0);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     public unsafe extern static void* _decode_pointer(void* param0);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     public unsafe extern static void* _encoded_null();
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     public unsafe extern static int __FrameUnwindFilter(_EXCEPTION_POINTERS* param0);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static QSize* pq(QSize* param0, int param1, int param2);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static QColor* pr(QColor* param0);
 
     [SuppressUnmanagedCodeSecurity]
@@ -192,240 +192,240 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static int pu(QWidget* param0);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static void pv(QWidget* param0, QSize* param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static void pw(QWidget* param0, [MarshalAs(UnmanagedType.U1)] bool param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static QSize* px(QWidget* param0, QSize* param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static QSize* py(QWidget* param0, QSize* param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static int pz(QWidget* param0, int param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static void qa(QWidget* param0, QLayout* param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static void qb(QWidget* param0, am* param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static HDC__* qc(QWidget* param0);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static void qd(QWidget* param0, HDC__* param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static void qe(QWidget* param0, Qt.WidgetAttribute param1, [MarshalAs(UnmanagedType.U1)] bool param2);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static QPaintEngine* qf(QWidget* param0);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static void qg(QWidget* param0, QMouseEvent* param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static void qh(QWidget* param0, QMouseEvent* param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static void qi(QWidget* param0, QMouseEvent* param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static void qj(QWidget* param0, QContextMenuEvent* param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static void qk(QWidget* param0, QActionEvent* param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static void ql(QWidget* param0, QDragEnterEvent* param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static void qm(QWidget* param0, QDragMoveEvent* param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static void qn(QWidget* param0, QDragLeaveEvent* param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static void qo(QWidget* param0, QDropEvent* param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe extern static bool qp(QWidget* param0, tagMSG* param1, int* param2);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static void qq(QWidget* param0, QEvent* param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static int qr(QWidget* param0, QPaintDevice.PaintDeviceMetric param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static void qs(QWidget* param0, QInputMethodEvent* param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static QVariant* qt(QWidget* param0, QVariant* param1, Qt.InputMethodQuery param2);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe extern static bool qu(QWidget* param0, [MarshalAs(UnmanagedType.U1)] bool param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static void qv(QWidget* param0, QStyle* param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static void qw(QWidget* param0, [MarshalAs(UnmanagedType.U1)] bool param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static void qx(QWidget* param0, QPalette* param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static void qy(QWidget* param0, QFont* param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static void qz(QWidget* param0, [MarshalAs(UnmanagedType.U1)] bool param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static void ra(QWidget* param0);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.StdCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     public unsafe extern static void _CxxThrowException(void* param0, _s__ThrowInfo* param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static QWidget* rb(QLayoutItem* param0);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static QSpacerItem* rc(QLayoutItem* param0);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     public extern static int _purecall();
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static int rd(QColor* param0);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static int re(QColor* param0);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static int rf(QColor* param0);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static void rg(QLayout* param0, int param1, int param2, int param3, int param4);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static void rh(QLayout* param0, QLayout.SizeConstraint param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static QRect* ri(QLayout* param0, QRect* param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static int rj(QLayout* param0, QWidget* param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe extern static bool rk(QLayout* param0);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static QLayout* rl(QLayout* param0);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static void rm(QLayout* param0, QChildEvent* param1);
 
     [SuppressUnmanagedCodeSecurity]
@@ -466,7 +466,7 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     public unsafe extern static void* __RTDynamicCast(void* param0, int param1, void* param2, void* param3, int param4);
 
     [SuppressUnmanagedCodeSecurity]
@@ -480,27 +480,27 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static QMetaObject* rx(QHBoxLayout* param0);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static void *ry(QHBoxLayout* param0, sbyte* param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static int rz(QHBoxLayout* param0, QMetaObject.Call param1, int param2, void** param3);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static QHBoxLayout* sa(QHBoxLayout* param0);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static void sb(QHBoxLayout* param0);
 
     [SuppressUnmanagedCodeSecurity]
@@ -805,78 +805,78 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static void ux(QBoxLayout* param0, QWidget* param1, int param2, al* param3);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static void uy(QBoxLayout* param0, QLayoutItem* param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static void uz(QBoxLayout* param0, int param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static QSize* va(QBoxLayout* param0, QSize* param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static QSize* vb(QBoxLayout* param0, QSize* param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static QSize* vc(QBoxLayout* param0, QSize* param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe extern static bool vd(QBoxLayout* param0);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static int ve(QBoxLayout* param0, int param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static int vf(QBoxLayout* param0, int param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static ap* vg(QBoxLayout* param0, ap* param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static void vh(QBoxLayout* param0);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static QLayoutItem* vi(QBoxLayout* param0, int param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static QLayoutItem* vj(QBoxLayout* param0, int param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static int vk(QBoxLayout* param0);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static void vl(QBoxLayout* param0, QRect* param1);
 
     [SuppressUnmanagedCodeSecurity]
@@ -915,39 +915,39 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe extern static bool vu(QObject* param0, QEvent* param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe extern static bool vv(QObject* param0, QObject* param1, QEvent* param2);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static void vw(QObject* param0, QTimerEvent* param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static void vx(QObject* param0, QEvent* param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static void vy(QObject* param0, sbyte* param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static void vz(QObject* param0, sbyte* param1);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("039_part", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     public unsafe extern static sbyte* wa(exception* param0);
 
     [SuppressUnmanagedCodeSecurity]
