@@ -135,7 +135,7 @@ internal unsafe partial class Module1
 
         // The idle count from the native loop is passed as the context value; handlers set
         // MoreIdleTimeNeeded to ask for more idle calls.
-        ApplicationEventIdleContext pContext = new ApplicationEventIdleContext(pApplication, pApplication, EventContextTiming.BeforeEvent, (long)nCount);
+        ApplicationEventIdleContext pContext = new ApplicationEventIdleContext(pApplication, pApplication, EventContextTiming.Before, (long)nCount);
         pApplication.ApplicationEvents.FireApplicationIdle(pContext);
 
         // Returns 1 to keep idle processing going and 0 to stop it.
@@ -147,7 +147,7 @@ internal unsafe partial class Module1
         StandardHostApplicationProxy pHostApp = GetHostApplicationProxy();
 
         Application pApplication = StandardHostApplicationProxy.Application;
-        ApplicationEventContext pContext = new ApplicationEventContext(pApplication, pApplication, EventContextTiming.BeforeEvent);
+        ApplicationEventContext pContext = new ApplicationEventContext(pApplication, pApplication, EventContextTiming.Before);
 
         pApplication.ApplicationEvents.FireApplicationTimer(pContext);
     }
@@ -720,7 +720,7 @@ internal unsafe partial class Module1
 
                         // The context uses AfterEvent timing, so handlers see the document as
                         // already deactivated.
-                        DocumentEventContext pContext = new DocumentEventContext(StandardHostApplicationProxy.Application, pWindow, pDocument, EventContextTiming.AfterEvent);
+                        DocumentEventContext pContext = new DocumentEventContext(StandardHostApplicationProxy.Application, pWindow, pDocument, EventContextTiming.After);
                         pHostApp = GetHostApplicationProxy();
                         StandardHostApplicationProxy.Application.EventManager.DocumentEvents.FireDocumentDeactivated(pContext);
                         pDocument.DrawResume(false);
@@ -1246,7 +1246,7 @@ internal unsafe partial class Module1
 
     internal static bool CanCloseMainFrame(CStandardHostMainFrameInterop* pInterop)
     {
-        StandardHostMainFrameProxy pHostMainFrame = GetHostMainFrameProxy();
+        StandardHostMainFrameProxy pHostMainFrame = GetHostMainFrameProxy(pInterop->m_pMainFrame);
 
         if (pHostMainFrame != null)
         {
