@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+using Autodesk.Catalyst.Components.Core.Math;
+
+namespace Tests.Common
+{
+    /// <summary>A straight segment from start (parameter 0) to end (parameter 1), the curve the tests feed the parts.</summary>
+    internal class LineSegment : Curve3d
+    {
+        private readonly Point3d start, end;
+
+        public LineSegment(double x0, double y0, double x1, double y1)
+        {
+            start = new Point3d(x0, y0, 0);
+            end = new Point3d(x1, y1, 0);
+        }
+
+        private Vector3d Dir => end - start;
+
+        public override bool hasStartPoint(ref Point3d startPoint) { startPoint = start; return true; }
+        public override bool hasEndPoint(ref Point3d endPoint) { endPoint = end; return true; }
+
+        public override double paramOf(Point3d point)
+        {
+            Vector3d d = Dir, v = point - start;
+            double t = (v.X * d.X + v.Y * d.Y + v.Z * d.Z) / (d.X * d.X + d.Y * d.Y + d.Z * d.Z);
+            return t < 0 ? 0 : t > 1 ? 1 : t;
+        }
+
+        public override double distanceTo(Point3d point) => evalPoint(paramOf(point), 0, ref Unused).distanceTo(point);
+
+        public override Point3d evalPoint(double param, int numDeriv, ref List<Vector3d> derivatives)
+        {
+            derivatives = new List<Vector3d>();
+            if (numDeriv >= 1) derivatives.Add(Dir);
+            return new Point3d(start.X + param * Dir.X, start.Y + param * Dir.Y, start.Z + param * Dir.Z);
+        }
+
+        private static List<Vector3d> Unused;
+    }
+}
