@@ -1,0 +1,106 @@
+// Stand-in for the native half of the sketch solver bridge that its managed Module1 calls: the C++
+// runtime's startup state and exit list, its lock and module-load glue, the containers' native
+// copy/destroy/iterator routines, and the solve set's geometry bookkeeping (find by geometry id,
+// register, create the solver objects for sketch items).
+using System;
+using System.Runtime.InteropServices;
+using PlugIns = Autodesk.Catalyst.Freeway.PlugIns;
+using Autodesk.Catalyst.Freeway.Components.FIDCM2Solver;
+
+internal enum __enative_startup_state { __uninitialized, __initializing, __initialized }
+
+internal partial class Module1
+{
+    // The C++ runtime's startup state: uint.MaxValue means "not inside DllMain / vcclrit".
+    internal static uint __native_dllmain_reason = uint.MaxValue;
+    internal static uint __native_vcclrit_reason = uint.MaxValue;
+    internal static __enative_startup_state __native_startup_state;
+    internal static bool ku, kw, kx, lg;
+    internal static int ky;
+    internal static unsafe std._Fac_node* om;
+    internal static unsafe delegate*<void>* re, rf;
+    internal static ulong rd;
+
+    internal static void _app_exit_callback() { }
+    internal static void _exit_callback() { }
+    internal static unsafe int _atexit_m_appdomain(delegate*<void> pf) => 0;
+    internal static bool bwa() => false;
+    internal static bool bwb() => false;
+    internal static void bwe() { }
+    internal static unsafe void bws(LanguageSupport* c) { }
+    internal static void bwv() { }
+
+    // The module's lock object, held through a GCHandle in lockHandle.
+    internal static unsafe void byf(object value) => lockHandle = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToPointer();
+    internal static unsafe object byg() => lockHandle == null ? null : GCHandle.FromIntPtr(new IntPtr(lockHandle)).Target;
+    internal static unsafe void byh()
+    {
+        if (lockHandle != null) GCHandle.FromIntPtr(new IntPtr(lockHandle)).Free();
+        lockHandle = null;
+    }
+
+    internal static unsafe void bxy(std._Fac_node* node) { }
+    internal static unsafe double bzj(DcmDimension* dimension, DcmGeometry* geometry) => 0;
+    internal static unsafe void bzl(DcmDimension* dimension, DcmGeometry* geometry, double t) { }
+    internal static unsafe void cbf(DcmLine* line, PlugIns.Objects.SketchLine sketchLine) { }
+    internal static unsafe void cbo(DcmCircle* circle, PlugIns.Objects.SketchCircArc sketchArc) { }
+    internal static unsafe void cca(DcmEllipse* ellipse, PlugIns.Objects.SketchEllipArc sketchArc) { }
+    internal static unsafe void cdb(DcmSpline* spline, uint change) { }
+    internal static unsafe void cna(SolveSet* set) { }
+    internal static unsafe void cth(std.fx* map) { }
+    internal static unsafe void cuh(std.fw* map) { }
+    internal static unsafe void cur(std.gx* vector) { }
+    internal static unsafe long cyk(std.fx* map, int* key) => 0;
+    internal static unsafe long cyr(std.fw* map, int* key) => 0;
+    internal static unsafe void dat(std.fw.const_iterator* it) { }
+    internal static unsafe void daw(std.fx.const_iterator* it) { }
+    internal static unsafe void dct(std.fw.const_iterator* it) { }
+    internal static unsafe void dcu(std.fx.const_iterator* it) { }
+    internal static unsafe void dfz(std.gp* first, std.gp* last, std.hk* al, std._Nonscalar_ptr_iterator_tag tag) { }
+    internal static unsafe void dqa(std.gq* left, std.gq* right) { }
+    internal static unsafe double* chu(std.ec first, std.ec last, double* dest, std.ek* al) => dest;
+    internal static unsafe AcGePoint2d* chv(std.ee first, std.ee last, AcGePoint2d* dest, std.en* al) => dest;
+    internal static unsafe int* clv(std.eu first, std.eu last, int* dest, std.ez* al) => dest;
+    internal static unsafe DcmCurve** dih(std.gc first, std.gc last, DcmCurve** dest, std.hn* al) => dest;
+    internal static unsafe DcmGeometry** dnd(std.fy first, std.fy last, DcmGeometry** dest, std.hc* al) => dest;
+    internal static unsafe g_node** dne(std.gh first, std.gh last, g_node** dest, std.ic* al) => dest;
+
+    /// <summary>The solve set's geometry with this id, or null.</summary>
+    internal static unsafe DcmGeometry* cns(SolveSet* set, int geomId)
+    {
+        for (DcmGeometry* g = set->Geometries; g != null; g = g->Next)
+            if (g->Id == geomId) return g;
+        return null;
+    }
+
+    /// <summary>Registers a geometry with the solve set; a null one is not kept.</summary>
+    internal static unsafe void cnb(SolveSet* set, DcmGeometry* geometry)
+    {
+        if (geometry == null) return;
+        geometry->Next = set->Geometries;
+        set->Geometries = geometry;
+    }
+
+    /// <summary>Constructs a solver point for the sketch point in place.</summary>
+    internal static unsafe DcmPoint* car(DcmPoint* point, PlugIns.Objects.SketchPoint sketchPoint, int geomId)
+    {
+        *point = default(DcmPoint);
+        point->Geometry.Id = geomId;
+        return point;
+    }
+
+    // Create the solver object for a sketch curve and register it with the solve set.
+    internal static unsafe DcmLine* cnb(SolveSet* set, PlugIns.Objects.SketchLine line, int geomId, SolverGeometries geoms) => (DcmLine*)AddCurve(set, geomId);
+    internal static unsafe DcmCircle* cnb(SolveSet* set, PlugIns.Objects.SketchCircArc arc, int geomId, SolverGeometries geoms) => (DcmCircle*)AddCurve(set, geomId);
+    internal static unsafe DcmEllipse* cnb(SolveSet* set, PlugIns.Objects.SketchEllipArc arc, int geomId, SolverGeometries geoms) => (DcmEllipse*)AddCurve(set, geomId);
+    internal static unsafe DcmSpline* cnb(SolveSet* set, PlugIns.Objects.SketchSpline spline, int geomId, SolverGeometries geoms) => (DcmSpline*)AddCurve(set, geomId);
+
+    private static unsafe DcmGeometry* AddCurve(SolveSet* set, int geomId)
+    {
+        DcmGeometry* g = (DcmGeometry*)Marshal.AllocHGlobal(sizeof(DcmGeometry));
+        *g = default(DcmGeometry);
+        g->Id = geomId;
+        cnb(set, g);
+        return g;
+    }
+}

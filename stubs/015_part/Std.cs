@@ -1,0 +1,126 @@
+// Stand-in for the C++ standard library types (containers, iterators, tree nodes, allocators,
+// streams, exceptions, iterator tags) that the part's native half compiled into it. Managed code
+// only passes pointers to them or copies them.
+namespace std
+{
+    internal struct _Container_base { }
+    internal struct _Container_base_aux { }
+    internal struct _Fac_node { }
+    internal struct _Nonscalar_ptr_iterator_tag { }
+    internal struct _Range_checked_iterator_tag { }
+    internal struct _Scalar_ptr_iterator_tag { }
+    internal struct _Swap_move_tag { }
+    internal struct _Undefined_move_tag { }
+    internal struct af { }
+    internal struct aq { }
+    internal struct ar { }
+    internal struct at { }
+    internal struct bb { }
+    internal struct dc { }
+    internal struct ec { }
+    internal struct ed { }
+    internal struct ee { }
+    internal struct ef { }
+    internal struct eh { }
+    internal struct ei { }
+    internal struct ej { }
+    internal struct ek { }
+    internal struct em { }
+    internal struct en { }
+    internal struct ep { }
+    internal struct eq { }
+    internal struct er { }
+    internal struct eu { }
+    internal struct ev { }
+    internal struct ew { }
+    internal struct ex { }
+    internal struct exception { }
+    internal struct ey { }
+    internal struct ez { }
+    internal struct fb { }
+    internal struct fc { }
+    internal struct fe { }
+    internal struct ff { }
+    internal struct fg { }
+    internal struct fh { }
+    internal struct fw { internal struct const_iterator { } internal struct iterator { } }
+    internal struct fx { internal struct const_iterator { } internal struct iterator { } }
+    internal struct fy { }
+    internal struct fz { }
+    internal struct ga { }
+    internal struct gb { }
+    internal struct gc { }
+    internal struct gd { }
+    internal struct ge { }
+    internal struct gf { }
+    internal struct gg { }
+    internal struct gh { }
+    internal struct gi { }
+    internal struct gk { }
+    internal struct gl { }
+    internal struct gm { }
+    internal struct go { }
+    internal struct gp { }
+    internal struct gq { }
+    internal struct gr { }
+    internal struct gs { }
+    internal struct gu { }
+    internal struct gw { }
+    internal struct gx { }
+    internal struct gy { }
+    internal struct gz { }
+    internal struct ha { }
+    internal struct hb { }
+    internal struct hc { }
+    internal struct he { }
+    internal struct hf { }
+    internal struct hh { }
+    internal struct hi { }
+    internal struct hj { }
+    internal struct hk { }
+    internal struct hm { }
+    internal struct hn { }
+    internal struct hp { }
+    internal struct hq { }
+    internal struct hs { }
+    internal struct ht { }
+    internal struct hv { }
+    internal struct hw { }
+    internal struct hy { }
+    internal struct hz { }
+    internal struct ib { }
+    internal struct ic { }
+    internal struct ig { }
+    internal struct ih { }
+    internal struct ii { }
+    internal struct ij { internal struct _Node { } }
+    internal struct ik { internal struct _Node { } }
+    internal struct il { }
+    internal struct im { }
+    internal struct io { }
+    internal struct ios_base { }
+    internal struct ip { }
+    internal struct iq { }
+    internal struct ix { }
+    internal struct iy { }
+    internal struct iz { }
+    internal struct jf { }
+    internal struct jg { }
+    internal struct jh { }
+    internal struct ji { }
+    internal struct jj { }
+    internal struct jk { }
+    internal struct jl { }
+    internal struct jm { }
+    internal struct jn { }
+    internal struct jo { }
+    internal struct jp { }
+    internal struct jq { }
+    internal struct jr { }
+    internal struct js { }
+    internal struct jt { }
+    internal struct ju { }
+    internal struct jv { }
+    internal struct locale { internal struct facet { } }
+    internal struct random_access_iterator_tag { }
+}
