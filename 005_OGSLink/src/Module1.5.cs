@@ -986,10 +986,6 @@ internal unsafe partial class Module1
 	{
 	}
 
-	internal static void ReleaseRefCounted([InAttribute][OutAttribute] Interop.Objects.ARefCounted* a)
-	{
-	}
-
 	internal static void DisposeRefCounted([InAttribute][OutAttribute] Interop.Objects.ARefCounted* a)
 	{
 	}

@@ -11,6 +11,8 @@ using Autodesk.Catalyst.Components.OGSLink.Renderer;
 using Interop.Objects;
 using OGS.Devices;
 using OGS.Graphics;
+using SolidEffectInstance = OGS.Devices.SolidEffectInstance;
+using GeometryNode = Autodesk.Catalyst.Components.OGSLink.GeometryNode;
 
 partial class Module1
 {

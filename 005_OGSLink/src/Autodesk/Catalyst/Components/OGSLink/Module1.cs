@@ -1,4 +1,4 @@
-namespace Autodesk.Catalyst.Components.OGSLink;
+using Autodesk.Catalyst.Components.OGSLink;
 
 using Autodesk.Catalyst.Components.OGSLink.Renderer;
 using Autodesk.Catalyst.Components.OGSLink.Utility;
@@ -554,7 +554,7 @@ internal partial class Module1
 
     // The using block disposes the plug-in lock even if aoin throws, so the lock is held only
     // while aoin lays out the text, not while the box is returned.
-    using (Lock lock2 = new Lock(PlugIn.PlugIn.Instance))
+    using (Lock lock2 = new Lock(Autodesk.Catalyst.Components.OGSLink.PlugIn.PlugIn.Instance))
     {
       aoin(pNode, a);
     }
