@@ -894,7 +894,7 @@ internal partial class Module1
         // branch, where it names the next power up.
         exponent++;
         // Exact powers of two skip the write entirely, so *value keeps its original bits.
-        if (exactLog != truncatedLog)
+        if ((*value & (*value - 1)) != 0)
         {
             double factor = 2.0;
             uint remaining;

@@ -88,7 +88,6 @@ namespace Interop.Objects
     public struct SBox3 { }
     public struct ShaderAgentRecord { }
     public struct ShaderMacroArray { }
-    public struct SharedMatrix { }
     public struct SharedMatrixOwner { }
     public struct SharedObject { }
     public struct SharedPointerSource { }

@@ -32,6 +32,7 @@ internal unsafe partial class Module1
         ujj;
     internal static uint logBase2InitFlags;
 
+    internal static void adbv(int p0) => Marshal.ThrowExceptionForHR(p0);
     internal static float floorf(float p0) => (float)System.Math.Floor(p0);
     internal static float sqrtf(float p0) => (float)System.Math.Sqrt(p0);
 
@@ -70,7 +71,6 @@ internal unsafe partial class Module1
     [DllImport(NativeHalf)] internal static extern void* acuj(Autodesk.Catalyst.Components.OGSLink.qk* p0, Interop.Objects.UString* p1);
     [DllImport(NativeHalf)] internal static extern void acwf(std.qm.const_iterator* p0);
     [DllImport(NativeHalf)] internal static extern void acxq(std.pl.const_iterator* p0);
-    [DllImport(NativeHalf)] internal static extern void adbv(int p0);
     [DllImport(NativeHalf)] internal static extern void admv(Autodesk.Catalyst.Components.OGSLink.GeometryNode* p0);
     [DllImport(NativeHalf)] internal static extern void adpg(Interop.Objects.fb* p0, System.Drawing.Color[] p1, int p2, int p3, int p4);
     [DllImport(NativeHalf)] internal static extern void adql(Interop.Objects.wu* p0, ulong p1, int p2);
@@ -157,18 +157,10 @@ internal unsafe partial class Module1
     [DllImport(NativeHalf)] internal static extern void* ansu(OGS.Graphics.ARenderNode* p0);
     [DllImport(NativeHalf)] internal static extern void ansy(OGS.Graphics.ARenderNode* p0, uint p1, bool p2);
     [DllImport(NativeHalf)] internal static extern void anwa(Interop.Objects.KString* p0);
-    [DllImport(NativeHalf)] internal static extern float anxw(Interop.Objects.SharedMatrix* p0);
-    [DllImport(NativeHalf)] internal static extern float anzk(Interop.Objects.SharedMatrix* p0);
     [DllImport(NativeHalf)] internal static extern bool aocc(std.nf* p0, std.nf* p1);
     [DllImport(NativeHalf)] internal static extern void aocp(std.nf* p0);
     [DllImport(NativeHalf)] internal static extern void aodj(OGS.Devices.RenderItem* p0, Interop.Objects.SharedMatrix* p1);
-    [DllImport(NativeHalf)] internal static extern float aoft(Interop.Objects.SharedMatrix* p0);
-    [DllImport(NativeHalf)] internal static extern double aofz(Interop.Objects.SharedMatrix* p0);
-    [DllImport(NativeHalf)] internal static extern float aogc(Interop.Objects.SharedMatrix* p0);
-    [DllImport(NativeHalf)] internal static extern float aoge(Interop.Objects.SharedMatrix* p0);
     [DllImport(NativeHalf)] internal static extern void aohb(void* p0);
-    [DllImport(NativeHalf)] internal static extern float aoht(Interop.Objects.SharedMatrix* p0);
-    [DllImport(NativeHalf)] internal static extern float aohu(Interop.Objects.SharedMatrix* p0);
     [DllImport(NativeHalf)] internal static extern void aoin(OGS.Text.ATextNode* p0, Interop.Objects._Box2* p1);
     [DllImport(NativeHalf)] internal static extern void BeginCacheUpdate(Autodesk.Catalyst.Components.OGSLink.AmbientOcclusionCacheState* p0);
     [DllImport(NativeHalf)] internal static extern Interop.Objects.CloneableObject* ConstructCloneableCopy(Interop.Objects.CloneableObject* p0, Interop.Objects.CloneableObject* p1);
