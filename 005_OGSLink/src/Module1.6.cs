@@ -12,7 +12,6 @@ using Interop.Objects;
 using OGS.Devices;
 using OGS.Graphics;
 using SolidEffectInstance = OGS.Devices.SolidEffectInstance;
-using GeometryNode = Autodesk.Catalyst.Components.OGSLink.GeometryNode;
 
 partial class Module1
 {
@@ -193,7 +192,7 @@ partial class Module1
             return rthis;
         }
 
-        return QueryGeometryInterface((GeometryNode*)rthis, interfaceID);
+        return QueryGeometryInterface((Autodesk.Catalyst.Components.OGSLink.GeometryNode*)rthis, interfaceID);
     }
 
     internal static void InitPukSlot()
