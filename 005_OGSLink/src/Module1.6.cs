@@ -11,6 +11,7 @@ using Autodesk.Catalyst.Components.OGSLink.Renderer;
 using Interop.Objects;
 using OGS.Devices;
 using OGS.Graphics;
+using SolidEffectInstance = OGS.Devices.SolidEffectInstance;
 
 partial class Module1
 {
@@ -191,7 +192,7 @@ partial class Module1
             return rthis;
         }
 
-        return QueryGeometryInterface((GeometryNode*)rthis, interfaceID);
+        return QueryGeometryInterface((Autodesk.Catalyst.Components.OGSLink.GeometryNode*)rthis, interfaceID);
     }
 
     internal static void InitPukSlot()

@@ -1,7 +1,12 @@
 // Stand-in for the core library's single-precision vector: its components, the vector from one
-// point to another, and the cross product.
+// point to another (also as point difference), the cross and dot products.
 namespace Autodesk.Catalyst.Components.Core.Math
 {
+    public partial struct Point3f
+    {
+        public static Vector3f operator -(Point3f a, Point3f b) => new Vector3f(b, a);
+    }
+
     public partial struct Vector3f
     {
         public float x;
@@ -23,5 +28,7 @@ namespace Autodesk.Catalyst.Components.Core.Math
             result.z = x * other.y - y * other.x;
             return result;
         }
+
+        public float dotProduct(Vector3f v) => x * v.x + y * v.y + z * v.z;
     }
 }
