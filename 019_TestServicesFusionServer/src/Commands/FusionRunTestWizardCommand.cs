@@ -12,7 +12,7 @@ namespace TestServices.Fusion.Server.Commands {
         internal const string TextDescription = "Click to run test wizard";
         internal const string Text = "Wizard";
         internal const string Id = "fusion_cmd_run_wizard";
-        public FusionRunTestWizardCommand(Application application)
+        public FusionRunTestWizardCommand(Autodesk.Catalyst.Components.Framework.Objects.Application application)
             : base(application) {
         }
 
@@ -33,9 +33,9 @@ namespace TestServices.Fusion.Server.Commands {
             }
 
             var sep = Path.DirectorySeparatorChar;
-            // For example, "C:\h\" with "run.exe" gives "C:\h\run.exe". Trim also strips a leading
-            // separator, which breaks paths that start with one.
-            var harnessPath = TestServicesPlugIn.Instance.HarnessLocation.Value.Trim(sep) + sep + TestServicesPlugIn.Instance.HarnessExe.Value;
+            // For example, "C:\h\" with "run.exe" gives "C:\h\run.exe". TrimEnd keeps a leading
+            // separator, so paths that start with one stay whole.
+            var harnessPath = TestServicesPlugIn.Instance.HarnessLocation.Value.TrimEnd(sep) + sep + TestServicesPlugIn.Instance.HarnessExe.Value;
             if( !File.Exists(harnessPath) ) {
                 return;
             }
