@@ -1,0 +1,51 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using TestServices.Client;
+using Xunit;
+
+namespace Tests.TestServicesFusionServer
+{
+    [Collection("TestServices")]
+    public class StatusServiceTests
+    {
+        private readonly TestServicesFixture _fixture;
+
+        public StatusServiceTests(TestServicesFixture fixture) => _fixture = fixture;
+
+        [Fact]
+        public void TheStartServesTheStatusOfItsProcessToAClientInAnotherProcess()
+        {
+            var start = new ProcessStartInfo("mono", "\"" + new Uri(typeof(Host.Program).Assembly.CodeBase).LocalPath + "\"")
+            {
+                UseShellExecute = false,
+                RedirectStandardInput = true,
+                RedirectStandardOutput = true,
+            };
+            start.EnvironmentVariables["CUBE_CONFIG"] = _fixture.ConfigFile;
+            using (var host = Process.Start(start))
+            {
+                // The client can connect once the start has loaded the plug-in.
+                var status = TestServicesFixture.WaitFor(() => TestServicesFixture.Client<IStatusService>(host.Id));
+                Assert.Equal("pong", status.Ping());
+                Assert.Equal(host.Id, status.ProcessId());
+                Assert.Equal("Host", status.ProcessName());
+                Assert.True(status.IsReady());
+
+                host.StandardInput.WriteLine("cube_cmd_show_recorder");
+                Assert.Equal("cube_cmd_show_recorder: clicked", host.StandardOutput.ReadLine());
+                host.StandardInput.Close();
+                Assert.True(host.WaitForExit(30000));
+                Assert.Equal(0, host.ExitCode);
+            }
+        }
+
+        [Fact]
+        public void IsNotReadyWhileTheApplicationNeverGoesIdle()
+        {
+            var status = TestServicesFixture.Client<IStatusService>(Process.GetCurrentProcess().Id);
+
+            Assert.False(status.IsReady());
+        }
+    }
+}
