@@ -16,8 +16,14 @@ namespace Autodesk.Catalyst.Components.Framework.Events
         }
 
         public EventContext(Application application, object sender, EventContextTiming timing)
+            : this(application, null, sender, timing)
+        {
+        }
+
+        public EventContext(Application application, Document document, object sender, EventContextTiming timing)
         {
             Application = application;
+            Document = document;
             Sender = sender;
             Timing = timing;
         }
