@@ -8,6 +8,7 @@ namespace Autodesk.Catalyst.Components.OverlayControls.Windows
         Underneath = 1,
         Left,
         Above,
-        Right
+        Right,
+        TopLeft
     }
 }

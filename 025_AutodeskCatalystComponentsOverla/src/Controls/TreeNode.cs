@@ -1,0 +1,9 @@
+namespace Autodesk.Catalyst.Components.OverlayControls.Controls
+{
+    /// <summary>
+    /// A node of a tree view control.
+    /// </summary>
+    public class TreeNode
+    {
+    }
+}
