@@ -4,7 +4,14 @@ namespace Autodesk.Windows
 {
     public class RibbonControl
     {
-        public System.Windows.Visibility Visibility { get; set; }
+        // Kept as a number so the type loads without WPF (which Mono lacks) when the start scans it.
+        private int mVisibility;
+
+        public System.Windows.Visibility Visibility
+        {
+            get => (System.Windows.Visibility)mVisibility;
+            set => mVisibility = (int)value;
+        }
     }
 
     public class ApplicationMenu

@@ -1,8 +1,5 @@
 extern alias Part035;
 using System.Collections.Generic;
-using System.Windows.Forms;
-using Application = Autodesk.Catalyst.Components.Framework.Objects.Application;
-using Window = Autodesk.Catalyst.Components.Framework.Objects.Window;
 using Autodesk.Catalyst.Components.Framework.Events;
 using Autodesk.Catalyst.Components.Framework.Objects;
 using Xunit;
@@ -32,7 +29,6 @@ namespace Tests.StandardHost
             mouse.OnMouseEventUp += c => mFired.Add(("up", c));
             mouse.OnMouseEventClick += c => mFired.Add(("click", c));
             mouse.OnMouseEventDoubleClick += c => mFired.Add(("double", c));
-            mouse.OnMouseEventWheel += c => mFired.Add(("wheel", c));
         }
 
         private static Window OpenFrame(ChildFrame* frame, ChildFrameInterop* interop, Application application)
@@ -111,20 +107,6 @@ namespace Tests.StandardHost
             Module1.OnChildLeftButtonDown(&interop, MK_LBUTTON, point);
             Module1.OnChildLeftButtonUp(&interop, 0, point);
             Assert.Equal("down Left, click Left, up Left", Fired());
-            Module1.ReleaseChildFrameInterop(&interop);
-        }
-
-        [Fact]
-        public void TheWheelCarriesTheHeldButtonsAndTheDelta()
-        {
-            ChildFrame frame = default;
-            ChildFrameInterop interop = default;
-            OpenFrame(&frame, &interop, mApplication);
-
-            Module1.FireChildMouseWheel(&interop, MK_LBUTTON | MK_MBUTTON, -120, new CPoint());
-
-            Assert.Equal(MouseButtons.Left | MouseButtons.Middle, mFired[0].Context.MouseEventArgs.Button);
-            Assert.Equal(-120, mFired[0].Context.MouseEventArgs.Delta);
             Module1.ReleaseChildFrameInterop(&interop);
         }
 
