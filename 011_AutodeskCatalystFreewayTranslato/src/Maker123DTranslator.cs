@@ -92,7 +92,7 @@ namespace Autodesk.Catalyst.Freeway.Translators.CoreTranslators
             {
                 // Declared nondestructive; there is no update translator (TranslatorForUpdate
                 // returns null).
-                return TranslatorCapabilities.Nondestructive;
+                return TranslatorCapabilities.FileAll3D;
             }
         }
 

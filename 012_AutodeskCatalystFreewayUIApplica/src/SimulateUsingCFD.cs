@@ -92,7 +92,7 @@ namespace Autodesk.Catalyst.Freeway.UI.ApplicationCommands
             FreewayStatus freewayStatus = new FreewayStatus();
             // Factor from the display unit to centimetres; with millimetres displayed it is 0.1,
             // so a 50 mm edge is written as 5.
-            double scaleFactor = freewayDocument.Units.GetLengthUnitConversionFactor(freewayDocument.Units.LengthDisplayUnit, LengthUnit.Centimeter);
+            double scaleFactor = freewayDocument.Units.GetLengthUnitConversionFactor(freewayDocument.Units.LengthDisplayUnit, LengthUnit.CentimeterLengthUnit);
             FreewayComponent exportRootComponent = freewayDocument.Sheet3D.Model.ComponentDefinition as FreewayComponent;
             // The whole 3D model's component definition is the export root, so all occurrences are
             // written.
