@@ -82,6 +82,28 @@ namespace Autodesk.Catalyst.Freeway.UI.ApplicationCommands
         }
 
         /// <summary>
+        /// Exports the active document as enhanced SAT beside its file and hands the file to the
+        /// importer, showing the importer's error text when there is one.
+        /// </summary>
+        protected override void OnExecute()
+        {
+            FreewayDocument freewayDocument = Application.ActiveDocument as FreewayDocument;
+            string filePath = GetFileNameForEnhancedSat(freewayDocument);
+            FreewayStatus freewayStatus = ExportEnhancedSatForCFDApp(freewayDocument, filePath);
+            if (!freewayStatus.IsOK())
+            {
+                freewayDocument.ShowErrorGlyph(freewayStatus);
+                return;
+            }
+
+            string error = CFDWrapper_ImportSat(filePath);
+            if (error != null)
+            {
+                System.Windows.Forms.MessageBox.Show(Application.MDIParent.Window, error);
+            }
+        }
+
+        /// <summary>
         /// Export enhanced SAT for CFD analysis.
         /// </summary>
         /// <param name="freewayDocument"></param>
