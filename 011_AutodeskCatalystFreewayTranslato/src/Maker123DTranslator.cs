@@ -90,8 +90,8 @@ namespace Autodesk.Catalyst.Freeway.Translators.CoreTranslators
         {
             get
             {
-                // Declared nondestructive; there is no update translator (TranslatorForUpdate
-                // returns null).
+                // Declared for the four 3D file operations; there is no update translator
+                // (TranslatorForUpdate returns null).
                 return TranslatorCapabilities.FileAll3D;
             }
         }

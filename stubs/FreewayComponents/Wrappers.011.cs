@@ -6,10 +6,9 @@ namespace Autodesk.Catalyst.Freeway.Components.FITag
     public static partial class FITagUtil
     {
         private static int sActiveDocument;
+        private static bool sNameTaggingSuspended;
 
-        public static bool NameTaggingSuspended { get; private set; }
-
-        public static void SuspendNameTagging() => NameTaggingSuspended = true;
+        public static void SuspendNameTagging() => sNameTaggingSuspended = true;
         public static void ActivateTaggingManagerDocument(int cookie) => sActiveDocument = cookie;
         public static int GetActivateTaggingManagerDocument() => sActiveDocument;
     }
