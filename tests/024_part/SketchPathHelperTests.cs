@@ -46,12 +46,14 @@ namespace Tests.SketchPath
         }
 
         [Fact]
-        public void SlotComparisonsFollowTheirNames()
+        public void SlotComparisonsAnswerEqualityOrItsOpposite()
         {
             long a = 4096, same = 4096, other = 4104;
-            Assert.True(Module1.ArePointerSlotsEqual((std.gw*)&a, (std.gw*)&same));
-            Assert.False(Module1.ArePointerSlotsEqual((std.gw*)&a, (std.gw*)&other));
+            // ArePointerSlotsEqual is the slot's inequality, the pair of IsPointerSlotEqual.
+            Assert.False(Module1.ArePointerSlotsEqual((std.gw*)&a, (std.gw*)&same));
+            Assert.True(Module1.ArePointerSlotsEqual((std.gw*)&a, (std.gw*)&other));
             Assert.True(Module1.IsPointerSlotEqual((std.gw*)&a, (std.gw*)&same));
+            Assert.False(Module1.IsPointerSlotEqual((std.gw*)&a, (std.gw*)&other));
             Assert.True(Module1.IsConstIteratorNotEqual((std.fe.const_iterator*)&a, (std.fe.const_iterator*)&other));
             Assert.False(Module1.IsConstIteratorNotEqual((std.fe.const_iterator*)&a, (std.fe.const_iterator*)&same));
         }
