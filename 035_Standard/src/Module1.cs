@@ -467,7 +467,7 @@ internal unsafe partial class Module1
     {
         StandardHostApplicationProxy pHostApp = GetHostApplicationProxy();
         StandardHostApplicationProxy.Application.EventManager.MouseEvents.FireMouseDoubleClick(
-            BuildMouseEventArgs(pInterop->m_pChildFrame, MK_XBUTTON1, 0, point));
+            BuildMouseEventArgs(pInterop->m_pChildFrame, MK_MBUTTON, 0, point));
     }
 
     internal static void OnChildXButtonDown(
@@ -477,7 +477,7 @@ internal unsafe partial class Module1
 
         StandardHostApplicationProxy pHostApp = GetHostApplicationProxy();
         StandardHostApplicationProxy.Application.EventManager.MouseEvents.FireMouseDown(
-            BuildMouseEventArgs(pInterop->m_pChildFrame, MK_XBUTTON1, 0, point));
+            BuildMouseEventArgs(pInterop->m_pChildFrame, MK_MBUTTON, 0, point));
     }
 
     internal static void OnChildXButtonUp(
@@ -489,7 +489,7 @@ internal unsafe partial class Module1
         {
             StandardHostApplicationProxy pHostApp = GetHostApplicationProxy();
             StandardHostApplicationProxy.Application.EventManager.MouseEvents.FireMouseUp(
-                BuildMouseEventArgs(pInterop->m_pChildFrame, MK_XBUTTON1, 0, point));
+                BuildMouseEventArgs(pInterop->m_pChildFrame, MK_MBUTTON, 0, point));
             pInterop->m_bMButtonDownReceived = false;
         }
     }
@@ -501,7 +501,7 @@ internal unsafe partial class Module1
 
         StandardHostApplicationProxy pHostApp = GetHostApplicationProxy();
         StandardHostApplicationProxy.Application.EventManager.MouseEvents.FireMouseDown(
-            BuildMouseEventArgs(pInterop->m_pChildFrame, MK_MBUTTON, 0, point));
+            BuildMouseEventArgs(pInterop->m_pChildFrame, MK_RBUTTON, 0, point));
     }
 
     internal static void OnChildMiddleButtonUp(
@@ -513,11 +513,11 @@ internal unsafe partial class Module1
         {
             StandardHostApplicationProxy pHostApp = GetHostApplicationProxy();
             StandardHostApplicationProxy.Application.EventManager.MouseEvents.FireMouseClick(
-                BuildMouseEventArgs(pInterop->m_pChildFrame, MK_MBUTTON, 0, point));
+                BuildMouseEventArgs(pInterop->m_pChildFrame, MK_RBUTTON, 0, point));
 
             pHostApp = GetHostApplicationProxy();
             StandardHostApplicationProxy.Application.EventManager.MouseEvents.FireMouseUp(
-                BuildMouseEventArgs(pInterop->m_pChildFrame, MK_MBUTTON, 0, point));
+                BuildMouseEventArgs(pInterop->m_pChildFrame, MK_RBUTTON, 0, point));
 
             pInterop->m_bRButtonDownReceived = false;
         }

@@ -16,6 +16,7 @@ namespace Tests.StandardHost
     public unsafe class StandardHostModuleTests
     {
         private const uint MK_LBUTTON = 0x0001;
+        private const uint MK_RBUTTON = 0x0002;
         private const uint MK_MBUTTON = 0x0010;
 
         private readonly Application mApplication = Host.Program.CreateApplication();
@@ -29,6 +30,7 @@ namespace Tests.StandardHost
             mouse.OnMouseEventUp += c => mFired.Add(("up", c));
             mouse.OnMouseEventClick += c => mFired.Add(("click", c));
             mouse.OnMouseEventDoubleClick += c => mFired.Add(("double", c));
+            mouse.OnMouseEventWheel += c => mFired.Add(("wheel", c));
         }
 
         private static Window OpenFrame(ChildFrame* frame, ChildFrameInterop* interop, Application application)
@@ -68,21 +70,36 @@ namespace Tests.StandardHost
         }
 
         [Fact]
-        public void MiddleAndExtraButtonHandlersReportTheirOwnButton()
+        public void MiddleAndExtraButtonHandlersReportTheButtonOfTheirDownFlag()
         {
             ChildFrame frame = default;
             ChildFrameInterop interop = default;
             OpenFrame(&frame, &interop, mApplication);
             var point = new CPoint { x = 1, y = 2 };
 
-            Module1.OnChildMiddleButtonDown(&interop, MK_MBUTTON, point);
+            // The handlers' names are off by one button; their flags and down records agree.
+            Module1.OnChildMiddleButtonDown(&interop, MK_RBUTTON, point);
             Module1.OnChildMiddleButtonUp(&interop, 0, point);
-            Assert.Equal("down Middle, click Middle, up Middle", Fired());
+            Assert.Equal("down Right, click Right, up Right", Fired());
 
-            Module1.OnChildXButtonDown(&interop, 0x0020, point);
+            Module1.OnChildXButtonDown(&interop, MK_MBUTTON, point);
             Module1.OnChildXButtonUp(&interop, 0, point);
             Module1.FireChildDoubleClickExtra(&interop, 0, point);
-            Assert.Equal("down XButton1, up XButton1, double XButton1", Fired());
+            Assert.Equal("down Middle, up Middle, double Middle", Fired());
+            Module1.ReleaseChildFrameInterop(&interop);
+        }
+
+        [Fact]
+        public void AWheelTurnCarriesTheHeldButtonsOfItsFlagsAndItsDelta()
+        {
+            ChildFrame frame = default;
+            ChildFrameInterop interop = default;
+            OpenFrame(&frame, &interop, mApplication);
+
+            Module1.FireChildMouseWheel(&interop, MK_RBUTTON | MK_MBUTTON | 0x0004, -120, new CPoint { x = 5, y = 6 });
+
+            Assert.Equal(-120, mFired[0].Context.MouseEventArgs.Delta);
+            Assert.Equal("wheel Right, Middle", Fired());
             Module1.ReleaseChildFrameInterop(&interop);
         }
 
