@@ -36,19 +36,7 @@ internal unsafe partial class Module1
     internal static MouseEventContext BuildMouseEventArgs(
         CStandardHostChildFrame* pChildFrame, uint nFlags, int zDelta, CPoint point)
     {
-        StandardHostChildFrameProxy pWindowProxy = null;
-        {
-            CStandardHostChildFrameInterop* pChildFrameInterop = pChildFrame->GetStandardHostChildFrameInterop();
-            if (null != pChildFrameInterop)
-            {
-                StandardHostChildFrameProxyWrapper* pProxyWrapper = pChildFrameInterop->m_pHostChildFrame;
-                if (null != pProxyWrapper)
-                {
-                    pWindowProxy = (StandardHostChildFrameProxy)GCHandle.FromIntPtr(new IntPtr(pProxyWrapper->m_pHandle)).Target;
-                }
-            }
-        }
-
+        StandardHostChildFrameProxy pWindowProxy = GetHostChildFrameProxy(pChildFrame);
         Window pWindow = null != pWindowProxy ? pWindowProxy.Window : null;
 
         // The MK_ flags of the native message name the buttons involved.
@@ -78,7 +66,6 @@ internal unsafe partial class Module1
             buttons |= MouseButtons.XButton2;
         }
 
-        StandardHostApplicationProxy pHostApp = GetHostApplicationProxy();
         return new MouseEventContext(
             StandardHostApplicationProxy.Application, pWindow,
             new MouseEventArgs(buttons, buttons == MouseButtons.None ? 0 : 1, point.x, point.y, zDelta));
