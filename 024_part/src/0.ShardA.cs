@@ -42,9 +42,8 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool ArePointerSlotsEqual(std.gw* self, std.gw* _Right)
 	{
-		// True only when the two slots hold different addresses. IsPointerSlotEqual gives the
-		// opposite result for the same pair.
-		return (byte)((*(long*)self == *(long*)_Right) ? 1 : 0) == 0;
+		// True only when the two slots hold the same address, as IsPointerSlotEqual.
+		return (byte)((*(long*)self == *(long*)_Right) ? 1 : 0) != 0;
 	}
 
 	internal unsafe static AcGeCurve3d** ReadPointerSlot(std.gw* self)

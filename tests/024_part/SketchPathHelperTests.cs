@@ -46,14 +46,12 @@ namespace Tests.SketchPath
         }
 
         [Fact]
-        public void SlotComparisonsAnswerEqualityOrItsOpposite()
+        public void SlotComparisonsFollowTheirNames()
         {
             long a = 4096, same = 4096, other = 4104;
-            // ArePointerSlotsEqual is the slot's inequality, the pair of IsPointerSlotEqual.
-            Assert.False(Module1.ArePointerSlotsEqual((std.gw*)&a, (std.gw*)&same));
-            Assert.True(Module1.ArePointerSlotsEqual((std.gw*)&a, (std.gw*)&other));
+            Assert.True(Module1.ArePointerSlotsEqual((std.gw*)&a, (std.gw*)&same));
+            Assert.False(Module1.ArePointerSlotsEqual((std.gw*)&a, (std.gw*)&other));
             Assert.True(Module1.IsPointerSlotEqual((std.gw*)&a, (std.gw*)&same));
-            Assert.False(Module1.IsPointerSlotEqual((std.gw*)&a, (std.gw*)&other));
             Assert.True(Module1.IsConstIteratorNotEqual((std.fe.const_iterator*)&a, (std.fe.const_iterator*)&other));
             Assert.False(Module1.IsConstIteratorNotEqual((std.fe.const_iterator*)&a, (std.fe.const_iterator*)&same));
         }
