@@ -11,14 +11,7 @@ namespace Autodesk.Catalyst.Components.Framework.Objects
 
     public partial class Selection
     {
-        public Selection(SelectionContext selectionContext, PathedObject pathedObject)
-        {
-            SelectionContext = selectionContext;
-            PathedObject = pathedObject;
-        }
-
-        public SelectionContext SelectionContext { get; }
-        public PathedObject PathedObject { get; }
+        public Selection(SelectionContext selectionContext, PathedObject pathedObject) { }
     }
 
     public partial class RenderingStyle { }

@@ -1,7 +1,5 @@
 // Stand-in for the interfaces assembly's own framework, type, display, event, storage, trait and
 // outcome classes that its files name but that are not in this source.
-using System;
-
 namespace Autodesk.Catalyst.Components.Interfaces.Framework
 {
     public partial interface IPlugIns { }
@@ -94,14 +92,7 @@ namespace Autodesk.Catalyst.Components.Interfaces.Storage
 
     public partial class InspectionRecord
     {
-        public InspectionRecord(string identifier, Dictionary<string, object> properties)
-        {
-            Identifier = identifier;
-            Properties = properties;
-        }
-
-        public string Identifier { get; }
-        public Dictionary<string, object> Properties { get; }
+        public InspectionRecord(string identifier, Dictionary<string, object> properties) { }
     }
 
     public partial class StorageObjectHandle<T> { }
@@ -119,14 +110,7 @@ namespace Autodesk.Catalyst.Components.Interfaces.Outcomes
 {
     public partial class Outcome
     {
-        public Outcome(string text, object[] arguments, OutcomeSeverity severity)
-        {
-            Text = string.Format(text, arguments);
-            Severity = severity;
-        }
-
-        public string Text { get; }
-        public OutcomeSeverity Severity { get; }
+        public Outcome(string text, object[] arguments, OutcomeSeverity severity) { }
     }
 }
 namespace Autodesk.Catalyst.Components.Interfaces.Properties
