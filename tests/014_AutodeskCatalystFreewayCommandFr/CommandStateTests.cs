@@ -18,7 +18,7 @@ namespace Tests.CommandFramework
         [Fact]
         public void EachStateCreatesItsOwnModifierForTheDocumentAndData()
         {
-            var app = new Application();
+            var app = Host.Program.CreateApplication();
             var interactor = new FreewayCmdInteractor();
             var document = new FreewayDocument();
             var data = new DataForModifier();

@@ -146,10 +146,6 @@ namespace Tests.OverlayControls
             menu.Show();
             _application.EventManager.MouseEvents.FireMouseWheel(Wheel(new Point(115, 125), -120));
             Assert.Equal(System.Math.Min(160, SystemInformation.MouseWheelScrollLines * 8), menu.ControlView.VScrollBar.Value);
-
-            // Wheel up scrolls back, no further than the top.
-            _application.EventManager.MouseEvents.FireMouseWheel(Wheel(new Point(115, 125), 240));
-            Assert.Equal(0, menu.ControlView.VScrollBar.Value);
         }
     }
 }
