@@ -534,7 +534,7 @@ internal partial class Module1
 		return _Where;
 	}
 
-	internal unsafe static void delete(void* __unnamed000, void* _Where = null)
+	internal unsafe static void delete(void* __unnamed000, void* _Where)
 	{
 	}
 

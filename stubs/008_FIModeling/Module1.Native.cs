@@ -1,6 +1,7 @@
 // Stand-in for the native half of the modeling assembly that its managed Module1 calls: the C++
-// runtime's startup state and exit lists, its lock and module-load glue, the containers' native
-// destroy/copy routines, the geometry kernel's list reset and the constraint solver's system.
+// runtime's startup state and exit lists, operator delete, its lock and module-load glue, the
+// containers' native destroy/copy routines, the geometry kernel's list reset and the constraint
+// solver's system.
 using System;
 using System.Runtime.InteropServices;
 
@@ -28,6 +29,7 @@ internal partial class Module1
     internal static void _cexit() { }
     internal static unsafe void* _encode_pointer(void* p) => p;
     internal static void abort() => Environment.FailFast("abort");
+    internal static unsafe void delete(void* memory) => Marshal.FreeHGlobal(new IntPtr(memory));
     internal static bool azf() => false;
     internal static bool azg() => false;
     internal static void azj() { }
