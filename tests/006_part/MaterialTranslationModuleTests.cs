@@ -45,22 +45,13 @@ namespace Tests.MaterialTranslation
         }
 
         [Fact]
-        public unsafe void AssetPointersAreOrderedByAddress()
-        {
-            Assets.IAssetInstance* low = (Assets.IAssetInstance*)0x1000;
-            Assets.IAssetInstance* high = (Assets.IAssetInstance*)0x2000;
-            Assert.True(Module1.Less(null, &low, &high));
-            Assert.False(Module1.Less(null, &high, &low));
-            Assert.False(Module1.Less(null, &low, &low));
-        }
-
-        [Fact]
-        public unsafe void AddressesAboveTheSignedRangeOrderAfterLowOnes()
+        public unsafe void AssetPointersAreOrderedByUnsignedAddress()
         {
             Assets.IAssetInstance* low = (Assets.IAssetInstance*)0x1000;
             Assets.IAssetInstance* top = (Assets.IAssetInstance*)unchecked((long)0x8000000000000000UL);
             Assert.True(Module1.Less(null, &low, &top));
             Assert.False(Module1.Less(null, &top, &low));
+            Assert.False(Module1.Less(null, &low, &low));
         }
     }
 }
