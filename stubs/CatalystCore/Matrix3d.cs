@@ -12,7 +12,7 @@ namespace Autodesk.Catalyst.Components.Core.Math
             for (int i = 0; i < 16; i++) entry[i / 4, i % 4] = rowMajor16[i];
         }
 
-        private double E(int row, int column) => entry?[row, column] ?? (row == column ? 1 : 0);
+        internal double E(int row, int column) => entry?[row, column] ?? (row == column ? 1 : 0);
 
         internal Point3d Apply(Point3d p) => new Point3d(
             E(0, 0) * p.x + E(0, 1) * p.y + E(0, 2) * p.z + E(0, 3),
