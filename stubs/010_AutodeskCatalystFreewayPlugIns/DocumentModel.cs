@@ -43,9 +43,9 @@ namespace Autodesk.Catalyst.Freeway.PlugIns.Objects
         private ModelWindow mDefaultModelWindow;
         public ModelWindow DefaultModelWindow => mDefaultModelWindow ?? (mDefaultModelWindow = new ModelWindow(Application, this));
 
-        public void Activate()
+        public new void Activate()
         {
-            Application.ActiveDocument = this;
+            base.Activate();
             FITagUtil.ActivateTaggingManagerDocument(Cookie);
         }
 
@@ -53,9 +53,6 @@ namespace Autodesk.Catalyst.Freeway.PlugIns.Objects
 
         /// <summary>Shows the status's error on the document.</summary>
         public void ShowErrorGlyph(FreewayStatus status) => ErrorGlyphStatus = status;
-
-        /// <summary>Redraws the document's windows (nothing is displayed here).</summary>
-        public void Draw() { }
 
         /// <summary>Moves the body, and the features given, under the target component.</summary>
         public void MoveBody(FreewayComponent target, FreewayBody body, BrowserUtil.DropPointPosition position, List<FreewayFeature> features)

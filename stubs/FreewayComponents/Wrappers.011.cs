@@ -6,9 +6,8 @@ namespace Autodesk.Catalyst.Freeway.Components.FITag
     public static partial class FITagUtil
     {
         private static int sActiveDocument;
-        private static bool sNameTaggingSuspended;
 
-        public static void SuspendNameTagging() => sNameTaggingSuspended = true;
+        public static void SuspendNameTagging() { }
         public static void ActivateTaggingManagerDocument(int cookie) => sActiveDocument = cookie;
         public static int GetActivateTaggingManagerDocument() => sActiveDocument;
     }
