@@ -2,7 +2,6 @@
 // sheets with their camera, its default window, the documents embedded in it, and component
 // instances that reference another document's model.
 using System.Collections.Generic;
-using Autodesk.Catalyst.Components.Core.Math;
 using Autodesk.Catalyst.Components.Framework.Objects;
 
 namespace Autodesk.Catalyst.Components.Model.Objects
@@ -52,14 +51,11 @@ namespace Autodesk.Catalyst.Components.Model.Objects
 
     public partial class Camera
     {
-        /// <summary>Fits the view to the model's extents; the model holds no geometry here, so its
-        /// extents are the origin: the target moves there and the position keeps its offset.</summary>
-        public void Fit()
-        {
-            var offset = Position - Target;
-            Target = new Point3d(0, 0, 0);
-            Position = new Point3d(offset.x, offset.y, offset.z);
-        }
+        /// <summary>Fits the view to the model's extents; nothing is displayed here, so the camera
+        /// only notes that it was fitted.</summary>
+        public void Fit() => Fitted = true;
+
+        public bool Fitted { get; private set; }
     }
 
     /// <summary>A model document's window, drawn in its client window.</summary>

@@ -1,6 +1,7 @@
 using System.Linq;
 using Autodesk.Catalyst.Freeway.Components.ClipboardRequests;
 using Autodesk.Catalyst.Freeway.Components.FIDwg;
+using Autodesk.Catalyst.Freeway.Components.FIDwgUtility;
 using Autodesk.Catalyst.Freeway.Components.FITag;
 using Autodesk.Catalyst.Freeway.PlugIns.FreewayObjects;
 using Autodesk.Catalyst.Freeway.PlugIns.FreewayObjects.Clipboard;
@@ -53,6 +54,8 @@ namespace Tests.FreewayClipboardRequests
 
             var newHandle = info.SolidHandle;
             Assert.NotEqual(oldHandle, newHandle);
+            Assert.DoesNotContain(oldHandle, FIDwgUtil.sSolids);
+            Assert.Contains(newHandle, FIDwgUtil.sSolids);
             Assert.Equal(new[] { body }, target.Bodies);
             Assert.Equal(new[] { own }, target.Features);
             Assert.Equal(new[] { shared }, seed.Features);
@@ -61,11 +64,15 @@ namespace Tests.FreewayClipboardRequests
             Assert.Equal(new[] { body }, seed.Bodies);
             Assert.Empty(target.Features);
             Assert.Equal(oldHandle, info.SolidHandle);
+            Assert.Contains(oldHandle, FIDwgUtil.sSolids);
+            Assert.DoesNotContain(newHandle, FIDwgUtil.sSolids);
 
             Assert.Equal("redo: done", Host.Program.Execute(application, "redo"));
             Assert.Equal(new[] { body }, target.Bodies);
             Assert.Equal(new[] { own }, target.Features);
             Assert.Equal(newHandle, info.SolidHandle);
+            Assert.DoesNotContain(oldHandle, FIDwgUtil.sSolids);
+            Assert.Contains(newHandle, FIDwgUtil.sSolids);
         }
 
         [Fact]

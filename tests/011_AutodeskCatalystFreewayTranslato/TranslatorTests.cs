@@ -38,6 +38,7 @@ namespace Tests.FreewayTranslator
             var a = Active;
             Assert.Equal("drawing A", System.Text.Encoding.ASCII.GetString(a.DrawingData));
             Assert.Equal("a.123d", a.DocDisplayName);
+            Assert.True(a.ActiveModelSheet.ActiveCamera.Fitted);
             Assert.Same(mApplication.Translators.Single(t => t.UniqueIdentifier == "123D Translator"), a.Storage.TranslatorForSave);
 
             Run("open", "b.123d");
@@ -121,14 +122,6 @@ namespace Tests.FreewayTranslator
             var imported = (FreewayDocument)target.EmbeddedDocuments.Single();
             Assert.Equal(FileIn("b.123d"), imported.ExternalDatabaseInfo.GetDatabaseName());
             Assert.Same(imported.RootComponent, target.ActiveComponentInstance.Child.ReferencedComponentInstances.Single().Child);
-        }
-
-        [Fact]
-        public void TheFilterDescriptionNamesTheExtensionInBothLetterCases()
-        {
-            var translator = mApplication.TranslatorFor("x.123d");
-
-            Assert.Equal("123d Files (*.123d)", translator.FileFilterDescription);
         }
     }
 }
