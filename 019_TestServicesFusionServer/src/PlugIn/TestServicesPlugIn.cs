@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.ServiceModel;
 using Autodesk.Catalyst.Components.Controls.Objects;
 using Autodesk.Catalyst.Components.Framework.Objects;
@@ -38,10 +39,12 @@ namespace TestServices.Fusion.Server.PlugIn {
         public void OnActivate( IApplication application ) {
             Instance = this;
             _application = (Application)application;
-            _statusService = StatusService.GetStatusService( _application );
+            // Mono's configuration reading is not thread-safe: the notifications host is opened
+            // before the status service opens its own on another thread.
             _notificationsHost = WcfServerTools.InitializeSingleton( typeof(INotifications),
                                                                      new NotificationsService(),
-                                                                     Util.BaseUriString( _statusService.ProcessId() ) );
+                                                                     Util.BaseUriString( Process.GetCurrentProcess().Id ) );
+            _statusService = StatusService.GetStatusService( _application );
         }
 
         public void OnCreateCommands() {
