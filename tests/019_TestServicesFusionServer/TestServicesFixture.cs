@@ -23,8 +23,7 @@ namespace Tests.TestServicesFusionServer
             ConfigFile = Path.Combine(Folder, "Cube.config");
             Environment.SetEnvironmentVariable("CUBE_CONFIG", ConfigFile);
             Application = Host.Program.CreateApplication();
-            PlugIn = new TestServicesPlugIn();
-            _loaded = Host.Program.Load(Application, new IPlugIn[] { PlugIn });
+            _loaded = Host.Program.Load(Application, new IPlugIn[] { new TestServicesPlugIn() });
             // The status service opens its host on a thread of its own; wait until it answers.
             WaitFor(() => Client<IStatusService>(Process.GetCurrentProcess().Id).Ping());
         }
@@ -33,7 +32,6 @@ namespace Tests.TestServicesFusionServer
         public string Folder { get; }
         public string ConfigFile { get; }
         public Application Application { get; }
-        public TestServicesPlugIn PlugIn { get; }
 
         public static T Client<T>(int pid, object callback = null)
         {
