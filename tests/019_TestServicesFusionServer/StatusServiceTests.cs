@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Threading;
 using TestServices.Client;
 using Xunit;
 
@@ -24,6 +25,9 @@ namespace Tests.TestServicesFusionServer
             };
             start.EnvironmentVariables["CUBE_CONFIG"] = _fixture.ConfigFile;
             using (var host = Process.Start(start))
+            // Mono's channels keep no call timeout: a start that stops answering is ended, so the
+            // call fails instead of hanging the run.
+            using (new Timer(_ => { try { host.Kill(); } catch (InvalidOperationException) { } }, null, 120000, Timeout.Infinite))
             {
                 // The client can connect once the start has loaded the plug-in.
                 var status = TestServicesFixture.WaitFor(() => TestServicesFixture.Client<IStatusService>(host.Id));
