@@ -10,7 +10,6 @@ using Xunit;
 
 namespace Tests.FreewayClipboardRequests
 {
-    [Collection("HostApplication")]
     public class ReplaceBodyComponentRequestTests
     {
         private static FreewayBody Body(params ulong[] faceAndEdgeTags)

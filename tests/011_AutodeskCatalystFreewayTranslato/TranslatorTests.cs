@@ -9,7 +9,6 @@ using Xunit;
 
 namespace Tests.FreewayTranslator
 {
-    [Collection("HostApplication")]
     public class TranslatorTests : IDisposable
     {
         private readonly string mFolder = Path.Combine(Path.GetTempPath(), "translator-" + Guid.NewGuid().ToString("N"));

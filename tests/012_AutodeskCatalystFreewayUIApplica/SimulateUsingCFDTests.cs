@@ -5,7 +5,6 @@ using Xunit;
 
 namespace Tests.FreewayApplicationCommands
 {
-    [Collection("HostApplication")]
     public class SimulateUsingCFDTests
     {
         [Fact]

@@ -8,7 +8,6 @@ using Xunit;
 
 namespace Tests.FreewayFormSymmetry
 {
-    [Collection("HostApplication")]
     public class FormSymmetryTransactionTests
     {
         [Fact]

@@ -5,7 +5,6 @@ using Xunit;
 
 namespace Tests.FreewayEditDimension
 {
-    [Collection("HostApplication")]
     public class EditDimensionTransactionTests
     {
         [Fact]
