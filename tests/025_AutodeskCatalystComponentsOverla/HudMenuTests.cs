@@ -5,6 +5,7 @@ using Autodesk.Catalyst.Components.Framework.Events;
 using Autodesk.Catalyst.Components.Framework.Objects;
 using Autodesk.Catalyst.Components.OverlayControls.Controls;
 using Autodesk.Catalyst.Components.OverlayControls.Menus;
+using Autodesk.Catalyst.Components.OverlayControls.Windows;
 using Xunit;
 using MouseButtons = System.Windows.Forms.MouseButtons;
 using MouseEventArgs = System.Windows.Forms.MouseEventArgs;
@@ -95,6 +96,27 @@ namespace Tests.OverlayControls
             menu.RemoveAllItems();
             Assert.Empty(menu.ControlView);
             Assert.Equal(Size.Empty, menu.Bounds.Size);
+        }
+
+        [Fact]
+        public void LeftAndAboveMenusArePlacedBesideTheirRectangleThenKeepTheirTopLeftCorner()
+        {
+            var left = new HudMenu(new Rectangle(300, 100, 40, 10), _window, MenuWindowLocationAnchor.Left);
+            left.AddItems(Infos("a", "b", "c"));
+            Assert.Equal(new Rectangle(140, 100, 160, 72), left.Bounds);
+            left.RemoveItem(left.ControlView.Last());
+            Assert.Equal(new Rectangle(140, 100, 160, 48), left.Bounds);
+            left.UpdatePosition(new Point(50, 50));
+            Assert.Equal(new Rectangle(50, 50, 160, 48), left.Bounds);
+
+            var above = new HudMenu(new Rectangle(20, 250, 50, 10), _window, MenuWindowLocationAnchor.Above);
+            above.AddItems(Infos("a", "b"));
+            Assert.Equal(new Rectangle(20, 202, 160, 48), above.Bounds);
+            above.RemoveItem(above.ControlView.Last());
+            Assert.Equal(new Rectangle(20, 202, 160, 24), above.Bounds);
+            above.UpdatePosition(new Point(30, 150));
+            Assert.Equal(new Rectangle(30, 150, 160, 24), above.Bounds);
+            Assert.Equal(150, above.ControlView.First().Bounds.Top);
         }
 
         private MouseEventContext Wheel(Point screenPoint, int delta) =>

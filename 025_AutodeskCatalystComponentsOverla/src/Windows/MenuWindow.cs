@@ -14,12 +14,12 @@ namespace Autodesk.Catalyst.Components.OverlayControls.Windows
     public abstract class MenuWindow : HeadsUpDisplay
     {
         /// <summary>
-        /// The point the menu is anchored at: its top-left corner, except that a Left menu has its
-        /// top-right and an Above menu its bottom-left corner there.
+        /// The menu's top-left corner. Until the menu is first laid out it is the point the menu is
+        /// anchored at, where a Left menu has its top-right and an Above menu its bottom-left corner.
         /// </summary>
         protected Point mLocation;
 
-        private readonly MenuWindowLocationAnchor mAnchor;
+        private MenuWindowLocationAnchor mAnchor;
 
         protected MenuWindow(Rectangle rectangle, Window window, MenuWindowLocationAnchor anchor)
             : base(window)
@@ -117,6 +117,9 @@ namespace Autodesk.Catalyst.Components.OverlayControls.Windows
                 topLeft.Y -= size.Height;
 
             Bounds = new Rectangle(topLeft, size);
+            // Placed: from now on the menu is held at its top-left corner.
+            mLocation = topLeft;
+            mAnchor = MenuWindowLocationAnchor.TopLeft;
             ControlView.Extents = Bounds;
             ControlView.Arrange();
         }
