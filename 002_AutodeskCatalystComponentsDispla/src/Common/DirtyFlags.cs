@@ -12,10 +12,9 @@ namespace Autodesk.Catalyst.Components.Display.Common
         BoundsDirty           = 0x02,
         AttributesDirty       = 0x04,
         /// <summary>
-        /// Equals BoundsDirty plus AttributesDirty (0x08 | 0x04 would need 0x08); here 0x0C covers
-        /// bit 0x08 and AttributesDirty.
+        /// Equals BoundsDirty plus AttributesDirty (0x02 | 0x04).
         /// </summary>
-        BoundsAttributeDirty  = 0x0C,
+        BoundsAttributeDirty  = 0x06,
         NonPropagateAttributeDirty = 0x10,
         DynamicCompositeDirty = 0x20,
         All                   = 0xff,
