@@ -270,15 +270,16 @@ internal partial class Module1
 	[SpecialName]
 	internal static unsafe _variant_t* AssignVariant(_variant_t* a, _variant_t* varSrc)
 	{
-		// VariantInit comes first because VariantCopy clears the destination before copying.
-		// Clearing uninitialized memory as a live VARIANT would act on garbage.
-		VariantInit((tagVARIANT*)(void*)a);
-		int num = VariantCopy((tagVARIANT*)(void*)a, (tagVARIANT*)(void*)varSrc);
-		if (num < 0)
+		// VariantCopy clears the destination before copying, so its previous value is released.
+		if (a != varSrc)
 		{
-			// A failed copy raises a _com_error, so callers never see a half-copied variant
-			// returned.
-			_com_issue_error(num);
+			int num = VariantCopy((tagVARIANT*)(void*)a, (tagVARIANT*)(void*)varSrc);
+			if (num < 0)
+			{
+				// A failed copy raises a _com_error, so callers never see a half-copied variant
+				// returned.
+				_com_issue_error(num);
+			}
 		}
 		return a;
 	}
