@@ -66,6 +66,10 @@ namespace Autodesk.Catalyst.Freeway.Components.ClipboardRequests
         {
             // Only the first seed object is used; if it is not a FreewayBody, fwBody is null.
             var fwBody = FreewayClipboard.SeedObjects[0].Object as FreewayBody;
+            if (fwBody == null)
+            {
+                return;
+            }
 
             List<FreewayFeature> featuresToMove = new List<FreewayFeature>();
             foreach (FreewayFeature feature in mSeedComponent.Features)

@@ -75,6 +75,26 @@ namespace Tests.FreewayClipboardRequests
         }
 
         [Fact]
+        public void ExecuteLeavesTheComponentsAsTheyAreWhenTheSeedObjectIsNoBody()
+        {
+            var application = Host.Program.CreateApplication();
+            var document = (FreewayDocument)application.Documents.Add(Globals.RegisteredTypes.FreewayDocument);
+            var seed = new FreewayComponent();
+            var target = new FreewayComponent();
+            var feature = Feature(seed, 1);
+            var clipboard = new FreewayClipboard();
+            clipboard.SeedObjects.Add(new FreewayClipboardObject { Object = feature });
+            application.Clipboard = clipboard;
+
+            var status = new FreewayStatus();
+            new ReplaceBodyComponentRequest(document, target, seed).Execute(ref status);
+
+            Assert.Empty(target.Features);
+            Assert.Equal(new[] { feature }, seed.Features);
+            Assert.Equal("undo: nothing to undo", Host.Program.Execute(application, "undo"));
+        }
+
+        [Fact]
         public void AFeatureGoesAlongOnlyWhenEveryTagIsOnTheBodyCountingUpToTheFirstForeignTag()
         {
             var component = new FreewayComponent();
