@@ -368,7 +368,7 @@ namespace Autodesk.Catalyst.Freeway.Translators.CoreTranslators
             }
             // Success here depends on whether the document storage has a file name, not only on
             // the save status; this line runs even when exportDoc is null.
-            return new TranslatorExportResults(exportDoc.Storage.Filename != String.Empty);
+            return new TranslatorExportResults(null != exportDoc && exportDoc.Storage.Filename != String.Empty);
         }
         #endregion
 

@@ -102,6 +102,7 @@ namespace Tests.FreewayTranslator
         [Fact]
         public void ExportNamesTheDocumentAfterTheFileSavesItAndReturnsTheStoredName()
         {
+            Assert.Equal("export " + FileIn("new.123d") + ": failed", Run("export", "new.123d"));
             Run("open", "a.123d");
 
             Assert.Equal("export " + FileIn("new.123d") + ": " + FileIn("new.123d"), Run("export", "new.123d"));
