@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Threading;
 using TestServices.Client;
+using TestServices.Fusion.Server.Objects;
 using Xunit;
 
 namespace Tests.TestServicesFusionServer
@@ -42,6 +43,15 @@ namespace Tests.TestServicesFusionServer
                 Assert.True(host.WaitForExit(30000));
                 Assert.Equal(0, host.ExitCode);
             }
+        }
+
+        [Fact]
+        public void AskingAgainForTheStatusServiceReturnsTheOneAlreadyServing()
+        {
+            var serving = StatusService.Instance;
+
+            Assert.NotNull(serving);
+            Assert.Same(serving, StatusService.GetStatusService(_fixture.Application));
         }
 
         [Fact]

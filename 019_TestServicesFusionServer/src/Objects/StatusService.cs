@@ -40,8 +40,7 @@ namespace TestServices.Fusion.Server.Objects {
         }
 
         protected StatusService( Application aut ) {
-            // Only one status service may exist per process, but Instance is never set here, so
-            // this guard only holds if it is set elsewhere.
+            // Only one status service may exist per process; GetStatusService sets Instance.
             if( Instance != null ) {
                 throw new InitException( "NewStatusService already initialized" );
             }
@@ -62,11 +61,16 @@ namespace TestServices.Fusion.Server.Objects {
         }
 
         /// <summary>
-        /// Because the constructor throws once Instance is set, the early return below can only be
-        /// reached when Instance is still null.
+        /// Because the constructor throws once Instance is set, an existing Instance is returned
+        /// before a new one is built.
         /// </summary>
         public static StatusService GetStatusService( Application aut ) {
+            if( Instance != null ) {
+                return Instance;
+            }
+
             StatusService ss = new StatusService(aut);
+            Instance = ss;
          
             if( ss._processingThread != null && ss._processingThread.ThreadState == ThreadState.Running ) {
                 return Instance;
