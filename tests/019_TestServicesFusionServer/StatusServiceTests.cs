@@ -30,8 +30,14 @@ namespace Tests.TestServicesFusionServer
             // call fails instead of hanging the run.
             using (new Timer(_ => { try { host.Kill(); } catch (InvalidOperationException) { } }, null, 120000, Timeout.Infinite))
             {
-                // The client can connect once the start has loaded the plug-in.
-                var status = TestServicesFixture.WaitFor(() => TestServicesFixture.Client<IStatusService>(host.Id));
+                // The client can connect once the start has loaded the plug-in; a failed call
+                // faults its channel, so each try makes a new one.
+                var status = TestServicesFixture.WaitFor(() =>
+                {
+                    var client = TestServicesFixture.Client<IStatusService>(host.Id);
+                    client.Ping();
+                    return client;
+                });
                 Assert.Equal("pong", status.Ping());
                 Assert.Equal(host.Id, status.ProcessId());
                 Assert.Equal("Host", status.ProcessName());
