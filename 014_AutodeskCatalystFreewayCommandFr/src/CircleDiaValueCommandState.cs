@@ -29,11 +29,9 @@ namespace Autodesk.Catalyst.Freeway.CommandFramework
         {
             // The state inherits all linear distance behaviour and changes only which modifier is
             // built. The value the user enters goes to a diameter modifier, not a radius one.
-            DistanceModifier newModifier = null;
             // The document and data go to the factory unchanged, and its result, null included, is
             // returned without any check.
-            newModifier = CircleDiaModifier.CreateModifier(freewayDocument, dataForModifier);
-            return newModifier;
+            return CircleDiaModifier.CreateModifier(freewayDocument, dataForModifier);
         }
     }
 }

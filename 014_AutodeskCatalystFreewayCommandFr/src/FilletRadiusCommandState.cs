@@ -27,13 +27,10 @@ namespace Autodesk.Catalyst.Freeway.CommandFramework
         protected override DistanceModifier ModifierCreator(FreewayDocument freewayDocument, DataForModifier dataForModifier)
         {
             // This override is the only difference from the base linear distance state, so the
-            // state differs only in which modifier the user edits. The null start adds nothing,
-            // because the next line always assigns it.
-            DistanceModifier newModifier = null;
+            // state differs only in which modifier the user edits.
             // Whatever the factory returns goes straight back to the caller, null included, and no
             // check is made here.
-            newModifier = FilletRadiusModifier.CreateModifier(freewayDocument, dataForModifier);
-            return newModifier;
+            return FilletRadiusModifier.CreateModifier(freewayDocument, dataForModifier);
         }
     }
 }
