@@ -15,15 +15,13 @@ namespace Autodesk.Catalyst.Components.OverlayControls.Controls
 
         public override void Begin()
         {
-            MouseEvents mouseEvents = this.HeadsUpDisplay.Application.EventManager.MouseEvents;
             // End detaches this same handler.
-            mouseEvents.OnMouseEventWheel += MouseEvents_OnMouseEventWheel;
+            this.HeadsUpDisplay.Application.EventManager.MouseEvents.OnMouseEventWheel += MouseEvents_OnMouseEventWheel;
         }
 
         public override void End()
         {
-            MouseEvents mouseEvents = this.HeadsUpDisplay.Application.EventManager.MouseEvents;
-            mouseEvents.OnMouseEventWheel -= MouseEvents_OnMouseEventWheel;
+            this.HeadsUpDisplay.Application.EventManager.MouseEvents.OnMouseEventWheel -= MouseEvents_OnMouseEventWheel;
         }
 
         [EventHandlerPriority(192)]

@@ -219,8 +219,7 @@ namespace Autodesk.Catalyst.Components.OverlayControls.Menus
 
         protected void AddItem(HudMenuItemInfo itemInfo)
         {
-            ContextMenuItem menuItem = CreateMenuItem(itemInfo);
-            ControlView.Add(menuItem);
+            ControlView.Add(CreateMenuItem(itemInfo));
         }
 
         /// <summary>
