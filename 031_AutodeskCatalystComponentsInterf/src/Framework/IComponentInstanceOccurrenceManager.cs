@@ -15,7 +15,7 @@ namespace Autodesk.Catalyst.Components.Interfaces.Framework
 		IComponentInstanceOccurrence MakeOccurrence(PathedObject pathedObj);
 		IComponentInstanceOccurrence FindOccurrence(PathedObject pathedObj);
 		bool IsOccurrenceNecessary(PathedObject pathedObj);
-		PathedObject ConvertToPathedComponentInstance(IComponentInstance iCI);
+		PathedObject ConvertToPathedComponentInstance(IComponentInstance componentInstance);
 		IComponentInstanceOccurrence[] Occurrences { get; }
 		void Suspend();
 		void Resume();

@@ -13,9 +13,9 @@ namespace Autodesk.Catalyst.Components.Interfaces.Outcomes
         /// The name and both versions are passed in this order as arguments to the resource error
         /// text.
         /// </summary>
-        public TypeVersionNewerOutcome(String zTypeName, UInt64 supported, UInt64 supplied)
+        public TypeVersionNewerOutcome(String typeName, UInt64 supported, UInt64 supplied)
             : base(
-                Resource.TypeVersionNewerErrorText, new Object[] { zTypeName, supported, supplied }, OutcomeSeverity.Error)
+                Resource.TypeVersionNewerErrorText, new Object[] { typeName, supported, supplied }, OutcomeSeverity.Error)
         {
         }
     }
