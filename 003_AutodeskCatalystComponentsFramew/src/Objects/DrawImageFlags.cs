@@ -7,7 +7,7 @@ namespace Autodesk.Catalyst.Components.Framework.Objects
     /// Specify how to draw an image.
     /// </summary>
     [Flags]
-    public enum DrselsaVikFlags : byte
+    public enum DrawImageFlags : byte
     {
         /// <summary>
         /// Do not draw the background (use the neutral background color).
