@@ -13,7 +13,7 @@ namespace Autodesk.Catalyst.Components.Framework.Objects
     [ComVisible(true)]
     [ComImport()]
     [Guid("00000121-0000-0000-C000-000000000046")]
-    public interface IDropTheSource
+    public interface IDropSource
     {
         #region Methods
 
