@@ -304,8 +304,7 @@ namespace Autodesk.Catalyst.Freeway.Translators.CoreTranslators
             ModelDocument docToImport = mApplication.Documents.OpenNative(options.FileName, false) as ModelDocument;
             ModelDocument docTarget = options.Target as ModelDocument;
 
-            ComponentInstance ciTarget = docTarget.ActiveComponentInstance;
-            ComponentInstance ciNew = ciTarget.Child.ReferencedComponentInstances.Add(docToImport) as ComponentInstance;
+            ComponentInstance ciNew = docTarget.ActiveComponentInstance.Child.ReferencedComponentInstances.Add(docToImport) as ComponentInstance;
             docTarget.Embed(docToImport);
 
             return new TranslatorImportResults(true, ciNew, docToImport);

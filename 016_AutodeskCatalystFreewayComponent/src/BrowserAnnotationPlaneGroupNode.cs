@@ -33,8 +33,7 @@ namespace Autodesk.Catalyst.Freeway.Components.Browser
         /// </summary>
         public override object Clone()
         {
-            BrowserAnnotationPlaneGroupNode n = new BrowserAnnotationPlaneGroupNode(Browser, ModelObject);
-            return n;
+            return new BrowserAnnotationPlaneGroupNode(Browser, ModelObject);
         }
     }
 }

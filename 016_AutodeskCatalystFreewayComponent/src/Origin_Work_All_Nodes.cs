@@ -38,8 +38,7 @@ namespace Autodesk.Catalyst.Freeway.Components.Browser
 			// The clone is built through the constructor, so it gets a new set of gadgets and
 			// shares the same browser and model object reference as this node; no other state of
 			// this node carries over.
-			BrowserOriginWorkPlaneNode brNode = new BrowserOriginWorkPlaneNode(Browser, ModelObject);
-			return brNode;
+			return new BrowserOriginWorkPlaneNode(Browser, ModelObject);
 		}
 	} // BrowserOriginWorkPlaneNode
 
@@ -71,8 +70,7 @@ namespace Autodesk.Catalyst.Freeway.Components.Browser
 		{
 			// The clone is rebuilt through the constructor and shares this node's browser and
 			// model object.
-			BrowserOriginWorkAxisNode brNode = new BrowserOriginWorkAxisNode(Browser, ModelObject);
-			return brNode;
+			return new BrowserOriginWorkAxisNode(Browser, ModelObject);
 		}
 	} // BrowserOriginWorkAxisNode
 
@@ -104,8 +102,7 @@ namespace Autodesk.Catalyst.Freeway.Components.Browser
 		{
 			// The clone is rebuilt through the constructor and shares this node's browser and
 			// model object.
-			BrowserOriginWorkPointNode brNode = new BrowserOriginWorkPointNode(Browser, ModelObject);
-			return brNode;
+			return new BrowserOriginWorkPointNode(Browser, ModelObject);
 		}
 	} // BrowserOriginWorkPointNode
 }

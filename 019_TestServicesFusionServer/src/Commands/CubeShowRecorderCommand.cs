@@ -27,9 +27,7 @@ namespace TestServices.Fusion.Server.Commands
         /// Adds a plain button; the empty OnExecute means clicking it currently does nothing.
         /// </summary>
         public RibbonControlButton AddNotificationButton( AddControlArgs args ) {
-            RibbonControlButton controlButton = ServiceUtilities.AddButtonControl(args);
-            
-            return controlButton;
+            return ServiceUtilities.AddButtonControl(args);
         }
     }
 }
