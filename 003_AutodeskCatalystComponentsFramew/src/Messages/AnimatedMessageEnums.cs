@@ -10,17 +10,17 @@ namespace Autodesk.Catalyst.Components.Framework.Messages
         /// <summary>
         /// The value has not been set and may not be defaulted to yet.
         /// </summary>
-        Unknown = (byte)0,
+        Unknown = 0,
 
         /// <summary>
         /// The tranition animation will have a start and end and stop there.
         /// </summary>
-        Period  = (byte)1,
+        Period  = 1,
 
         /// <summary>
         /// The transition animation will continue until interrupted, forever.
         /// </summary>
-        Infinite = (byte)2,
+        Infinite = 2,
     }
 
     /// <summary>
@@ -31,21 +31,21 @@ namespace Autodesk.Catalyst.Components.Framework.Messages
         /// <summary>
         /// The value has not been set and may not be defaulted to yet.
         /// </summary>
-        Unknown = (byte)0,
+        Unknown = 0,
 
         /// <summary>
         /// Hop from one point to another.
         /// </summary>
-        Step = (byte)1,
+        Step = 1,
 
         /// <summary>
         /// Straight, uniform acceleration towards the target between two points.
         /// </summary>
-        Linear = (byte)2,
+        Linear = 2,
 
         /// <summary>
         /// Straight, non-uniform acceleration towards the target between two points.
         /// </summary>
-        Sine = (byte)3,
+        Sine = 3,
     }
 }
