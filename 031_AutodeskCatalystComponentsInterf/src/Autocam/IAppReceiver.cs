@@ -7,6 +7,6 @@ namespace Autodesk.Catalyst.Components.Interfaces.Autocam
         /// <summary>
         /// Hands the image rendered for the given camera view to the host application.
         /// </summary>
-        void ReceiveRenderedImage(IView camera, IRenderImage image);
+        void DrawImage(IView camera, IRenderImage image);
     }
 }
