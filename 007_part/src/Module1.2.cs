@@ -662,54 +662,54 @@ internal partial class Module1
     /// GCHandle.Alloc makes a strong handle, so the boxed value stays alive until the handle is
     /// freed. Each slot written here owns its handle.
     /// </summary>
-    internal static unsafe axq* AllocateGcHandleForValue(axq* b, System.ValueType t) {
+    internal static unsafe BoxedValueHandle* AllocateGcHandleForValue(BoxedValueHandle* b, System.ValueType t) {
         IntPtr handle = GCHandle.ToIntPtr(GCHandle.Alloc((object)t));
         *(void**)b = handle.ToPointer();
         return b;
     }
     
     [SpecialName()]
-    internal static unsafe axq* CopyGcHandle(axq* b, axq* r) {
+    internal static unsafe BoxedValueHandle* CopyGcHandle(BoxedValueHandle* b, BoxedValueHandle* r) {
         GCHandle source = GCHandle.FromIntPtr(new IntPtr(*(void**)r));
         IntPtr handle = GCHandle.ToIntPtr(GCHandle.Alloc(source.Target));
         *(void**)b = handle.ToPointer();
         return b;
     }
     
-    internal static unsafe bfk *AllocateGcHandleForMaterial(bfk *b, Autodesk.Catalyst.Components.Interfaces.Core.Material t) {
+    internal static unsafe MaterialHandle *AllocateGcHandleForMaterial(MaterialHandle *b, Autodesk.Catalyst.Components.Interfaces.Core.Material t) {
         IntPtr handle = GCHandle.ToIntPtr(GCHandle.Alloc((object)t));
         *(void**)b = handle.ToPointer();
         return b;
     }
     
-    internal static unsafe bfi* AllocateGcHandleForInstance(bfi* b, Autodesk.Catalyst.Components.Model.Objects.ComponentInstance t) {
+    internal static unsafe ComponentInstanceHandle* AllocateGcHandleForInstance(ComponentInstanceHandle* b, Autodesk.Catalyst.Components.Model.Objects.ComponentInstance t) {
         IntPtr handle = GCHandle.ToIntPtr(GCHandle.Alloc((object)t));
         *(void**)b = handle.ToPointer();
         return b;
     }
     
     [SpecialName()]
-    internal static unsafe bfi* CopyInstanceGcHandle(bfi* b, bfi* r) {
+    internal static unsafe ComponentInstanceHandle* CopyInstanceGcHandle(ComponentInstanceHandle* b, ComponentInstanceHandle* r) {
         GCHandle source = GCHandle.FromIntPtr(new IntPtr(*(void**)r));
         IntPtr handle = GCHandle.ToIntPtr(GCHandle.Alloc(source.Target));
         *(void**)b = handle.ToPointer();
         return b;
     }
     
-    internal static unsafe bhw *AllocateGcHandleForValueArray(bhw *b, System.ValueType[] t) {
+    internal static unsafe ValueArrayHandle *AllocateGcHandleForValueArray(ValueArrayHandle *b, System.ValueType[] t) {
         IntPtr handle = GCHandle.ToIntPtr(GCHandle.Alloc((object)t));
         *(void**)b = handle.ToPointer();
         return b;
     }
     [DebuggerStepThrough()]
-    internal static unsafe void FreeValueArrayHandle(bhw* b) {
+    internal static unsafe void FreeValueArrayHandle(ValueArrayHandle* b) {
         GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(void**)b));
         handle.Free();
         *(void**)b = null;
     }
     
     [DebuggerStepThrough()]
-    internal static unsafe bhw *SetValueArrayTarget(bhw *b, System.ValueType[] t) {
+    internal static unsafe ValueArrayHandle *SetValueArrayTarget(ValueArrayHandle *b, System.ValueType[] t) {
         GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(void**)b));
         handle.Target = (object)t;
         return b;
@@ -718,25 +718,25 @@ internal partial class Module1
     /// <summary>
     /// Returns null when the target is null; a target of another type makes the cast throw.
     /// </summary>
-    internal static unsafe System.ValueType[] GetValueArrayTarget(bhw* b) {
+    internal static unsafe System.ValueType[] GetValueArrayTarget(ValueArrayHandle* b) {
         GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(void**)b));
         return (System.ValueType[])handle.Target;
     }
     
-    internal static unsafe bhx *AllocateGcHandleForQuatArray(bhx *b, Autodesk.Catalyst.Components.Core.Math.Quatd[] t) {
+    internal static unsafe QuatArrayHandle *AllocateGcHandleForQuatArray(QuatArrayHandle *b, Autodesk.Catalyst.Components.Core.Math.Quatd[] t) {
         IntPtr handle = GCHandle.ToIntPtr(GCHandle.Alloc((object)t));
         *(void**)b = handle.ToPointer();
         return b;
     }
     [DebuggerStepThrough()]
-    internal static unsafe void FreeQuatArrayHandle(bhx* b) {
+    internal static unsafe void FreeQuatArrayHandle(QuatArrayHandle* b) {
         GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(void**)b));
         handle.Free();
         *(void**)b = null;
     }
     
     [DebuggerStepThrough()]
-    internal static unsafe bhx *SetQuatArrayTarget(bhx *b, Autodesk.Catalyst.Components.Core.Math.Quatd[] t) {
+    internal static unsafe QuatArrayHandle *SetQuatArrayTarget(QuatArrayHandle *b, Autodesk.Catalyst.Components.Core.Math.Quatd[] t) {
         GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(void**)b));
         handle.Target = (object)t;
         return b;
@@ -745,7 +745,7 @@ internal partial class Module1
     /// <summary>
     /// Returns null when the target is null; a target of another type makes the cast throw.
     /// </summary>
-    internal static unsafe Autodesk.Catalyst.Components.Core.Math.Quatd[] GetQuatArrayTarget(bhx* b) {
+    internal static unsafe Autodesk.Catalyst.Components.Core.Math.Quatd[] GetQuatArrayTarget(QuatArrayHandle* b) {
         GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(void**)b));
         return (Autodesk.Catalyst.Components.Core.Math.Quatd[])handle.Target;
     }

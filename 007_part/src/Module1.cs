@@ -615,123 +615,123 @@ internal partial class Module1
 	/// native pointer hold the handle's IntPtr, so the cast fails if the slot was never initialised
 	/// or already freed.
 	/// </summary>
-	internal static unsafe ValueType GetBoxedValue(axq* handle)
+	internal static unsafe ValueType GetBoxedValue(BoxedValueHandle* handle)
 	{
 		return (ValueType)((GCHandle)new IntPtr(*(long*)handle)).Target;
 	}
 
-	internal static unsafe ValueType GetBoxedValueConst(axq* handle)
+	internal static unsafe ValueType GetBoxedValueConst(BoxedValueHandle* handle)
 	{
 		return (ValueType)((GCHandle)new IntPtr(*(long*)handle)).Target;
 	}
 
-	internal static unsafe ComponentDefinition GetComponentDefinition(axi* handle)
+	internal static unsafe ComponentDefinition GetComponentDefinition(ComponentDefinitionHandle* handle)
 	{
 		return (ComponentDefinition)((GCHandle)new IntPtr(*(long*)handle)).Target;
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe bfi* InitInstanceHandle(bfi* handle)
+	internal static unsafe ComponentInstanceHandle* InitInstanceHandle(ComponentInstanceHandle* handle)
 	{
 		*(long*)handle = ((IntPtr)GCHandle.Alloc(null)).ToInt64();
 		return handle;
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe void FreeInstanceHandle(bfi* handle)
+	internal static unsafe void FreeInstanceHandle(ComponentInstanceHandle* handle)
 	{
 		((GCHandle)new IntPtr(*(long*)handle)).Free();
 		*(long*)handle = 0L;
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe bfi* SetInstanceHandle(bfi* handle, ComponentInstance value)
+	internal static unsafe ComponentInstanceHandle* SetInstanceHandle(ComponentInstanceHandle* handle, ComponentInstance value)
 	{
 		GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)handle);
 		gcHandle.Target = value;
 		return handle;
 	}
 
-	internal static unsafe ComponentInstance GetInstance(bfi* handle)
+	internal static unsafe ComponentInstance GetInstance(ComponentInstanceHandle* handle)
 	{
 		return (ComponentInstance)((GCHandle)new IntPtr(*(long*)handle)).Target;
 	}
 
-	internal static unsafe ComponentInstance GetInstanceConst(bfi* handle)
+	internal static unsafe ComponentInstance GetInstanceConst(ComponentInstanceHandle* handle)
 	{
 		return (ComponentInstance)((GCHandle)new IntPtr(*(long*)handle)).Target;
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe bfj* InitObjectListHandle(bfj* handle)
+	internal static unsafe ObjectListHandle* InitObjectListHandle(ObjectListHandle* handle)
 	{
 		*(long*)handle = ((IntPtr)GCHandle.Alloc(null)).ToInt64();
 		return handle;
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe void FreeObjectListHandle(bfj* handle)
+	internal static unsafe void FreeObjectListHandle(ObjectListHandle* handle)
 	{
 		((GCHandle)new IntPtr(*(long*)handle)).Free();
 		*(long*)handle = 0L;
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe bfj* SetObjectListHandle(bfj* handle, List<object> value)
+	internal static unsafe ObjectListHandle* SetObjectListHandle(ObjectListHandle* handle, List<object> value)
 	{
 		GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)handle);
 		gcHandle.Target = value;
 		return handle;
 	}
 
-	internal static unsafe List<object> GetObjectList(bfj* handle)
+	internal static unsafe List<object> GetObjectList(ObjectListHandle* handle)
 	{
 		return (List<object>)((GCHandle)new IntPtr(*(long*)handle)).Target;
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe bfk* InitMaterialHandle(bfk* handle)
+	internal static unsafe MaterialHandle* InitMaterialHandle(MaterialHandle* handle)
 	{
 		*(long*)handle = ((IntPtr)GCHandle.Alloc(null)).ToInt64();
 		return handle;
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe void FreeMaterialHandle(bfk* handle)
+	internal static unsafe void FreeMaterialHandle(MaterialHandle* handle)
 	{
 		((GCHandle)new IntPtr(*(long*)handle)).Free();
 		*(long*)handle = 0L;
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe bfk* SetMaterialHandle(bfk* handle, Material value)
+	internal static unsafe MaterialHandle* SetMaterialHandle(MaterialHandle* handle, Material value)
 	{
 		GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)handle);
 		gcHandle.Target = value;
 		return handle;
 	}
 
-	internal static unsafe Material GetMaterial(bfk* handle)
+	internal static unsafe Material GetMaterial(MaterialHandle* handle)
 	{
 		return (Material)((GCHandle)new IntPtr(*(long*)handle)).Target;
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe bfl* InitOpenOptionsHandle(bfl* handle)
+	internal static unsafe OpenOptionsHandle* InitOpenOptionsHandle(OpenOptionsHandle* handle)
 	{
 		*(long*)handle = ((IntPtr)GCHandle.Alloc(null)).ToInt64();
 		return handle;
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe void FreeOpenOptionsHandle(bfl* handle)
+	internal static unsafe void FreeOpenOptionsHandle(OpenOptionsHandle* handle)
 	{
 		((GCHandle)new IntPtr(*(long*)handle)).Free();
 		*(long*)handle = 0L;
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe bfl* SetOpenOptionsHandle(bfl* handle, TranslatorOpenOptions value)
+	internal static unsafe OpenOptionsHandle* SetOpenOptionsHandle(OpenOptionsHandle* handle, TranslatorOpenOptions value)
 	{
 		GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)handle);
 		gcHandle.Target = value;
@@ -739,21 +739,21 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe bfm* InitImportOptionsHandle(bfm* handle)
+	internal static unsafe ImportOptionsHandle* InitImportOptionsHandle(ImportOptionsHandle* handle)
 	{
 		*(long*)handle = ((IntPtr)GCHandle.Alloc(null)).ToInt64();
 		return handle;
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe void FreeImportOptionsHandle(bfm* handle)
+	internal static unsafe void FreeImportOptionsHandle(ImportOptionsHandle* handle)
 	{
 		((GCHandle)new IntPtr(*(long*)handle)).Free();
 		*(long*)handle = 0L;
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe bfm* SetImportOptionsHandle(bfm* handle, TranslatorImportOptions value)
+	internal static unsafe ImportOptionsHandle* SetImportOptionsHandle(ImportOptionsHandle* handle, TranslatorImportOptions value)
 	{
 		GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)handle);
 		gcHandle.Target = value;
@@ -761,146 +761,146 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe bfn* InitOpenResultsHandle(bfn* handle)
+	internal static unsafe OpenResultsHandle* InitOpenResultsHandle(OpenResultsHandle* handle)
 	{
 		*(long*)handle = ((IntPtr)GCHandle.Alloc(null)).ToInt64();
 		return handle;
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe void FreeOpenResultsHandle(bfn* handle)
+	internal static unsafe void FreeOpenResultsHandle(OpenResultsHandle* handle)
 	{
 		((GCHandle)new IntPtr(*(long*)handle)).Free();
 		*(long*)handle = 0L;
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe bfn* SetOpenResultsHandle(bfn* handle, TranslatorOpenResults value)
+	internal static unsafe OpenResultsHandle* SetOpenResultsHandle(OpenResultsHandle* handle, TranslatorOpenResults value)
 	{
 		GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)handle);
 		gcHandle.Target = value;
 		return handle;
 	}
 
-	internal static unsafe TranslatorOpenResults GetOpenResults(bfn* handle)
+	internal static unsafe TranslatorOpenResults GetOpenResults(OpenResultsHandle* handle)
 	{
 		return (TranslatorOpenResults)((GCHandle)new IntPtr(*(long*)handle)).Target;
 	}
 
-	internal static unsafe TranslatorOpenResults GetOpenResultsConst(bfn* handle)
+	internal static unsafe TranslatorOpenResults GetOpenResultsConst(OpenResultsHandle* handle)
 	{
 		return (TranslatorOpenResults)((GCHandle)new IntPtr(*(long*)handle)).Target;
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe bfo* InitImportResultsHandle(bfo* handle)
+	internal static unsafe ImportResultsHandle* InitImportResultsHandle(ImportResultsHandle* handle)
 	{
 		*(long*)handle = ((IntPtr)GCHandle.Alloc(null)).ToInt64();
 		return handle;
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe void FreeImportResultsHandle(bfo* handle)
+	internal static unsafe void FreeImportResultsHandle(ImportResultsHandle* handle)
 	{
 		((GCHandle)new IntPtr(*(long*)handle)).Free();
 		*(long*)handle = 0L;
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe bfo* SetImportResultsHandle(bfo* handle, TranslatorImportResults value)
+	internal static unsafe ImportResultsHandle* SetImportResultsHandle(ImportResultsHandle* handle, TranslatorImportResults value)
 	{
 		GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)handle);
 		gcHandle.Target = value;
 		return handle;
 	}
 
-	internal static unsafe TranslatorImportResults GetImportResults(bfo* handle)
+	internal static unsafe TranslatorImportResults GetImportResults(ImportResultsHandle* handle)
 	{
 		return (TranslatorImportResults)((GCHandle)new IntPtr(*(long*)handle)).Target;
 	}
 
-	internal static unsafe Application GetApplication(axl* handle)
+	internal static unsafe Application GetApplication(ApplicationHandle* handle)
 	{
 		return (Application)((GCHandle)new IntPtr(*(long*)handle)).Target;
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe bfp* InitDocumentHandle(bfp* handle)
+	internal static unsafe ModelDocumentHandle* InitDocumentHandle(ModelDocumentHandle* handle)
 	{
 		*(long*)handle = ((IntPtr)GCHandle.Alloc(null)).ToInt64();
 		return handle;
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe void FreeDocumentHandle(bfp* handle)
+	internal static unsafe void FreeDocumentHandle(ModelDocumentHandle* handle)
 	{
 		((GCHandle)new IntPtr(*(long*)handle)).Free();
 		*(long*)handle = 0L;
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe bfp* SetDocumentHandle(bfp* handle, ModelDocument value)
+	internal static unsafe ModelDocumentHandle* SetDocumentHandle(ModelDocumentHandle* handle, ModelDocument value)
 	{
 		GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)handle);
 		gcHandle.Target = value;
 		return handle;
 	}
 
-	internal static unsafe ModelDocument GetDocument(bfp* handle)
+	internal static unsafe ModelDocument GetDocument(ModelDocumentHandle* handle)
 	{
 		return (ModelDocument)((GCHandle)new IntPtr(*(long*)handle)).Target;
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe bfq* InitInstanceListHandle(bfq* handle)
+	internal static unsafe InstanceListHandle* InitInstanceListHandle(InstanceListHandle* handle)
 	{
 		*(long*)handle = ((IntPtr)GCHandle.Alloc(null)).ToInt64();
 		return handle;
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe void FreeInstanceListHandle(bfq* handle)
+	internal static unsafe void FreeInstanceListHandle(InstanceListHandle* handle)
 	{
 		((GCHandle)new IntPtr(*(long*)handle)).Free();
 		*(long*)handle = 0L;
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe bfq* SetInstanceListHandle(bfq* handle, List<ComponentInstance> value)
+	internal static unsafe InstanceListHandle* SetInstanceListHandle(InstanceListHandle* handle, List<ComponentInstance> value)
 	{
 		GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)handle);
 		gcHandle.Target = value;
 		return handle;
 	}
 
-	internal static unsafe List<ComponentInstance> GetInstanceList(bfq* handle)
+	internal static unsafe List<ComponentInstance> GetInstanceList(InstanceListHandle* handle)
 	{
 		return (List<ComponentInstance>)((GCHandle)new IntPtr(*(long*)handle)).Target;
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe bfr* InitMatrixHandle(bfr* handle)
+	internal static unsafe MatrixHandle* InitMatrixHandle(MatrixHandle* handle)
 	{
 		*(long*)handle = ((IntPtr)GCHandle.Alloc(null)).ToInt64();
 		return handle;
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe void FreeMatrixHandle(bfr* handle)
+	internal static unsafe void FreeMatrixHandle(MatrixHandle* handle)
 	{
 		((GCHandle)new IntPtr(*(long*)handle)).Free();
 		*(long*)handle = 0L;
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe bfr* SetMatrixHandle(bfr* handle, Matrix3d value)
+	internal static unsafe MatrixHandle* SetMatrixHandle(MatrixHandle* handle, Matrix3d value)
 	{
 		GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)handle);
 		gcHandle.Target = value;
 		return handle;
 	}
 
-	internal static unsafe Matrix3d GetMatrix(bfr* handle)
+	internal static unsafe Matrix3d GetMatrix(MatrixHandle* handle)
 	{
 		return (Matrix3d)((GCHandle)new IntPtr(*(long*)handle)).Target;
 	}
