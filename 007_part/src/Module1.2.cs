@@ -426,19 +426,20 @@ internal partial class Module1
 
     
     /// <summary>
-    /// pso reads the record first so that myz gets a filled TK_Camera. myz runs even when nStatus
-    /// is not TK_Normal, and the caller sees pso's status, not myz's.
+    /// ReadRecord reads the record first so that OnCameraRecord gets a filled TK_Camera.
+    /// OnCameraRecord runs even when nStatus is not TK_Normal, and the caller sees ReadRecord's
+    /// status, not OnCameraRecord's.
     /// </summary>
     internal static unsafe TK_Status ExecuteCameraOpcode(CHoopsTKCameraHandler* b, BStreamFileToolkit* tk) {
-        TK_Status nStatus = pso((BBaseOpcodeHandler*)b, tk);
+        TK_Status nStatus = ReadRecord((BBaseOpcodeHandler*)b, tk);
         
-        myz(gae, (TK_Camera*)b);
+        OnCameraRecord(currentImporter, (TK_Camera*)b);
         return nStatus;
     }
 
     
     /// <summary>
-    /// ptp(168) reserves the block that nkd builds the handler in. If nkd throws,
+    /// ptp(168) reserves the block that ConstructCameraHandler builds the handler in. If it throws,
     /// ___CxxCallUnwindDelDtor frees it through ptq before the exception goes on. If ptp returns
     /// null, the out slot receives null while the status is still TK_Normal.
     /// </summary>
@@ -447,7 +448,7 @@ internal partial class Module1
         CHoopsTKCameraHandler* pNew = null;
         try {
             if (pMemory != null) {
-                pNew = nkd(pMemory);
+                pNew = ConstructCameraHandler(pMemory);
             }
         } catch {
             ___CxxCallUnwindDelDtor(&ptq, (void*)pMemory);
@@ -462,12 +463,13 @@ internal partial class Module1
 
     
     /// <summary>
-    /// The segment close is passed to gae after pso, whatever status pso returned.
+    /// The segment close is passed to currentImporter after ReadRecord, whatever status ReadRecord
+    /// returned.
     /// </summary>
     internal static unsafe TK_Status ExecuteCloseSegmentOpcode(CHoopsTKCloseSegmentHandler* b, BStreamFileToolkit* tk) {
-        TK_Status nStatus = pso((BBaseOpcodeHandler*)b, tk);
+        TK_Status nStatus = ReadRecord((BBaseOpcodeHandler*)b, tk);
         
-        mye(gae);
+        OnCloseSegmentRecord(currentImporter);
         return nStatus;
     }
 
@@ -476,20 +478,20 @@ internal partial class Module1
 
     
     /// <summary>
-    /// TK_Color and TK_Color_RGB both go to the same myo call after pso.
+    /// TK_Color and TK_Color_RGB both go to the same OnColorRecord call after ReadRecord.
     /// </summary>
     internal static unsafe TK_Status ExecuteColorOpcode(CHoopsTKColorHandler* b, BStreamFileToolkit* tk) {
-        TK_Status nStatus = pso((BBaseOpcodeHandler*)b, tk);
+        TK_Status nStatus = ReadRecord((BBaseOpcodeHandler*)b, tk);
         
-        myo(gae, (TK_Color*)b);
+        OnColorRecord(currentImporter, (TK_Color*)b);
         return nStatus;
     }
 
     
     internal static unsafe TK_Status ExecuteColorRgbOpcode(CHoopsTKColorRGBHandler* b, BStreamFileToolkit* tk) {
-        TK_Status nStatus = pso((BBaseOpcodeHandler*)b, tk);
+        TK_Status nStatus = ReadRecord((BBaseOpcodeHandler*)b, tk);
         
-        myo(gae, (TK_Color_RGB*)b);
+        OnColorRecord(currentImporter, (TK_Color_RGB*)b);
         return nStatus;
     }
 
@@ -499,13 +501,13 @@ internal partial class Module1
 
     
     /// <summary>
-    /// Unlike the other handlers, this reads through pwc rather than pso; mys runs whatever status
-    /// pwc returns.
+    /// Unlike the other handlers, this reads through ReadCompressionRecord rather than ReadRecord;
+    /// OnCompressionRecord runs whatever status ReadCompressionRecord returns.
     /// </summary>
     internal static unsafe TK_Status ExecuteCompressionOpcode(CHoopsTKCompressionHandler* b, BStreamFileToolkit* tk) {
-        TK_Status nStatus = pwc((TK_Compression*)b, tk);
+        TK_Status nStatus = ReadCompressionRecord((TK_Compression*)b, tk);
         
-        mys(gae);
+        OnCompressionRecord(currentImporter);
         return nStatus;
     }
 
@@ -523,14 +525,14 @@ internal partial class Module1
 
     
     /// <summary>
-    /// Same pattern as CreateCameraHandler, with a 184-byte block built by nmn.
+    /// Same pattern as CreateCameraHandler, with a 184-byte block built by ConstructHeuristicsHandler.
     /// </summary>
     internal static unsafe TK_Status CreateHeuristicsHandler(CHoopsTKHeuristicsHandler* b, BStreamFileToolkit* tk, BBaseOpcodeHandler** __unnamed001) {
         CHoopsTKHeuristicsHandler* pMemory = (CHoopsTKHeuristicsHandler*)ptp(184);
         CHoopsTKHeuristicsHandler* pNew = null;
         try {
             if (pMemory != null) {
-                pNew = nmn(pMemory);
+                pNew = ConstructHeuristicsHandler(pMemory);
             }
         } catch {
             ___CxxCallUnwindDelDtor(&ptq, (void*)pMemory);
@@ -541,12 +543,13 @@ internal partial class Module1
     }
     
     /// <summary>
-    /// The referenced segment is passed to myu after pso, whatever its status.
+    /// The referenced segment is passed to OnIncludeSegmentRecord after ReadRecord, whatever its
+    /// status.
     /// </summary>
     internal static unsafe TK_Status ExecuteIncludeSegmentOpcode(CHoopsTKIncludeSegmentHandler* b, BStreamFileToolkit* tk) {
-        TK_Status nStatus = pso((BBaseOpcodeHandler*)b, tk);
+        TK_Status nStatus = ReadRecord((BBaseOpcodeHandler*)b, tk);
         
-        myu(gae, (TK_Referenced_Segment*)b);
+        OnIncludeSegmentRecord(currentImporter, (TK_Referenced_Segment*)b);
         return nStatus;
     }
 
@@ -566,18 +569,18 @@ internal partial class Module1
     /// </summary>
     internal static unsafe TK_Status ExecutePolyhedronOpcode(TK_Polyhedron* b) => TK_Status.TK_Normal;
     
-    internal static unsafe TK_Status ExecuteTextOpcode(CHoopsTKTextHandler* b, BStreamFileToolkit* tk) => pso((BBaseOpcodeHandler*)b, tk);
+    internal static unsafe TK_Status ExecuteTextOpcode(CHoopsTKTextHandler* b, BStreamFileToolkit* tk) => ReadRecord((BBaseOpcodeHandler*)b, tk);
 
     
     /// <summary>
-    /// Same pattern as CreateCameraHandler, with a 168-byte block built by npu.
+    /// Same pattern as CreateCameraHandler, with a 168-byte block built by ConstructTextureHandler.
     /// </summary>
     internal static unsafe TK_Status CreateTextureHandler(CHoopsTKTextureHandler* b, BStreamFileToolkit* tk, BBaseOpcodeHandler** unnamed) {
         CHoopsTKTextureHandler* pMemory = (CHoopsTKTextureHandler*)ptp(168);
         CHoopsTKTextureHandler* pNew = null;
         try {
             if (pMemory != null) {
-                pNew = npu(pMemory);
+                pNew = ConstructTextureHandler(pMemory);
             }
         } catch {
             ___CxxCallUnwindDelDtor(&ptq, (void*)pMemory);
@@ -587,18 +590,18 @@ internal partial class Module1
         return TK_Status.TK_Normal;
     }
     
-    internal static unsafe TK_Status ExecuteVisibilityOpcode(CHoopsTKVisibilityHandler* b, BStreamFileToolkit* tk) => pso((BBaseOpcodeHandler*)b, tk);
+    internal static unsafe TK_Status ExecuteVisibilityOpcode(CHoopsTKVisibilityHandler* b, BStreamFileToolkit* tk) => ReadRecord((BBaseOpcodeHandler*)b, tk);
 
     
     /// <summary>
-    /// Same pattern as CreateCameraHandler, with a 120-byte block built by nqi.
+    /// Same pattern as CreateCameraHandler, with a 120-byte block built by ConstructW3DImageHandler.
     /// </summary>
     internal static unsafe TK_Status CreateW3DImageHandler(CHoopsW3DImageHandler* b, BStreamFileToolkit* tk, BBaseOpcodeHandler** unnamed) {
         CHoopsW3DImageHandler* pMemory = (CHoopsW3DImageHandler*)ptp(120);
         CHoopsW3DImageHandler* pNew = null;
         try {
             if (pMemory != null) {
-                pNew = nqi(pMemory);
+                pNew = ConstructW3DImageHandler(pMemory);
             }
         } catch {
             ___CxxCallUnwindDelDtor(&ptq, (void*)pMemory);
@@ -653,9 +656,9 @@ internal partial class Module1
     }
     
     /// <summary>
-    /// Returns the shared hdu pointer itself, not a copy.
+    /// Returns the shared currentCamera pointer itself, not a copy.
     /// </summary>
-    internal static unsafe W3DCamera* GetCurrentCamera() => hdu;
+    internal static unsafe W3DCamera* GetCurrentCamera() => currentCamera;
 
     
     /// <summary>

@@ -27,7 +27,7 @@ internal partial class Module1
 		{
 			if (shellMemory != null)
 			{
-				shellHandler = Module1.noy(shellMemory);
+				shellHandler = Module1.ConstructShellHandler(shellMemory);
 				shellDone = true;
 			}
 			else
@@ -52,7 +52,7 @@ internal partial class Module1
 		{
 			if (openSegmentMemory != null)
 			{
-				openSegmentHandler = Module1.noa(openSegmentMemory);
+				openSegmentHandler = Module1.ConstructOpenSegmentHandler(openSegmentMemory);
 				openSegmentDone = true;
 			}
 			else
@@ -75,7 +75,7 @@ internal partial class Module1
 		{
 			if (closeSegmentMemory != null)
 			{
-				closeSegmentHandler = Module1.nkx(closeSegmentMemory);
+				closeSegmentHandler = Module1.ConstructCloseSegmentHandler(closeSegmentMemory);
 				closeSegmentDone = true;
 			}
 			else
@@ -98,7 +98,7 @@ internal partial class Module1
 		{
 			if (firstMatrixMemory != null)
 			{
-				firstMatrixHandler = Module1.nni(firstMatrixMemory, 37);
+				firstMatrixHandler = Module1.ConstructMatrixHandler(firstMatrixMemory, 37);
 				firstMatrixDone = true;
 			}
 			else
@@ -121,7 +121,7 @@ internal partial class Module1
 		{
 			if (secondMatrixMemory != null)
 			{
-				secondMatrixHandler = Module1.nni(secondMatrixMemory, 36);
+				secondMatrixHandler = Module1.ConstructMatrixHandler(secondMatrixMemory, 36);
 				secondMatrixDone = true;
 			}
 			else
@@ -144,7 +144,7 @@ internal partial class Module1
 		{
 			if (includeMemory != null)
 			{
-				includeHandler = Module1.nmu(includeMemory);
+				includeHandler = Module1.ConstructIncludeSegmentHandler(includeMemory);
 				includeDone = true;
 			}
 			else
@@ -167,7 +167,7 @@ internal partial class Module1
 		{
 			if (heuristicsMemory != null)
 			{
-				heuristicsHandler = Module1.nmn(heuristicsMemory);
+				heuristicsHandler = Module1.ConstructHeuristicsHandler(heuristicsMemory);
 				heuristicsDone = true;
 			}
 			else
@@ -190,7 +190,7 @@ internal partial class Module1
 		{
 			if (colorMemory != null)
 			{
-				colorHandler = Module1.nlf(colorMemory);
+				colorHandler = Module1.ConstructColorHandler(colorMemory);
 				colorDone = true;
 			}
 			else
@@ -213,7 +213,7 @@ internal partial class Module1
 		{
 			if (colorRgbMemory != null)
 			{
-				colorRgbHandler = Module1.nlk(colorRgbMemory);
+				colorRgbHandler = Module1.ConstructColorRgbHandler(colorRgbMemory);
 				colorRgbDone = true;
 			}
 			else
@@ -236,7 +236,7 @@ internal partial class Module1
 		{
 			if (textureMemory != null)
 			{
-				textureHandler = Module1.npu(textureMemory);
+				textureHandler = Module1.ConstructTextureHandler(textureMemory);
 				textureDone = true;
 			}
 			else
@@ -259,7 +259,7 @@ internal partial class Module1
 		{
 			if (visibilityMemory != null)
 			{
-				visibilityHandler = Module1.nqd(visibilityMemory);
+				visibilityHandler = Module1.ConstructVisibilityHandler(visibilityMemory);
 				visibilityDone = true;
 			}
 			else
@@ -282,7 +282,7 @@ internal partial class Module1
 		{
 			if (cameraMemory != null)
 			{
-				cameraHandler = Module1.nkd(cameraMemory);
+				cameraHandler = Module1.ConstructCameraHandler(cameraMemory);
 				cameraDone = true;
 			}
 			else
@@ -305,7 +305,7 @@ internal partial class Module1
 		{
 			if (imageMemory != null)
 			{
-				imageHandler = Module1.nqi(imageMemory);
+				imageHandler = Module1.ConstructW3DImageHandler(imageMemory);
 				imageDone = true;
 			}
 			else
@@ -330,7 +330,7 @@ internal partial class Module1
 			{
 				// The compression handler is built with the same code it is registered under
 				// (122).
-				compressionHandler = Module1.nls(compressionMemory, 122);
+				compressionHandler = Module1.ConstructCompressionHandler(compressionMemory, 122);
 				compressionDone = true;
 			}
 			else
@@ -353,7 +353,7 @@ internal partial class Module1
 		{
 			if (renderingMemory != null)
 			{
-				renderingHandler = Module1.nos(renderingMemory);
+				renderingHandler = Module1.ConstructRenderingOptionsHandler(renderingMemory);
 				renderingDone = true;
 			}
 			else
@@ -376,7 +376,7 @@ internal partial class Module1
 		{
 			if (lineMemory != null)
 			{
-				lineHandler = Module1.nmz(lineMemory);
+				lineHandler = Module1.ConstructLineHandler(lineMemory);
 				lineDone = true;
 			}
 			else
@@ -399,7 +399,7 @@ internal partial class Module1
 		{
 			if (firstPolygonMemory != null)
 			{
-				firstPolygonHandler = Module1.noj(firstPolygonMemory, 76);
+				firstPolygonHandler = Module1.ConstructPolygonHandler(firstPolygonMemory, 76);
 				firstPolygonDone = true;
 			}
 			else
@@ -422,7 +422,7 @@ internal partial class Module1
 		{
 			if (secondPolygonMemory != null)
 			{
-				secondPolygonHandler = Module1.noj(secondPolygonMemory, 71);
+				secondPolygonHandler = Module1.ConstructPolygonHandler(secondPolygonMemory, 71);
 				secondPolygonDone = true;
 			}
 			else
@@ -445,7 +445,7 @@ internal partial class Module1
 		{
 			if (nurbsMemory != null)
 			{
-				nurbsHandler = Module1.nnn(nurbsMemory);
+				nurbsHandler = Module1.ConstructNurbsCurveHandler(nurbsMemory);
 				nurbsDone = true;
 			}
 			else
@@ -468,7 +468,7 @@ internal partial class Module1
 		{
 			if (firstCircleMemory != null)
 			{
-				firstCircleHandler = Module1.nkk(firstCircleMemory, 67);
+				firstCircleHandler = Module1.ConstructCircleHandler(firstCircleMemory, 67);
 				firstCircleDone = true;
 			}
 			else
@@ -491,7 +491,7 @@ internal partial class Module1
 		{
 			if (secondCircleMemory != null)
 			{
-				secondCircleHandler = Module1.nkk(secondCircleMemory, 99);
+				secondCircleHandler = Module1.ConstructCircleHandler(secondCircleMemory, 99);
 				secondCircleDone = true;
 			}
 			else
@@ -514,7 +514,7 @@ internal partial class Module1
 		{
 			if (thirdCircleMemory != null)
 			{
-				thirdCircleHandler = Module1.nkk(thirdCircleMemory, 92);
+				thirdCircleHandler = Module1.ConstructCircleHandler(thirdCircleMemory, 92);
 				thirdCircleDone = true;
 			}
 			else
@@ -537,7 +537,7 @@ internal partial class Module1
 		{
 			if (firstEllipseMemory != null)
 			{
-				firstEllipseHandler = Module1.nmb(firstEllipseMemory, 69);
+				firstEllipseHandler = Module1.ConstructEllipseHandler(firstEllipseMemory, 69);
 				firstEllipseDone = true;
 			}
 			else
@@ -560,7 +560,7 @@ internal partial class Module1
 		{
 			if (secondEllipseMemory != null)
 			{
-				secondEllipseHandler = Module1.nmb(secondEllipseMemory, 101);
+				secondEllipseHandler = Module1.ConstructEllipseHandler(secondEllipseMemory, 101);
 				secondEllipseDone = true;
 			}
 			else
@@ -579,35 +579,35 @@ internal partial class Module1
 		// Handlers are registered only after all are constructed; a null handler from a failed
 		// allocation is still passed on, so the toolkit receives null for that opcode rather than
 		// skipping it.
-		Module1.pvl(*(BStreamFileToolkit**)importer, 83, (BBaseOpcodeHandler*)shellHandler);
-		Module1.pvl(*(BStreamFileToolkit**)importer, 40, (BBaseOpcodeHandler*)openSegmentHandler);
-		Module1.pvl(*(BStreamFileToolkit**)importer, 41, (BBaseOpcodeHandler*)closeSegmentHandler);
+		Module1.SetOpcodeHandler(*(BStreamFileToolkit**)importer, 83, (BBaseOpcodeHandler*)shellHandler);
+		Module1.SetOpcodeHandler(*(BStreamFileToolkit**)importer, 40, (BBaseOpcodeHandler*)openSegmentHandler);
+		Module1.SetOpcodeHandler(*(BStreamFileToolkit**)importer, 41, (BBaseOpcodeHandler*)closeSegmentHandler);
 		// Both matrix handlers share one type and differ only in the code given at construction,
 		// which matches the opcode each is registered under (37 and 36); keep the two numbers
 		// paired when changing either.
-		Module1.pvl(*(BStreamFileToolkit**)importer, 37, (BBaseOpcodeHandler*)firstMatrixHandler);
-		Module1.pvl(*(BStreamFileToolkit**)importer, 36, (BBaseOpcodeHandler*)secondMatrixHandler);
-		Module1.pvl(*(BStreamFileToolkit**)importer, 60, (BBaseOpcodeHandler*)includeHandler);
-		Module1.pvl(*(BStreamFileToolkit**)importer, 72, (BBaseOpcodeHandler*)heuristicsHandler);
-		Module1.pvl(*(BStreamFileToolkit**)importer, 34, (BBaseOpcodeHandler*)colorHandler);
-		Module1.pvl(*(BStreamFileToolkit**)importer, 126, (BBaseOpcodeHandler*)colorRgbHandler);
-		Module1.pvl(*(BStreamFileToolkit**)importer, 116, (BBaseOpcodeHandler*)textureHandler);
-		Module1.pvl(*(BStreamFileToolkit**)importer, 86, (BBaseOpcodeHandler*)visibilityHandler);
-		Module1.pvl(*(BStreamFileToolkit**)importer, 125, (BBaseOpcodeHandler*)cameraHandler);
-		Module1.pvl(*(BStreamFileToolkit**)importer, 224, (BBaseOpcodeHandler*)imageHandler);
-		Module1.pvl(*(BStreamFileToolkit**)importer, 122, (BBaseOpcodeHandler*)compressionHandler);
-		Module1.pvl(*(BStreamFileToolkit**)importer, 82, (BBaseOpcodeHandler*)renderingHandler);
-		Module1.pvl(*(BStreamFileToolkit**)importer, 108, (BBaseOpcodeHandler*)lineHandler);
+		Module1.SetOpcodeHandler(*(BStreamFileToolkit**)importer, 37, (BBaseOpcodeHandler*)firstMatrixHandler);
+		Module1.SetOpcodeHandler(*(BStreamFileToolkit**)importer, 36, (BBaseOpcodeHandler*)secondMatrixHandler);
+		Module1.SetOpcodeHandler(*(BStreamFileToolkit**)importer, 60, (BBaseOpcodeHandler*)includeHandler);
+		Module1.SetOpcodeHandler(*(BStreamFileToolkit**)importer, 72, (BBaseOpcodeHandler*)heuristicsHandler);
+		Module1.SetOpcodeHandler(*(BStreamFileToolkit**)importer, 34, (BBaseOpcodeHandler*)colorHandler);
+		Module1.SetOpcodeHandler(*(BStreamFileToolkit**)importer, 126, (BBaseOpcodeHandler*)colorRgbHandler);
+		Module1.SetOpcodeHandler(*(BStreamFileToolkit**)importer, 116, (BBaseOpcodeHandler*)textureHandler);
+		Module1.SetOpcodeHandler(*(BStreamFileToolkit**)importer, 86, (BBaseOpcodeHandler*)visibilityHandler);
+		Module1.SetOpcodeHandler(*(BStreamFileToolkit**)importer, 125, (BBaseOpcodeHandler*)cameraHandler);
+		Module1.SetOpcodeHandler(*(BStreamFileToolkit**)importer, 224, (BBaseOpcodeHandler*)imageHandler);
+		Module1.SetOpcodeHandler(*(BStreamFileToolkit**)importer, 122, (BBaseOpcodeHandler*)compressionHandler);
+		Module1.SetOpcodeHandler(*(BStreamFileToolkit**)importer, 82, (BBaseOpcodeHandler*)renderingHandler);
+		Module1.SetOpcodeHandler(*(BStreamFileToolkit**)importer, 108, (BBaseOpcodeHandler*)lineHandler);
 		// The constructor argument of each polygon, circle and ellipse handler equals the opcode
 		// it is registered under below, so one handler type serves several record codes.
-		Module1.pvl(*(BStreamFileToolkit**)importer, 76, (BBaseOpcodeHandler*)firstPolygonHandler);
-		Module1.pvl(*(BStreamFileToolkit**)importer, 71, (BBaseOpcodeHandler*)secondPolygonHandler);
-		Module1.pvl(*(BStreamFileToolkit**)importer, 78, (BBaseOpcodeHandler*)nurbsHandler);
-		Module1.pvl(*(BStreamFileToolkit**)importer, 67, (BBaseOpcodeHandler*)firstCircleHandler);
-		Module1.pvl(*(BStreamFileToolkit**)importer, 99, (BBaseOpcodeHandler*)secondCircleHandler);
-		Module1.pvl(*(BStreamFileToolkit**)importer, 92, (BBaseOpcodeHandler*)thirdCircleHandler);
-		Module1.pvl(*(BStreamFileToolkit**)importer, 69, (BBaseOpcodeHandler*)firstEllipseHandler);
-		Module1.pvl(*(BStreamFileToolkit**)importer, 101, (BBaseOpcodeHandler*)secondEllipseHandler);
+		Module1.SetOpcodeHandler(*(BStreamFileToolkit**)importer, 76, (BBaseOpcodeHandler*)firstPolygonHandler);
+		Module1.SetOpcodeHandler(*(BStreamFileToolkit**)importer, 71, (BBaseOpcodeHandler*)secondPolygonHandler);
+		Module1.SetOpcodeHandler(*(BStreamFileToolkit**)importer, 78, (BBaseOpcodeHandler*)nurbsHandler);
+		Module1.SetOpcodeHandler(*(BStreamFileToolkit**)importer, 67, (BBaseOpcodeHandler*)firstCircleHandler);
+		Module1.SetOpcodeHandler(*(BStreamFileToolkit**)importer, 99, (BBaseOpcodeHandler*)secondCircleHandler);
+		Module1.SetOpcodeHandler(*(BStreamFileToolkit**)importer, 92, (BBaseOpcodeHandler*)thirdCircleHandler);
+		Module1.SetOpcodeHandler(*(BStreamFileToolkit**)importer, 69, (BBaseOpcodeHandler*)firstEllipseHandler);
+		Module1.SetOpcodeHandler(*(BStreamFileToolkit**)importer, 101, (BBaseOpcodeHandler*)secondEllipseHandler);
 	}
 
 	/// <summary>

@@ -9,9 +9,9 @@ using Autodesk.Catalyst.Components.Model.Objects;
 internal partial class Module1
 {
 	/// <summary>The importer whose stream is being read; the handlers hand their records to it.</summary>
-	internal static unsafe CHoopsImporter* gae;
+	internal static unsafe CHoopsImporter* currentImporter;
 
-	internal static unsafe W3DCamera* hdu;
+	internal static unsafe W3DCamera* currentCamera;
 
 	// C++ runtime: operator new and delete, placement delete, unwind helper, itoa.
 	internal static unsafe void* @new(ulong size) => Marshal.AllocHGlobal((IntPtr)(long)size).ToPointer();
@@ -43,42 +43,42 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe CHoopsTKShellHandler* noy(CHoopsTKShellHandler* self) => ConstructHandler(self, 83);
-	internal static unsafe CHoopsTKOpenSegmentHandler* noa(CHoopsTKOpenSegmentHandler* self) => ConstructHandler(self, 40);
-	internal static unsafe CHoopsTKCloseSegmentHandler* nkx(CHoopsTKCloseSegmentHandler* self) => ConstructHandler(self, 41);
-	internal static unsafe CHoopsTKMatrixHandler* nni(CHoopsTKMatrixHandler* self, int opcode) => ConstructHandler(self, opcode);
-	internal static unsafe CHoopsTKIncludeSegmentHandler* nmu(CHoopsTKIncludeSegmentHandler* self) => ConstructHandler(self, 60);
-	internal static unsafe CHoopsTKHeuristicsHandler* nmn(CHoopsTKHeuristicsHandler* self) => ConstructHandler(self, 72);
-	internal static unsafe CHoopsTKColorHandler* nlf(CHoopsTKColorHandler* self) => ConstructHandler(self, 34);
-	internal static unsafe CHoopsTKColorRGBHandler* nlk(CHoopsTKColorRGBHandler* self) => ConstructHandler(self, 126);
-	internal static unsafe CHoopsTKTextureHandler* npu(CHoopsTKTextureHandler* self) => ConstructHandler(self, 116);
-	internal static unsafe CHoopsTKVisibilityHandler* nqd(CHoopsTKVisibilityHandler* self) => ConstructHandler(self, 86);
-	internal static unsafe CHoopsTKCameraHandler* nkd(CHoopsTKCameraHandler* self) => ConstructHandler(self, 125);
-	internal static unsafe CHoopsW3DImageHandler* nqi(CHoopsW3DImageHandler* self) => ConstructHandler(self, 224);
-	internal static unsafe CHoopsTKCompressionHandler* nls(CHoopsTKCompressionHandler* self, int opcode) => ConstructHandler(self, opcode);
-	internal static unsafe CHoopsTKRenderingOptionsHandler* nos(CHoopsTKRenderingOptionsHandler* self) => ConstructHandler(self, 82);
-	internal static unsafe CHoopsTKLineHandler* nmz(CHoopsTKLineHandler* self) => ConstructHandler(self, 108);
-	internal static unsafe CHoopsTKPolygonHandler* noj(CHoopsTKPolygonHandler* self, int opcode) => ConstructHandler(self, opcode);
-	internal static unsafe CHoopsTKNURBSCurveHandler* nnn(CHoopsTKNURBSCurveHandler* self) => ConstructHandler(self, 78);
-	internal static unsafe CHoopsTKCircleHandler* nkk(CHoopsTKCircleHandler* self, int opcode) => ConstructHandler(self, opcode);
-	internal static unsafe CHoopsTKEllipseHandler* nmb(CHoopsTKEllipseHandler* self, int opcode) => ConstructHandler(self, opcode);
+	internal static unsafe CHoopsTKShellHandler* ConstructShellHandler(CHoopsTKShellHandler* self) => ConstructHandler(self, 83);
+	internal static unsafe CHoopsTKOpenSegmentHandler* ConstructOpenSegmentHandler(CHoopsTKOpenSegmentHandler* self) => ConstructHandler(self, 40);
+	internal static unsafe CHoopsTKCloseSegmentHandler* ConstructCloseSegmentHandler(CHoopsTKCloseSegmentHandler* self) => ConstructHandler(self, 41);
+	internal static unsafe CHoopsTKMatrixHandler* ConstructMatrixHandler(CHoopsTKMatrixHandler* self, int opcode) => ConstructHandler(self, opcode);
+	internal static unsafe CHoopsTKIncludeSegmentHandler* ConstructIncludeSegmentHandler(CHoopsTKIncludeSegmentHandler* self) => ConstructHandler(self, 60);
+	internal static unsafe CHoopsTKHeuristicsHandler* ConstructHeuristicsHandler(CHoopsTKHeuristicsHandler* self) => ConstructHandler(self, 72);
+	internal static unsafe CHoopsTKColorHandler* ConstructColorHandler(CHoopsTKColorHandler* self) => ConstructHandler(self, 34);
+	internal static unsafe CHoopsTKColorRGBHandler* ConstructColorRgbHandler(CHoopsTKColorRGBHandler* self) => ConstructHandler(self, 126);
+	internal static unsafe CHoopsTKTextureHandler* ConstructTextureHandler(CHoopsTKTextureHandler* self) => ConstructHandler(self, 116);
+	internal static unsafe CHoopsTKVisibilityHandler* ConstructVisibilityHandler(CHoopsTKVisibilityHandler* self) => ConstructHandler(self, 86);
+	internal static unsafe CHoopsTKCameraHandler* ConstructCameraHandler(CHoopsTKCameraHandler* self) => ConstructHandler(self, 125);
+	internal static unsafe CHoopsW3DImageHandler* ConstructW3DImageHandler(CHoopsW3DImageHandler* self) => ConstructHandler(self, 224);
+	internal static unsafe CHoopsTKCompressionHandler* ConstructCompressionHandler(CHoopsTKCompressionHandler* self, int opcode) => ConstructHandler(self, opcode);
+	internal static unsafe CHoopsTKRenderingOptionsHandler* ConstructRenderingOptionsHandler(CHoopsTKRenderingOptionsHandler* self) => ConstructHandler(self, 82);
+	internal static unsafe CHoopsTKLineHandler* ConstructLineHandler(CHoopsTKLineHandler* self) => ConstructHandler(self, 108);
+	internal static unsafe CHoopsTKPolygonHandler* ConstructPolygonHandler(CHoopsTKPolygonHandler* self, int opcode) => ConstructHandler(self, opcode);
+	internal static unsafe CHoopsTKNURBSCurveHandler* ConstructNurbsCurveHandler(CHoopsTKNURBSCurveHandler* self) => ConstructHandler(self, 78);
+	internal static unsafe CHoopsTKCircleHandler* ConstructCircleHandler(CHoopsTKCircleHandler* self, int opcode) => ConstructHandler(self, opcode);
+	internal static unsafe CHoopsTKEllipseHandler* ConstructEllipseHandler(CHoopsTKEllipseHandler* self, int opcode) => ConstructHandler(self, opcode);
 
-	internal static unsafe void pvl(BStreamFileToolkit* toolkit, int opcode, BBaseOpcodeHandler* handler)
+	internal static unsafe void SetOpcodeHandler(BStreamFileToolkit* toolkit, int opcode, BBaseOpcodeHandler* handler)
 	{
 		toolkit->m_handlers[opcode] = (long)handler;
 	}
 
-	internal static unsafe TK_Status pso(BBaseOpcodeHandler* handler, BStreamFileToolkit* toolkit) => toolkit->m_status;
+	internal static unsafe TK_Status ReadRecord(BBaseOpcodeHandler* handler, BStreamFileToolkit* toolkit) => toolkit->m_status;
 
-	internal static unsafe TK_Status pwc(TK_Compression* handler, BStreamFileToolkit* toolkit) => toolkit->m_status;
+	internal static unsafe TK_Status ReadCompressionRecord(TK_Compression* handler, BStreamFileToolkit* toolkit) => toolkit->m_status;
 
 	// The importer's record sinks.
-	internal static unsafe void myz(CHoopsImporter* importer, TK_Camera* camera) => importer->m_camera = camera;
-	internal static unsafe void myo(CHoopsImporter* importer, TK_Color* color) => importer->m_color = color;
-	internal static unsafe void myo(CHoopsImporter* importer, TK_Color_RGB* color) => importer->m_colorRgb = color;
-	internal static unsafe void myu(CHoopsImporter* importer, TK_Referenced_Segment* segment) => importer->m_includedSegment = segment;
-	internal static unsafe void mye(CHoopsImporter* importer) => importer->m_closedSegments++;
-	internal static unsafe void mys(CHoopsImporter* importer) => importer->m_compressions++;
+	internal static unsafe void OnCameraRecord(CHoopsImporter* importer, TK_Camera* camera) => importer->m_camera = camera;
+	internal static unsafe void OnColorRecord(CHoopsImporter* importer, TK_Color* color) => importer->m_color = color;
+	internal static unsafe void OnColorRecord(CHoopsImporter* importer, TK_Color_RGB* color) => importer->m_colorRgb = color;
+	internal static unsafe void OnIncludeSegmentRecord(CHoopsImporter* importer, TK_Referenced_Segment* segment) => importer->m_includedSegment = segment;
+	internal static unsafe void OnCloseSegmentRecord(CHoopsImporter* importer) => importer->m_closedSegments++;
+	internal static unsafe void OnCompressionRecord(CHoopsImporter* importer) => importer->m_compressions++;
 
 	// The native camera's constructor and setters.
 	internal static unsafe W3DCamera* CloneCamera(W3DCamera* self)

@@ -47,7 +47,7 @@ namespace Tests.StreamImport
             Toolkit toolkit = default;
             toolkit.m_status = (TK_Status)2;
             Importer importer = default;
-            Module1.gae = &importer;
+            Module1.currentImporter = &importer;
             long camera = 0, color = 0, colorRgb = 0, include = 0, text = 0, visibility = 0;
 
             Assert.Equal(toolkit.m_status, Module1.ExecuteCameraOpcode((Part007::CHoopsTKCameraHandler*)&camera, &toolkit));
@@ -69,7 +69,7 @@ namespace Tests.StreamImport
             Toolkit toolkit = default;
             toolkit.m_status = (TK_Status)1;
             Importer importer = default;
-            Module1.gae = &importer;
+            Module1.currentImporter = &importer;
             long close = 0, compression = 0;
 
             Assert.Equal(toolkit.m_status, Module1.ExecuteCloseSegmentOpcode((Part007::CHoopsTKCloseSegmentHandler*)&close, &toolkit));
