@@ -66,12 +66,12 @@ internal partial class Module1
 
 	internal unsafe static void ClearInitializedState()
 	{
-		no = 0;
+		domainInitialized = 0;
 	}
 
 	internal unsafe static void ClearUninitializedState()
 	{
-		nm = 0;
+		exitStarted = 0;
 	}
 
 	internal unsafe static void ClearNativeInitFlag()
@@ -112,7 +112,7 @@ internal partial class Module1
 		// This replaces the earlier stage message. A failure while registering OnDomainUnload
 		// reports this text instead.
 		SetHandleMessage((g*)(void*)contextPoint, "The C++ module failed to load during registration for the unload events.\n");
-		bwy(OnDomainUnload);
+		AddDomainUnloadHandler(OnDomainUnload);
 	}
 
 	internal unsafe static void InvokeAppExitCallback()
@@ -143,9 +143,10 @@ internal partial class Module1
 	[PrePrepareMethod]
 	internal unsafe static void OnDomainUnload(object source, EventArgs arguments)
 	{
-		// The first check skips the body when no has been cleared. The exchange on nm lets only
-		// the first caller through, so repeated unload events run the exit callbacks once.
-		if (no != 0 && Interlocked.Exchange(ref nm, 1) == 0)
+		// The first check skips the body when domainInitialized has been cleared. The exchange on
+		// exitStarted lets only the first caller through, so repeated unload events run the exit
+		// callbacks once.
+		if (domainInitialized != 0 && Interlocked.Exchange(ref exitStarted, 1) == 0)
 		{
 			// nu counts live initializations. Only the caller that brings it to zero runs baa, and
 			// the decrement happens before the app exit callback.
@@ -177,11 +178,11 @@ internal partial class Module1
 		{
 			// A second exception raised during cleanup is passed on together with the original
 			// one, so neither is lost.
-			bwx(innerException, arg);
+			ThrowNestedModuleLoadException(innerException, arg);
 		}
 		catch
 		{
-			bwx(innerException, null);
+			ThrowNestedModuleLoadException(innerException, null);
 		}
 	}
 
@@ -218,7 +219,7 @@ internal partial class Module1
 			{
 				CleanupAfterFailure(contextPoint, arg);
 			}
-			bwv(GetHandleMessage((g*)(void*)contextPoint), arg);
+			ThrowModuleLoadException(GetHandleMessage((g*)(void*)contextPoint), arg);
 		}
 		catch
 		{
@@ -226,7 +227,7 @@ internal partial class Module1
 			{
 				CleanupAfterFailure(contextPoint, null);
 			}
-			bwv(GetHandleMessage((g*)(void*)contextPoint), null);
+			ThrowModuleLoadException(GetHandleMessage((g*)(void*)contextPoint), null);
 		}
 	}
 
@@ -304,15 +305,15 @@ internal partial class Module1
 			{
 				// The lock is taken inside a finally block so that it cannot be interrupted before
 				// locked is set. The outer finally releases it only when it was actually acquired.
-				bxf(lockVar);
+				AcquireFacetLock(lockVar);
 				locked = true;
 			}
-			while (rl != null)
+			while (facetList != null)
 			{
-				std._Fac_node* ptr = rl;
+				std._Fac_node* ptr = facetList;
 				// The first 8 bytes of each node hold the next pointer. The head is advanced
 				// before the node is deleted, so the read never touches freed memory.
-				rl = (std._Fac_node*)(*(long*)rl);
+				facetList = (std._Fac_node*)(*(long*)facetList);
 				DeleteFacetNode(ptr, 1u);
 			}
 		}
@@ -320,16 +321,16 @@ internal partial class Module1
 		{
 			if (locked)
 			{
-				bxg(lockVar);
+				ReleaseFacetLock(lockVar);
 			}
 		}
 	}
 
 	internal unsafe static void* DeleteFacetNode(std._Fac_node* node, uint flags)
 	{
-		bbd(node);
+		DestructFacetNode(node);
 		// Bit 1 of flags selects whether the memory is freed as well as cleaned up. With the bit
-		// clear, only bbd runs.
+		// clear, only DestructFacetNode runs.
 		if ((flags & 1) != 0)
 		{
 			delete((void*)node);
@@ -346,9 +347,9 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal unsafe static ValueType GetLockHandle()
 	{
-		if (ud != null)
+		if (lockHandle != null)
 		{
-			return GCHandle.FromIntPtr(new IntPtr(ud));
+			return GCHandle.FromIntPtr(new IntPtr(lockHandle));
 		}
 		return null;
 	}
@@ -356,14 +357,14 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal unsafe static void InitializeLock(object value)
 	{
-		ud = null;
-		bbk(value);
+		lockHandle = null;
+		StoreLockObject(value);
 	}
 
 	[DebuggerStepThrough]
 	internal unsafe static bool IsLockInitialized()
 	{
-		return bbl() != null;
+		return GetLockObject() != null;
 	}
 
 	[DebuggerStepThrough]
@@ -374,35 +375,35 @@ internal partial class Module1
 		if (!IsLockInitialized())
 		{
 			object value = new object();
-			ud = null;
-			bbk(value);
-			uc = 0;
+			lockHandle = null;
+			StoreLockObject(value);
+			lockRefCount = 0;
 		}
-		uc = uc + 1;
+		lockRefCount = lockRefCount + 1;
 	}
 
 	[DebuggerStepThrough]
 	internal unsafe static void RemoveLockReference()
 	{
-		// This is a reference count. When it reaches 0, bbm runs. Calls must pair with
-		// AddLockReference, or the count goes below zero and bbm never runs.
-		uc = uc - 1;
-		if (uc == 0)
+		// This is a reference count. When it reaches 0, FreeLockObject runs. Calls must pair with
+		// AddLockReference, or the count goes below zero and FreeLockObject never runs.
+		lockRefCount = lockRefCount - 1;
+		if (lockRefCount == 0)
 		{
-			bbm();
+			FreeLockObject();
 		}
 	}
 
 	[DebuggerStepThrough]
 	internal unsafe static void EnterLock()
 	{
-		Monitor.Enter(bbl());
+		Monitor.Enter(GetLockObject());
 	}
 
 	[DebuggerStepThrough]
 	internal unsafe static void ExitLock()
 	{
-		Monitor.Exit(bbl());
+		Monitor.Exit(GetLockObject());
 	}
 
 	[DebuggerStepThrough]
@@ -413,7 +414,7 @@ internal partial class Module1
 		// must see the same state.
 		if (IsLockInitialized())
 		{
-			Monitor.Enter(bbl());
+			Monitor.Enter(GetLockObject());
 			result = true;
 		}
 		return result;
@@ -425,7 +426,7 @@ internal partial class Module1
 		bool result = false;
 		if (IsLockInitialized())
 		{
-			Monitor.Exit(bbl());
+			Monitor.Exit(GetLockObject());
 			result = true;
 		}
 		return result;
@@ -441,10 +442,10 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal unsafe static void ReleaseLockReference()
 	{
-		uc = uc - 1;
-		if (uc == 0)
+		lockRefCount = lockRefCount - 1;
+		if (lockRefCount == 0)
 		{
-			bbm();
+			FreeLockObject();
 		}
 	}
 

@@ -17,9 +17,9 @@ internal partial class Module1
     internal static __enative_startup_state __native_startup_state;
     internal static b.Progress.State nb, nj, nr, ng;
     internal static bool nd, nq, nt, oc, ns;
-    internal static int nm, no, nu, uc;
-    internal static unsafe std._Fac_node* rl;
-    internal static unsafe void* ud;
+    internal static int exitStarted, domainInitialized, nu, lockRefCount;
+    internal static unsafe std._Fac_node* facetList;
+    internal static unsafe void* lockHandle;
     internal static unsafe delegate*<void>* ua, ub, __onexitbegin_app_domain, __onexitend_app_domain;
     internal static ulong tz, __exit_list_size_app_domain;
 
@@ -36,22 +36,22 @@ internal partial class Module1
     internal static unsafe void azx(b.LanguageSupport* contextPoint) { }
     internal static void baa() { }
 
-    internal static void bwv(string message, Exception inner) => throw new Exception(message, inner);
-    internal static void bwx(Exception inner, Exception nested) => throw new Exception(inner?.Message, nested ?? inner);
-    internal static void bwy(EventHandler handler) => AppDomain.CurrentDomain.DomainUnload += handler;
-    internal static void bxf(int lockVar) { }
-    internal static void bxg(int lockVar) { }
+    internal static void ThrowModuleLoadException(string message, Exception inner) => throw new Exception(message, inner);
+    internal static void ThrowNestedModuleLoadException(Exception inner, Exception nested) => throw new Exception(inner?.Message, nested ?? inner);
+    internal static void AddDomainUnloadHandler(EventHandler handler) => AppDomain.CurrentDomain.DomainUnload += handler;
+    internal static void AcquireFacetLock(int lockVar) { }
+    internal static void ReleaseFacetLock(int lockVar) { }
 
-    // The module's lock object, held through a GCHandle in ud.
-    internal static unsafe void bbk(object value) => ud = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToPointer();
-    internal static unsafe object bbl() => ud == null ? null : GCHandle.FromIntPtr(new IntPtr(ud)).Target;
-    internal static unsafe void bbm()
+    // The module's lock object, held through a GCHandle in lockHandle.
+    internal static unsafe void StoreLockObject(object value) => lockHandle = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToPointer();
+    internal static unsafe object GetLockObject() => lockHandle == null ? null : GCHandle.FromIntPtr(new IntPtr(lockHandle)).Target;
+    internal static unsafe void FreeLockObject()
     {
-        if (ud != null) GCHandle.FromIntPtr(new IntPtr(ud)).Free();
-        ud = null;
+        if (lockHandle != null) GCHandle.FromIntPtr(new IntPtr(lockHandle)).Free();
+        lockHandle = null;
     }
 
-    internal static unsafe void bbd(std._Fac_node* node) { }
+    internal static unsafe void DestructFacetNode(std._Fac_node* node) { }
     internal static unsafe void bfi(std.gy* lhs, std.gy* rhs) { }
     internal static unsafe void bie(std.ge* list) { }
     internal static unsafe void bik(std.gh* list) { }
@@ -61,8 +61,8 @@ internal partial class Module1
     internal static unsafe void cdc(VOID_LIST* list, int size) { }
 
     /// <summary>Creates the constraint solver's system.</summary>
-    internal static unsafe VCSSystem* byo() => (VCSSystem*)Marshal.AllocHGlobal(sizeof(VCSSystem));
+    internal static unsafe VCSSystem* CreateVCSSystem() => (VCSSystem*)Marshal.AllocHGlobal(sizeof(VCSSystem));
 
-    /// <summary>Destroys a system that byo created and frees its memory.</summary>
+    /// <summary>Destroys a system that CreateVCSSystem created and frees its memory.</summary>
     internal static unsafe void DeleteVCSSystem(VCSSystem* system) => Marshal.FreeHGlobal(new IntPtr(system));
 }

@@ -8,8 +8,8 @@ namespace Autodesk.Catalyst.Freeway.Components.FIModeling
         }
 
         /// <summary>
-        /// Frees the native system that Module1.byo() created. The pointer is cleared, so a second
-        /// call frees nothing.
+        /// Frees the native system that Module1.CreateVCSSystem() created. The pointer is cleared, so
+        /// a second call frees nothing.
         /// </summary>
         protected virtual unsafe void Dispose(bool disposing)
         {

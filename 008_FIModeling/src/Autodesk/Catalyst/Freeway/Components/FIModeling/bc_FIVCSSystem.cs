@@ -10,7 +10,7 @@ namespace Autodesk.Catalyst.Freeway.Components.FIModeling
             m_pVCS = null;
             if (m_pVCS == null)
             {
-                m_pVCS = Module1.byo();
+                m_pVCS = Module1.CreateVCSSystem();
             }
         }
         public void InitExtCollDetector()
