@@ -99,19 +99,19 @@ internal partial class Module1
 		ng = b.Progress.State.NotStarted;
 	}
 
-	internal unsafe static void InitializeDefaultAppDomain(b.LanguageSupport* contextPoint)
+	internal unsafe static void InitializeDefaultAppDomain(b.LanguageSupport* support)
 	{
 		// The message is set before each step so that a failure reports the stage it happened in.
-		SetHandleMessage((g*)(void*)contextPoint, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+		SetHandleMessage((g*)(void*)support, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
 		azj();
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static void RegisterUnloadHandler(b.LanguageSupport* contextPoint)
+	internal unsafe static void RegisterUnloadHandler(b.LanguageSupport* support)
 	{
 		// This replaces the earlier stage message. A failure while registering OnDomainUnload
 		// reports this text instead.
-		SetHandleMessage((g*)(void*)contextPoint, "The C++ module failed to load during registration for the unload events.\n");
+		SetHandleMessage((g*)(void*)support, "The C++ module failed to load during registration for the unload events.\n");
 		AddDomainUnloadHandler(OnDomainUnload);
 	}
 
@@ -161,7 +161,7 @@ internal partial class Module1
 
 	[DebuggerStepThrough]
 	[ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
-	internal unsafe static void CleanupAfterFailure(b.LanguageSupport* contextPoint, Exception innerException)
+	internal unsafe static void CleanupAfterFailure(b.LanguageSupport* support, Exception innerException)
 	{
 		try
 		{
@@ -188,7 +188,7 @@ internal partial class Module1
 
 	[DebuggerStepThrough]
 	[ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
-	internal unsafe static void InitializeModule(b.LanguageSupport* contextPoint)
+	internal unsafe static void InitializeModule(b.LanguageSupport* support)
 	{
 		// flag records whether nu was incremented, so the failure path decrements it only in that
 		// case.
@@ -196,7 +196,7 @@ internal partial class Module1
 		RuntimeHelpers.PrepareConstrainedRegions();
 		try
 		{
-			SetHandleMessage((g*)(void*)contextPoint, "The C++ module failed to load.\n");
+			SetHandleMessage((g*)(void*)support, "The C++ module failed to load.\n");
 			RuntimeHelpers.PrepareConstrainedRegions();
 			try
 			{
@@ -211,67 +211,67 @@ internal partial class Module1
 			}
 			// Any exception from here on is caught below. The catch blocks report the stage
 			// message current at the time of failure.
-			azx(contextPoint);
+			azx(support);
 		}
 		catch (Exception arg)
 		{
 			if (flag)
 			{
-				CleanupAfterFailure(contextPoint, arg);
+				CleanupAfterFailure(support, arg);
 			}
-			ThrowModuleLoadException(GetHandleMessage((g*)(void*)contextPoint), arg);
+			ThrowModuleLoadException(GetHandleMessage((g*)(void*)support), arg);
 		}
 		catch
 		{
 			if (flag)
 			{
-				CleanupAfterFailure(contextPoint, null);
+				CleanupAfterFailure(support, null);
 			}
-			ThrowModuleLoadException(GetHandleMessage((g*)(void*)contextPoint), null);
+			ThrowModuleLoadException(GetHandleMessage((g*)(void*)support), null);
 		}
 	}
 
-	internal unsafe static b.LanguageSupport* ConstructLanguageSupport(b.LanguageSupport* contextPoint)
+	internal unsafe static b.LanguageSupport* ConstructLanguageSupport(b.LanguageSupport* support)
 	{
 		// The first 8 bytes of the storage hold a GCHandle to a null target. SetHandleMessage
 		// later points it at a string.
-		AllocateHandle((g*)(void*)contextPoint);
-		return contextPoint;
+		AllocateHandle((g*)(void*)support);
+		return support;
 	}
 
-	internal unsafe static void DestructLanguageSupport(b.LanguageSupport* contextPoint)
+	internal unsafe static void DestructLanguageSupport(b.LanguageSupport* support)
 	{
-		FreeHandle((g*)(void*)contextPoint);
+		FreeHandle((g*)(void*)support);
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static g* AllocateHandle(g* contextPoint)
+	internal unsafe static g* AllocateHandle(g* holder)
 	{
-		*(long*)contextPoint = (nint)GCHandle.Alloc(null);
-		return contextPoint;
+		*(long*)holder = (nint)GCHandle.Alloc(null);
+		return holder;
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static void FreeHandle(g* contextPoint)
+	internal unsafe static void FreeHandle(g* holder)
 	{
 		// Each allocated handle must be freed exactly once. Clearing the slot afterwards leaves 0,
 		// which FromIntPtr rejects, so a later misuse fails instead of reaching a stale handle.
-		GCHandle.FromIntPtr(new IntPtr(*(long*)contextPoint)).Free();
-		*(long*)contextPoint = 0L;
+		GCHandle.FromIntPtr(new IntPtr(*(long*)holder)).Free();
+		*(long*)holder = 0L;
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static g* SetHandleMessage(g* contextPoint, string message)
+	internal unsafe static g* SetHandleMessage(g* holder, string message)
 	{
-		GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(long*)contextPoint));
+		GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(long*)holder));
 		handle.Target = message;
-		return contextPoint;
+		return holder;
 	}
 
-	internal unsafe static string GetHandleMessage(g* contextPoint)
+	internal unsafe static string GetHandleMessage(g* holder)
 	{
 		// Before any SetHandleMessage call, this returns null.
-		return (string)GCHandle.FromIntPtr(new IntPtr(*(long*)contextPoint)).Target;
+		return (string)GCHandle.FromIntPtr(new IntPtr(*(long*)holder)).Target;
 	}
 
 	[SpecialName]
@@ -706,47 +706,47 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static hg* InitFaceterHandle(hg* contextPoint)
+	internal unsafe static hg* InitFaceterHandle(hg* holder)
 	{
-		*(long*)contextPoint = (nint)GCHandle.Alloc(null);
-		return contextPoint;
+		*(long*)holder = (nint)GCHandle.Alloc(null);
+		return holder;
 	}
 
-	internal unsafe static hg* InitFaceterHandle(hg* contextPoint, FITriMeshFaceter faceter)
+	internal unsafe static hg* InitFaceterHandle(hg* holder, FITriMeshFaceter faceter)
 	{
-		*(long*)contextPoint = (nint)GCHandle.Alloc(faceter);
-		return contextPoint;
+		*(long*)holder = (nint)GCHandle.Alloc(faceter);
+		return holder;
 	}
 
 	[SpecialName]
-	internal unsafe static hg* InitFaceterHandle(hg* contextPoint, hg* contextPointPeer)
+	internal unsafe static hg* InitFaceterHandle(hg* holder, hg* other)
 	{
 		// A new handle is allocated to the same faceter, so both slots must be freed separately.
-		GCHandle peer = GCHandle.FromIntPtr(new IntPtr(*(long*)contextPointPeer));
-		*(long*)contextPoint = (nint)GCHandle.Alloc(peer.Target);
-		return contextPoint;
+		GCHandle peer = GCHandle.FromIntPtr(new IntPtr(*(long*)other));
+		*(long*)holder = (nint)GCHandle.Alloc(peer.Target);
+		return holder;
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static void FreeFaceterHandle(hg* contextPoint)
+	internal unsafe static void FreeFaceterHandle(hg* holder)
 	{
-		GCHandle.FromIntPtr(new IntPtr(*(long*)contextPoint)).Free();
-		*(long*)contextPoint = 0L;
+		GCHandle.FromIntPtr(new IntPtr(*(long*)holder)).Free();
+		*(long*)holder = 0L;
 	}
 
-	internal unsafe static hg* AssignFaceterHandle(hg* contextPoint, hg* contextPointPeer)
+	internal unsafe static hg* AssignFaceterHandle(hg* holder, hg* other)
 	{
 		// This reuses the existing handle in the target slot and only changes its target, so no
 		// handle is allocated or freed.
-		FITriMeshFaceter faceter = (FITriMeshFaceter)GCHandle.FromIntPtr(new IntPtr(*(long*)contextPointPeer)).Target;
-		GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(long*)contextPoint));
+		FITriMeshFaceter faceter = (FITriMeshFaceter)GCHandle.FromIntPtr(new IntPtr(*(long*)other)).Target;
+		GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(long*)holder));
 		handle.Target = faceter;
-		return contextPoint;
+		return holder;
 	}
 
-	internal unsafe static FITriMeshFaceter GetFaceter(hg* contextPoint)
+	internal unsafe static FITriMeshFaceter GetFaceter(hg* holder)
 	{
-		return (FITriMeshFaceter)GCHandle.FromIntPtr(new IntPtr(*(long*)contextPoint)).Target;
+		return (FITriMeshFaceter)GCHandle.FromIntPtr(new IntPtr(*(long*)holder)).Target;
 	}
 
 	internal unsafe static void DestroyFaceList(std.ge* @this)
@@ -939,9 +939,9 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static FITriMeshFaceter ResolveFaceter(hg* contextPoint)
+	internal unsafe static FITriMeshFaceter ResolveFaceter(hg* holder)
 	{
-		return (FITriMeshFaceter)GCHandle.FromIntPtr(new IntPtr(*(long*)contextPoint)).Target;
+		return (FITriMeshFaceter)GCHandle.FromIntPtr(new IntPtr(*(long*)holder)).Target;
 	}
 
 	[SpecialName]
