@@ -788,7 +788,7 @@ internal partial class Module1
 	internal static unsafe void InitializeDefaultAppDomain(d.LanguageSupport* support)
 	{
 		{
-			SetHandleTarget((h*)support, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+			SetHandleTarget((StringHandle*)support, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
 			cfp();
 		}
 	}
@@ -798,7 +798,7 @@ internal partial class Module1
 	internal static unsafe void InitializeUnloadHandler(d.LanguageSupport* support)
 	{
 		{
-			SetHandleTarget((h*)support, "The C++ module failed to load during registration for the unload events.\n");
+			SetHandleTarget((StringHandle*)support, "The C++ module failed to load during registration for the unload events.\n");
 			RegisterUnloadHandler(DomainUnload);
 		}
 	}
@@ -888,7 +888,7 @@ internal partial class Module1
 			bool entered = false;
 			System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
 			try {
-				SetHandleTarget((h*)support, "The C++ module failed to load.\n");
+				SetHandleTarget((StringHandle*)support, "The C++ module failed to load.\n");
 				System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
 				try {
 				}
@@ -911,13 +911,13 @@ internal partial class Module1
 				}
 				// The message comes from the handle's current target, so whatever text was set
 				// last before the failure is what gets reported.
-				ThrowModuleLoadException(GetHandleTarget((h*)support), exception);
+				ThrowModuleLoadException(GetHandleTarget((StringHandle*)support), exception);
 			}
 			catch {
 				if (entered) {
 					Cleanup(support, null);
 				}
-				ThrowModuleLoadException(GetHandleTarget((h*)support), null);
+				ThrowModuleLoadException(GetHandleTarget((StringHandle*)support), null);
 			}
 		}
 	}
@@ -926,7 +926,7 @@ internal partial class Module1
 	internal static unsafe d.LanguageSupport* ConstructLanguageSupport(d.LanguageSupport* support)
 	{
 		{
-			AllocateHandle((h*)support);
+			AllocateHandle((StringHandle*)support);
 			return support;
 		}
 	}
@@ -935,13 +935,13 @@ internal partial class Module1
 	internal static unsafe void DestroyLanguageSupport(d.LanguageSupport* support)
 	{
 		{
-			FreeHandle((h*)support);
+			FreeHandle((StringHandle*)support);
 		}
 	}
 
 
 	[System.Diagnostics.DebuggerStepThrough()]
-	internal static unsafe h* AllocateHandle(h* holder)
+	internal static unsafe StringHandle* AllocateHandle(StringHandle* holder)
 	{
 		{
 			// The handle is created with no target, and SetHandleTarget fills it in later. Its raw
@@ -955,7 +955,7 @@ internal partial class Module1
 
 
 	[System.Diagnostics.DebuggerStepThrough()]
-	internal static unsafe void FreeHandle(h* holder)
+	internal static unsafe void FreeHandle(StringHandle* holder)
 	{
 		{
 			System.IntPtr pValue = new System.IntPtr(*(long*)holder);
@@ -969,7 +969,7 @@ internal partial class Module1
 
 
 	[System.Diagnostics.DebuggerStepThrough()]
-	internal static unsafe h* SetHandleTarget(h* holder, string text)
+	internal static unsafe StringHandle* SetHandleTarget(StringHandle* holder, string text)
 	{
 		{
 			System.IntPtr pValue = new System.IntPtr(*(long*)holder);
@@ -982,7 +982,7 @@ internal partial class Module1
 	}
 
 
-	internal static unsafe string GetHandleTarget(h* holder)
+	internal static unsafe string GetHandleTarget(StringHandle* holder)
 	{
 		{
 			System.IntPtr pValue = new System.IntPtr(*(long*)holder);

@@ -102,7 +102,7 @@ internal partial class Module1
 	internal unsafe static void InitializeDefaultAppDomain(b.LanguageSupport* support)
 	{
 		// The message is set before each step so that a failure reports the stage it happened in.
-		SetHandleMessage((g*)(void*)support, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+		SetHandleMessage((StringHandle*)(void*)support, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
 		azj();
 	}
 
@@ -111,7 +111,7 @@ internal partial class Module1
 	{
 		// This replaces the earlier stage message. A failure while registering OnDomainUnload
 		// reports this text instead.
-		SetHandleMessage((g*)(void*)support, "The C++ module failed to load during registration for the unload events.\n");
+		SetHandleMessage((StringHandle*)(void*)support, "The C++ module failed to load during registration for the unload events.\n");
 		AddDomainUnloadHandler(OnDomainUnload);
 	}
 
@@ -196,7 +196,7 @@ internal partial class Module1
 		RuntimeHelpers.PrepareConstrainedRegions();
 		try
 		{
-			SetHandleMessage((g*)(void*)support, "The C++ module failed to load.\n");
+			SetHandleMessage((StringHandle*)(void*)support, "The C++ module failed to load.\n");
 			RuntimeHelpers.PrepareConstrainedRegions();
 			try
 			{
@@ -219,7 +219,7 @@ internal partial class Module1
 			{
 				CleanupAfterFailure(support, arg);
 			}
-			ThrowModuleLoadException(GetHandleMessage((g*)(void*)support), arg);
+			ThrowModuleLoadException(GetHandleMessage((StringHandle*)(void*)support), arg);
 		}
 		catch
 		{
@@ -227,7 +227,7 @@ internal partial class Module1
 			{
 				CleanupAfterFailure(support, null);
 			}
-			ThrowModuleLoadException(GetHandleMessage((g*)(void*)support), null);
+			ThrowModuleLoadException(GetHandleMessage((StringHandle*)(void*)support), null);
 		}
 	}
 
@@ -235,24 +235,24 @@ internal partial class Module1
 	{
 		// The first 8 bytes of the storage hold a GCHandle to a null target. SetHandleMessage
 		// later points it at a string.
-		AllocateHandle((g*)(void*)support);
+		AllocateHandle((StringHandle*)(void*)support);
 		return support;
 	}
 
 	internal unsafe static void DestructLanguageSupport(b.LanguageSupport* support)
 	{
-		FreeHandle((g*)(void*)support);
+		FreeHandle((StringHandle*)(void*)support);
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static g* AllocateHandle(g* holder)
+	internal unsafe static StringHandle* AllocateHandle(StringHandle* holder)
 	{
 		*(long*)holder = (nint)GCHandle.Alloc(null);
 		return holder;
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static void FreeHandle(g* holder)
+	internal unsafe static void FreeHandle(StringHandle* holder)
 	{
 		// Each allocated handle must be freed exactly once. Clearing the slot afterwards leaves 0,
 		// which FromIntPtr rejects, so a later misuse fails instead of reaching a stale handle.
@@ -261,14 +261,14 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static g* SetHandleMessage(g* holder, string message)
+	internal unsafe static StringHandle* SetHandleMessage(StringHandle* holder, string message)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(long*)holder));
 		handle.Target = message;
 		return holder;
 	}
 
-	internal unsafe static string GetHandleMessage(g* holder)
+	internal unsafe static string GetHandleMessage(StringHandle* holder)
 	{
 		// Before any SetHandleMessage call, this returns null.
 		return (string)GCHandle.FromIntPtr(new IntPtr(*(long*)holder)).Target;
@@ -706,20 +706,20 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static hg* InitFaceterHandle(hg* holder)
+	internal unsafe static FaceterHandle* InitFaceterHandle(FaceterHandle* holder)
 	{
 		*(long*)holder = (nint)GCHandle.Alloc(null);
 		return holder;
 	}
 
-	internal unsafe static hg* InitFaceterHandle(hg* holder, FITriMeshFaceter faceter)
+	internal unsafe static FaceterHandle* InitFaceterHandle(FaceterHandle* holder, FITriMeshFaceter faceter)
 	{
 		*(long*)holder = (nint)GCHandle.Alloc(faceter);
 		return holder;
 	}
 
 	[SpecialName]
-	internal unsafe static hg* InitFaceterHandle(hg* holder, hg* other)
+	internal unsafe static FaceterHandle* InitFaceterHandle(FaceterHandle* holder, FaceterHandle* other)
 	{
 		// A new handle is allocated to the same faceter, so both slots must be freed separately.
 		GCHandle peer = GCHandle.FromIntPtr(new IntPtr(*(long*)other));
@@ -728,13 +728,13 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static void FreeFaceterHandle(hg* holder)
+	internal unsafe static void FreeFaceterHandle(FaceterHandle* holder)
 	{
 		GCHandle.FromIntPtr(new IntPtr(*(long*)holder)).Free();
 		*(long*)holder = 0L;
 	}
 
-	internal unsafe static hg* AssignFaceterHandle(hg* holder, hg* other)
+	internal unsafe static FaceterHandle* AssignFaceterHandle(FaceterHandle* holder, FaceterHandle* other)
 	{
 		// This reuses the existing handle in the target slot and only changes its target, so no
 		// handle is allocated or freed.
@@ -744,7 +744,7 @@ internal partial class Module1
 		return holder;
 	}
 
-	internal unsafe static FITriMeshFaceter GetFaceter(hg* holder)
+	internal unsafe static FITriMeshFaceter GetFaceter(FaceterHandle* holder)
 	{
 		return (FITriMeshFaceter)GCHandle.FromIntPtr(new IntPtr(*(long*)holder)).Target;
 	}
@@ -939,7 +939,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static FITriMeshFaceter ResolveFaceter(hg* holder)
+	internal unsafe static FITriMeshFaceter ResolveFaceter(FaceterHandle* holder)
 	{
 		return (FITriMeshFaceter)GCHandle.FromIntPtr(new IntPtr(*(long*)holder)).Target;
 	}

@@ -73,7 +73,7 @@ namespace std.locale
 {
     internal struct facet { }
 }
-internal struct h { }
+internal struct StringHandle { }
 internal struct _EXCEPTION_POINTERS { }
 internal struct _s__ThrowInfo { }
 internal enum __enative_startup_state { }

@@ -15,8 +15,8 @@ namespace b
     internal class Progress { internal enum State { NotStarted } }
 }
 
-internal struct g { }
-internal struct hg { }
+internal struct StringHandle { }
+internal struct FaceterHandle { }
 internal struct ENTITY { }
 internal struct FACE { }
 internal struct DELTA_STATE_LIST { }
