@@ -705,7 +705,7 @@ internal partial class Module1
 	internal static unsafe int KeepAliveCallback(void* cookie)
 	{
 		{
-			System.GC.KeepAlive((object)int.MaxValue);
+			System.GC.KeepAlive(int.MaxValue);
 			return 0;
 		}
 	}
@@ -823,7 +823,7 @@ internal partial class Module1
 				// The C runtime exit routine runs only when the flag checked above is set, and the
 				// flag is cleared straight afterwards so it cannot run twice.
 				_cexit();
-				__native_startup_state = (__enative_startup_state)((int)(0));
+				__native_startup_state = (__enative_startup_state)0;
 				ash = false;
 			}
 			ary = false;
@@ -1037,7 +1037,7 @@ internal partial class Module1
 						{
 							// Flag bit 1 asks DeleteFacNode to free the memory as well as tear the
 							// node down.
-							DeleteFacNode((std._Fac_node*)node, (uint)(1));
+							DeleteFacNode(node, 1);
 						}
 					}
 				}
@@ -1055,13 +1055,13 @@ internal partial class Module1
 	{
 		{
 			// The node is torn down before its memory may be freed below.
-			chj((std._Fac_node*)node);
+			chj(node);
 			// Bit 1 of flags chooses between destroying only and destroying and freeing. With
 			// flags equal to 0 the node memory stays allocated and the caller still owns it.
 			if (0 != (flags & 1)) {
 				delete((void*)node);
 			}
-			return (void*)node;
+			return node;
 		}
 	}
 	[System.Runtime.CompilerServices.SpecialName]
@@ -1229,8 +1229,8 @@ internal partial class Module1
 				System.IntPtr memory = System.Runtime.InteropServices.Marshal.AllocHGlobal(256);
 				aya = (delegate*<void>*)_encode_pointer(memory.ToPointer());
 				// When the end pointer equals the begin pointer, the list is empty.
-				ayb = (delegate*<void>*)(aya);
-				axz = (ulong)(32);
+				ayb = aya;
+				axz = 32;
 				// This reports 1 only when the lock and the table were set up, and 0 otherwise.
 				result = 1;
 			}
@@ -1251,7 +1251,7 @@ internal partial class Module1
 				// those fields.
 				__onexitbegin_app_domain = (delegate*<void>*)_encode_pointer(memory.ToPointer());
 				__onexitend_app_domain =  __onexitbegin_app_domain;
-				__exit_list_size_app_domain = (ulong)(32);
+				__exit_list_size_app_domain = 32;
 			}
 			// Unlike _initatexit_m, this returns 1 whether or not the lock setup succeeded. The
 			// list fields then keep whatever values they held before.

@@ -102,7 +102,7 @@ internal partial class Module1
 	internal unsafe static void InitializeDefaultAppDomain(b.LanguageSupport* support)
 	{
 		// The message is set before each step so that a failure reports the stage it happened in.
-		SetHandleMessage((StringHandle*)(void*)support, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+		SetHandleMessage((StringHandle*)support, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
 		azj();
 	}
 
@@ -111,7 +111,7 @@ internal partial class Module1
 	{
 		// This replaces the earlier stage message. A failure while registering OnDomainUnload
 		// reports this text instead.
-		SetHandleMessage((StringHandle*)(void*)support, "The C++ module failed to load during registration for the unload events.\n");
+		SetHandleMessage((StringHandle*)support, "The C++ module failed to load during registration for the unload events.\n");
 		AddDomainUnloadHandler(OnDomainUnload);
 	}
 
@@ -196,7 +196,7 @@ internal partial class Module1
 		RuntimeHelpers.PrepareConstrainedRegions();
 		try
 		{
-			SetHandleMessage((StringHandle*)(void*)support, "The C++ module failed to load.\n");
+			SetHandleMessage((StringHandle*)support, "The C++ module failed to load.\n");
 			RuntimeHelpers.PrepareConstrainedRegions();
 			try
 			{
@@ -219,7 +219,7 @@ internal partial class Module1
 			{
 				CleanupAfterFailure(support, arg);
 			}
-			ThrowModuleLoadException(GetHandleMessage((StringHandle*)(void*)support), arg);
+			ThrowModuleLoadException(GetHandleMessage((StringHandle*)support), arg);
 		}
 		catch
 		{
@@ -227,7 +227,7 @@ internal partial class Module1
 			{
 				CleanupAfterFailure(support, null);
 			}
-			ThrowModuleLoadException(GetHandleMessage((StringHandle*)(void*)support), null);
+			ThrowModuleLoadException(GetHandleMessage((StringHandle*)support), null);
 		}
 	}
 
@@ -235,13 +235,13 @@ internal partial class Module1
 	{
 		// The first 8 bytes of the storage hold a GCHandle to a null target. SetHandleMessage
 		// later points it at a string.
-		AllocateHandle((StringHandle*)(void*)support);
+		AllocateHandle((StringHandle*)support);
 		return support;
 	}
 
 	internal unsafe static void DestructLanguageSupport(b.LanguageSupport* support)
 	{
-		FreeHandle((StringHandle*)(void*)support);
+		FreeHandle((StringHandle*)support);
 	}
 
 	[DebuggerStepThrough]
@@ -690,19 +690,19 @@ internal partial class Module1
 
 	internal unsafe static void DestroyFeatureList(std.hj* @this)
 	{
-		bji((std.gy*)(void*)@this);
+		bji((std.gy*)@this);
 	}
 
 	[SpecialName]
 	internal unsafe static std.hj* AssignFeatureList(std.hj* _Tmp0, std.hj* _Tmp1)
 	{
-		bfi((std.gy*)(void*)_Tmp0, (std.gy*)(void*)_Tmp1);
+		bfi((std.gy*)_Tmp0, (std.gy*)_Tmp1);
 		return _Tmp0;
 	}
 
 	internal unsafe static void DestroyEntitySet(std.hk* @this)
 	{
-		blg((std.gz*)(void*)@this);
+		blg((std.gz*)@this);
 	}
 
 	[DebuggerStepThrough]
