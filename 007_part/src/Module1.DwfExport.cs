@@ -782,15 +782,6 @@ internal partial class Module1
     {
         W3DCamera* w3dCamera;
         W3DCamera* storage;
-        Vector3d vector3d;
-        Vector3d vector3d2;
-        Vector3d vector3d3;
-        Point3d point3d3;
-        Point3d point3d4;
-        Point3d point3d5;
-        Point3d point3d6;
-        Point3d position;
-        Point3d target;
 
         if (null == (object)camera)
         {
@@ -806,18 +797,9 @@ internal partial class Module1
 
         // The component holds doubles and the native camera takes floats, so each coordinate is
         // rounded to 24 bits of precision. For example, 16777217.0 becomes 16777216.
-        position = camera.Position;
-        point3d6 = camera.Position;
-        point3d5 = camera.Position;
-        SetCameraPosition(w3dCamera, (float)point3d5.x, (float)point3d6.y, (float)position.z);
-        target = camera.Target;
-        point3d4 = camera.Target;
-        point3d3 = camera.Target;
-        SetCameraTarget(w3dCamera, (float)point3d3.x, (float)point3d4.y, (float)target.z);
-        vector3d3 = camera.Up;
-        vector3d2 = camera.Up;
-        vector3d = camera.Up;
-        SetCameraUp(w3dCamera, (float)vector3d.x, (float)vector3d2.y, (float)vector3d3.z);
+        SetCameraPosition(w3dCamera, (float)camera.Position.x, (float)camera.Position.y, (float)camera.Position.z);
+        SetCameraTarget(w3dCamera, (float)camera.Target.x, (float)camera.Target.y, (float)camera.Target.z);
+        SetCameraUp(w3dCamera, (float)camera.Up.x, (float)camera.Up.y, (float)camera.Up.z);
         SetCameraRange(w3dCamera, (float)camera.Width, (float)camera.Height);
         return w3dCamera;
     }
