@@ -28,9 +28,9 @@ internal partial class Module1
         first.hasStartPoint(ref p1);
         last.hasEndPoint(ref p2);
 
-        // The comparison is strict: a gap exactly equal to the tolerance from bgj() is reported as
-        // open.
-        if (p1.distanceTo(p2) < bgj())
+        // The comparison is strict: a gap exactly equal to the tolerance from GetAbsoluteResolution()
+        // is reported as open.
+        if (p1.distanceTo(p2) < GetAbsoluteResolution())
             return true;
 
         return false;
@@ -130,16 +130,17 @@ internal struct ENTITY_LIST
     [SpecialName]
     public unsafe static void CopyFrom(ENTITY_LIST* lhsTemp, ENTITY_LIST* rhsTemp)
     {
-        Module1.bcv(lhsTemp, rhsTemp);
+        Module1.CopyEntityList(lhsTemp, rhsTemp);
     }
 
     /// <summary>
-    /// Cleanup is delegated to bcw; call it once per list, after any copy made with CopyFrom.
+    /// Cleanup is delegated to DestroyEntityList; call it once per list, after any copy made with
+    /// CopyFrom.
     /// </summary>
     [SpecialName]
     public unsafe static void Destroy(ENTITY_LIST* thisTemp)
     {
-        Module1.bcw(thisTemp);
+        Module1.DestroyEntityList(thisTemp);
     }
 }
 

@@ -3,10 +3,10 @@
 internal partial class Module1
 {
     /// <summary>The modeller's absolute resolution (its default, 1e-6).</summary>
-    internal static double bgj() => 1e-6;
+    internal static double GetAbsoluteResolution() => 1e-6;
 
     internal static unsafe void ahx(std.NativeCopyA* lhs, std.NativeCopyA* rhs) { }
     internal static unsafe void bct(std.NativeCopyForwarder* lhs, std.NativeCopyForwarder* rhs) { }
-    internal static unsafe void bcv(ENTITY_LIST* lhs, ENTITY_LIST* rhs) { }
-    internal static unsafe void bcw(ENTITY_LIST* list) { }
+    internal static unsafe void CopyEntityList(ENTITY_LIST* lhs, ENTITY_LIST* rhs) { }
+    internal static unsafe void DestroyEntityList(ENTITY_LIST* list) { }
 }
