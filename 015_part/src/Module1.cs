@@ -651,7 +651,7 @@ internal partial class Module1
         {
             // The counter is decremented before the callbacks run, but the process-wide teardown
             // happens only after them, and only when this was the last domain using the module.
-            bool flag = Interlocked.Decrement(ref ky) == 0;
+            bool flag = Interlocked.Decrement(ref appDomainCount) == 0;
             _app_exit_callback();
             if (flag)
             {
@@ -669,7 +669,7 @@ internal partial class Module1
     {
         try
         {
-            bool flag = Interlocked.Decrement(ref ky) == 0;
+            bool flag = Interlocked.Decrement(ref appDomainCount) == 0;
             RunAppExitCallback();
             if (flag)
             {
@@ -707,7 +707,7 @@ internal partial class Module1
             }
             finally
             {
-                Interlocked.Increment(ref ky);
+                Interlocked.Increment(ref appDomainCount);
                 isInControlledRegion = true;
             }
             bws(c);
@@ -828,12 +828,12 @@ internal partial class Module1
                 drs(num);
                 flag = true;
             }
-            while (om != null)
+            while (facetListHead != null)
             {
-                ptr = om;
+                ptr = facetListHead;
                 // The next link is read before the node is destroyed, because it is read from the
                 // node's own first field.
-                om = *(std._Fac_node**)om;
+                facetListHead = *(std._Fac_node**)facetListHead;
                 void* intPtr = DestroyAndDelete(ptr, 1u);
             }
         }
@@ -852,7 +852,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void* DestroyAndDelete(std._Fac_node* c, uint i)
     {
-        bxy(c);
+        DestroyFacetNode(c);
         if ((i & 1) != 0)
         {
             delete(c);
@@ -884,12 +884,12 @@ internal partial class Module1
     internal unsafe static void SetLockObject(object value)
     {
         lockHandle = null;
-        byf(value);
+        AllocLockHandle(value);
     }
 
     [DebuggerStepThrough]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool HasLock() => byg() != null;
+    internal static bool HasLock() => GetLockObject() != null;
 
     /// <summary>
     /// Creates the lock object on first use and resets the count to 0 before incrementing, so the
@@ -902,7 +902,7 @@ internal partial class Module1
         {
             object value = new object();
             lockHandle = null;
-            byf(value);
+            AllocLockHandle(value);
             lockRefCount = 0;
         }
         lockRefCount++;
@@ -918,20 +918,20 @@ internal partial class Module1
         lockRefCount--;
         if (lockRefCount == 0)
         {
-            byh();
+            FreeLockHandle();
         }
     }
 
     [DebuggerStepThrough]
     internal static void EnterLock()
     {
-        Monitor.Enter(byg());
+        Monitor.Enter(GetLockObject());
     }
 
     [DebuggerStepThrough]
     internal static void ExitLock()
     {
-        Monitor.Exit(byg());
+        Monitor.Exit(GetLockObject());
     }
 
     /// <summary>
@@ -944,7 +944,7 @@ internal partial class Module1
         bool result = false;
         if (HasLock())
         {
-            Monitor.Enter(byg());
+            Monitor.Enter(GetLockObject());
             result = true;
         }
         return result;
@@ -957,7 +957,7 @@ internal partial class Module1
         bool result = false;
         if (HasLock())
         {
-            Monitor.Exit(byg());
+            Monitor.Exit(GetLockObject());
             result = true;
         }
         return result;
@@ -977,7 +977,7 @@ internal partial class Module1
         lockRefCount--;
         if (lockRefCount == 0)
         {
-            byh();
+            FreeLockHandle();
         }
     }
 
@@ -993,9 +993,9 @@ internal partial class Module1
         if (InitLock() == flag)
         {
             IntPtr intPtr = Marshal.AllocHGlobal(256);
-            re = (delegate*<void>*)_encode_pointer(intPtr.ToPointer());
-            rf = re;
-            rd = 32uL;
+            exitListBegin = (delegate*<void>*)_encode_pointer(intPtr.ToPointer());
+            exitListEnd = exitListBegin;
+            exitListSize = 32uL;
             result = 1;
         }
         return result;
@@ -1050,7 +1050,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static double DCM_dimension_parameter(void* ad, void* ag)
     {
-        return bzj((DcmDimension*)ad, (DcmGeometry*)ag);
+        return GetDimensionParameter((DcmDimension*)ad, (DcmGeometry*)ag);
     }
 
     /// <summary>
@@ -1058,7 +1058,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void DCM_dimension_parameter_update(double t, void* ad, void* ag)
     {
-        bzl((DcmDimension*)ad, (DcmGeometry*)ag, t);
+        SetDimensionParameter((DcmDimension*)ad, (DcmGeometry*)ag, t);
     }
 
     internal unsafe static void DCM_g_status(g_node_status os, g_node_status ns, void* ag)
@@ -1090,7 +1090,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void DCM_spline_update(void* ag, uint i)
     {
-        cdb((DcmSpline*)ag, i);
+        UpdateSpline((DcmSpline*)ag, i);
     }
 
     internal unsafe static void DCM_spline_status(void* ag) { }
@@ -1131,17 +1131,17 @@ internal partial class Module1
     internal unsafe static void SetGeometry(DcmLine* c, PlugIns.Objects.SketchGeometry sketchGeom)
     {
         // A geometry that is not a line arrives here as null.
-        cbf(c, sketchGeom as PlugIns.Objects.SketchLine);
+        SetLineGeometry(c, sketchGeom as PlugIns.Objects.SketchLine);
     }
 
     internal unsafe static void SetGeometry(DcmCircle* c, PlugIns.Objects.SketchGeometry sketchGeom)
     {
-        cbo(c, sketchGeom as PlugIns.Objects.SketchCircArc);
+        SetCircleGeometry(c, sketchGeom as PlugIns.Objects.SketchCircArc);
     }
 
     internal unsafe static void SetGeometry(DcmEllipse* c, PlugIns.Objects.SketchGeometry sketchGeom)
     {
-        cca(c, sketchGeom as PlugIns.Objects.SketchEllipArc);
+        SetEllipseGeometry(c, sketchGeom as PlugIns.Objects.SketchEllipArc);
     }
 
     /// <summary>
@@ -1541,7 +1541,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void* DestroyAndDelete(SolveSet* c, uint i)
     {
-        cna(c);
+        DestroySolveSet(c);
         if ((i & 1) != 0)
         {
             delete(c);
@@ -1856,7 +1856,7 @@ internal partial class Module1
         {
             geomId = geoms.FindGeomId(sketchGeom);
         }
-        DcmGeometry* ptr = cns(c, geomId);
+        DcmGeometry* ptr = FindGeometryById(c, geomId);
         // Type dispatch is by exact "as" tests in this order: point, line, circular arc, elliptic
         // arc, spline. An item of any other type leaves the result null, and callers must allow
         // for that.
@@ -1872,28 +1872,28 @@ internal partial class Module1
                 PlugIns.Objects.SketchLine sketchLine = sketchGeom as PlugIns.Objects.SketchLine;
                 if (null != (object)sketchLine)
                 {
-                    ptr = (DcmGeometry*)cnb(c, sketchLine, geomId, geoms);
+                    ptr = (DcmGeometry*)AddGeometry(c, sketchLine, geomId, geoms);
                 }
                 else
                 {
                     PlugIns.Objects.SketchCircArc sketchCircArc = sketchGeom as PlugIns.Objects.SketchCircArc;
                     if (null != (object)sketchCircArc)
                     {
-                        ptr = (DcmGeometry*)cnb(c, sketchCircArc, geomId, geoms);
+                        ptr = (DcmGeometry*)AddGeometry(c, sketchCircArc, geomId, geoms);
                     }
                     else
                     {
                         PlugIns.Objects.SketchEllipArc sketchEllipArc = sketchGeom as PlugIns.Objects.SketchEllipArc;
                         if (null != (object)sketchEllipArc)
                         {
-                            ptr = (DcmGeometry*)cnb(c, sketchEllipArc, geomId, geoms);
+                            ptr = (DcmGeometry*)AddGeometry(c, sketchEllipArc, geomId, geoms);
                         }
                         else
                         {
                             PlugIns.Objects.SketchSpline sketchSpline = sketchGeom as PlugIns.Objects.SketchSpline;
                             if (null != (object)sketchSpline)
                             {
-                                ptr = (DcmGeometry*)cnb(c, sketchSpline, geomId, geoms);
+                                ptr = (DcmGeometry*)AddGeometry(c, sketchSpline, geomId, geoms);
                             }
                         }
                     }
@@ -1919,7 +1919,7 @@ internal partial class Module1
                 DcmPoint* ptr2;
                 if (ptr != null)
                 {
-                    ptr2 = car(ptr, sketchPoint, geomId);
+                    ptr2 = ConstructPoint(ptr, sketchPoint, geomId);
                     flag = true;
                 }
                 else
@@ -1938,7 +1938,7 @@ internal partial class Module1
             }
             // The point is registered with the solve set even when allocation returned null, so
             // the registering call receives a null pointer in that case.
-            cnb(c, (DcmGeometry*)result);
+            AddGeometry(c, (DcmGeometry*)result);
         }
         return result;
     }
@@ -2019,7 +2019,7 @@ internal partial class Module1
         if (null != (object)sketchGeom)
         {
             int num = geoms.FindGeomId(sketchGeom);
-            return cns(c, num);
+            return FindGeometryById(c, num);
         }
         return null;
     }

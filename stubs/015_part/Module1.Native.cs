@@ -16,10 +16,10 @@ internal partial class Module1
     internal static uint __native_vcclrit_reason = uint.MaxValue;
     internal static __enative_startup_state __native_startup_state;
     internal static bool ku, kw, kx, lg;
-    internal static int ky;
-    internal static unsafe std._Fac_node* om;
-    internal static unsafe delegate*<void>* re, rf;
-    internal static ulong rd;
+    internal static int appDomainCount;
+    internal static unsafe std._Fac_node* facetListHead;
+    internal static unsafe delegate*<void>* exitListBegin, exitListEnd;
+    internal static ulong exitListSize;
 
     internal static void _app_exit_callback() { }
     internal static void _exit_callback() { }
@@ -31,22 +31,22 @@ internal partial class Module1
     internal static void bwv() { }
 
     // The module's lock object, held through a GCHandle in lockHandle.
-    internal static unsafe void byf(object value) => lockHandle = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToPointer();
-    internal static unsafe object byg() => lockHandle == null ? null : GCHandle.FromIntPtr(new IntPtr(lockHandle)).Target;
-    internal static unsafe void byh()
+    internal static unsafe void AllocLockHandle(object value) => lockHandle = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToPointer();
+    internal static unsafe object GetLockObject() => lockHandle == null ? null : GCHandle.FromIntPtr(new IntPtr(lockHandle)).Target;
+    internal static unsafe void FreeLockHandle()
     {
         if (lockHandle != null) GCHandle.FromIntPtr(new IntPtr(lockHandle)).Free();
         lockHandle = null;
     }
 
-    internal static unsafe void bxy(std._Fac_node* node) { }
-    internal static unsafe double bzj(DcmDimension* dimension, DcmGeometry* geometry) => 0;
-    internal static unsafe void bzl(DcmDimension* dimension, DcmGeometry* geometry, double t) { }
-    internal static unsafe void cbf(DcmLine* line, PlugIns.Objects.SketchLine sketchLine) { }
-    internal static unsafe void cbo(DcmCircle* circle, PlugIns.Objects.SketchCircArc sketchArc) { }
-    internal static unsafe void cca(DcmEllipse* ellipse, PlugIns.Objects.SketchEllipArc sketchArc) { }
-    internal static unsafe void cdb(DcmSpline* spline, uint change) { }
-    internal static unsafe void cna(SolveSet* set) { }
+    internal static unsafe void DestroyFacetNode(std._Fac_node* node) { }
+    internal static unsafe double GetDimensionParameter(DcmDimension* dimension, DcmGeometry* geometry) => 0;
+    internal static unsafe void SetDimensionParameter(DcmDimension* dimension, DcmGeometry* geometry, double t) { }
+    internal static unsafe void SetLineGeometry(DcmLine* line, PlugIns.Objects.SketchLine sketchLine) { }
+    internal static unsafe void SetCircleGeometry(DcmCircle* circle, PlugIns.Objects.SketchCircArc sketchArc) { }
+    internal static unsafe void SetEllipseGeometry(DcmEllipse* ellipse, PlugIns.Objects.SketchEllipArc sketchArc) { }
+    internal static unsafe void UpdateSpline(DcmSpline* spline, uint change) { }
+    internal static unsafe void DestroySolveSet(SolveSet* set) { }
     internal static unsafe void cth(std.fx* map) { }
     internal static unsafe void cuh(std.fw* map) { }
     internal static unsafe void cur(std.gx* vector) { }
@@ -66,7 +66,7 @@ internal partial class Module1
     internal static unsafe g_node** dne(std.gh first, std.gh last, g_node** dest, std.ic* al) => dest;
 
     /// <summary>The solve set's geometry with this id, or null.</summary>
-    internal static unsafe DcmGeometry* cns(SolveSet* set, int geomId)
+    internal static unsafe DcmGeometry* FindGeometryById(SolveSet* set, int geomId)
     {
         for (DcmGeometry* g = set->Geometries; g != null; g = g->Next)
             if (g->Id == geomId) return g;
@@ -74,7 +74,7 @@ internal partial class Module1
     }
 
     /// <summary>Registers a geometry with the solve set; a null one is not kept.</summary>
-    internal static unsafe void cnb(SolveSet* set, DcmGeometry* geometry)
+    internal static unsafe void AddGeometry(SolveSet* set, DcmGeometry* geometry)
     {
         if (geometry == null) return;
         geometry->Next = set->Geometries;
@@ -82,7 +82,7 @@ internal partial class Module1
     }
 
     /// <summary>Constructs a solver point for the sketch point in place.</summary>
-    internal static unsafe DcmPoint* car(DcmPoint* point, PlugIns.Objects.SketchPoint sketchPoint, int geomId)
+    internal static unsafe DcmPoint* ConstructPoint(DcmPoint* point, PlugIns.Objects.SketchPoint sketchPoint, int geomId)
     {
         *point = default(DcmPoint);
         point->Geometry.Id = geomId;
@@ -90,17 +90,17 @@ internal partial class Module1
     }
 
     // Create the solver object for a sketch curve and register it with the solve set.
-    internal static unsafe DcmLine* cnb(SolveSet* set, PlugIns.Objects.SketchLine line, int geomId, SolverGeometries geoms) => (DcmLine*)AddCurve(set, geomId);
-    internal static unsafe DcmCircle* cnb(SolveSet* set, PlugIns.Objects.SketchCircArc arc, int geomId, SolverGeometries geoms) => (DcmCircle*)AddCurve(set, geomId);
-    internal static unsafe DcmEllipse* cnb(SolveSet* set, PlugIns.Objects.SketchEllipArc arc, int geomId, SolverGeometries geoms) => (DcmEllipse*)AddCurve(set, geomId);
-    internal static unsafe DcmSpline* cnb(SolveSet* set, PlugIns.Objects.SketchSpline spline, int geomId, SolverGeometries geoms) => (DcmSpline*)AddCurve(set, geomId);
+    internal static unsafe DcmLine* AddGeometry(SolveSet* set, PlugIns.Objects.SketchLine line, int geomId, SolverGeometries geoms) => (DcmLine*)AddCurve(set, geomId);
+    internal static unsafe DcmCircle* AddGeometry(SolveSet* set, PlugIns.Objects.SketchCircArc arc, int geomId, SolverGeometries geoms) => (DcmCircle*)AddCurve(set, geomId);
+    internal static unsafe DcmEllipse* AddGeometry(SolveSet* set, PlugIns.Objects.SketchEllipArc arc, int geomId, SolverGeometries geoms) => (DcmEllipse*)AddCurve(set, geomId);
+    internal static unsafe DcmSpline* AddGeometry(SolveSet* set, PlugIns.Objects.SketchSpline spline, int geomId, SolverGeometries geoms) => (DcmSpline*)AddCurve(set, geomId);
 
     private static unsafe DcmGeometry* AddCurve(SolveSet* set, int geomId)
     {
         DcmGeometry* g = (DcmGeometry*)Marshal.AllocHGlobal(sizeof(DcmGeometry));
         *g = default(DcmGeometry);
         g->Id = geomId;
-        cnb(set, g);
+        AddGeometry(set, g);
         return g;
     }
 }
