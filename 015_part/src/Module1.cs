@@ -834,7 +834,7 @@ internal partial class Module1
                 // The next link is read before the node is destroyed, because it is read from the
                 // node's own first field.
                 facetListHead = *(std._Fac_node**)facetListHead;
-                void* intPtr = DestroyAndDelete(ptr, 1u);
+                DestroyAndDelete(ptr, 1u);
             }
         }
         finally
@@ -874,8 +874,7 @@ internal partial class Module1
     {
         if (lockHandle != null)
         {
-            IntPtr value = new IntPtr(lockHandle);
-            return (ValueType)GCHandle.FromIntPtr(value);
+            return GCHandle.FromIntPtr(new IntPtr(lockHandle));
         }
         return null;
     }
@@ -1362,14 +1361,12 @@ internal partial class Module1
 
     internal unsafe static double* UninitializedCopy(std.ei* c, std.ec _First, std.ec _Last, double* _Ptr)
     {
-        std.ec value = _Last;
-        return chu(_First, value, _Ptr, (std.ek*)c);
+        return chu(_First, _Last, _Ptr, (std.ek*)c);
     }
 
     internal unsafe static AcGePoint2d* UninitializedCopy(std.ej* c, std.ee _First, std.ee _Last, AcGePoint2d* _Ptr)
     {
-        std.ee value = _Last;
-        return chv(_First, value, _Ptr, (std.en*)c);
+        return chv(_First, _Last, _Ptr, (std.en*)c);
     }
 
     internal unsafe static void DestroyRange(double* _First, double* _Last, std.ek* _Al)
@@ -1382,14 +1379,12 @@ internal partial class Module1
 
     internal unsafe static double* UninitializedCopy(std.ec _First, std.ec _Last, double* _Dest, std.ek* _Al)
     {
-        std.ec value = _Last;
-        return chu(_First, value, _Dest, _Al);
+        return chu(_First, _Last, _Dest, _Al);
     }
 
     internal unsafe static AcGePoint2d* UninitializedCopy(std.ee _First, std.ee _Last, AcGePoint2d* _Dest, std.en* _Al)
     {
-        std.ee value = _Last;
-        return chv(_First, value, _Dest, _Al);
+        return chv(_First, _Last, _Dest, _Al);
     }
 
     internal unsafe static std.random_access_iterator_tag* IteratorCategory(std.random_access_iterator_tag* c, double** i, double** t)
@@ -1665,8 +1660,7 @@ internal partial class Module1
 
     internal unsafe static int* UninitializedCopy(std.ex* c, std.eu _First, std.eu _Last, int* _Ptr)
     {
-        std.eu value = _Last;
-        return clv(_First, value, _Ptr, (std.ez*)c);
+        return clv(_First, _Last, _Ptr, (std.ez*)c);
     }
 
     internal unsafe static void DestroyRange(int* _First, int* _Last, std.ez* _Al)
@@ -1679,8 +1673,7 @@ internal partial class Module1
 
     internal unsafe static int* UninitializedCopy(std.eu _First, std.eu _Last, int* _Dest, std.ez* _Al)
     {
-        std.eu value = _Last;
-        return clv(_First, value, _Dest, _Al);
+        return clv(_First, _Last, _Dest, _Al);
     }
 
     internal unsafe static std._Scalar_ptr_iterator_tag PointerCategory(int** c, int** i)
@@ -2018,8 +2011,7 @@ internal partial class Module1
     {
         if (null != (object)sketchGeom)
         {
-            int num = geoms.FindGeomId(sketchGeom);
-            return FindGeometryById(c, num);
+            return FindGeometryById(c, geoms.FindGeomId(sketchGeom));
         }
         return null;
     }
@@ -3124,8 +3116,7 @@ internal partial class Module1
 
     internal unsafe static DcmGeometry** UninitializedCopy(std.gr* c, std.fy _First, std.fy _Last, DcmGeometry** _Ptr)
     {
-        std.fy value = _Last;
-        return dnd(_First, value, _Ptr, (std.hc*)c);
+        return dnd(_First, _Last, _Ptr, (std.hc*)c);
     }
 
     /// <summary>
@@ -3143,8 +3134,7 @@ internal partial class Module1
 
     internal unsafe static g_node** UninitializedCopy(std.eh* c, std.gh _First, std.gh _Last, g_node** _Ptr)
     {
-        std.gh value = _Last;
-        return dne(_First, value, _Ptr, (std.ic*)c);
+        return dne(_First, _Last, _Ptr, (std.ic*)c);
     }
 
     internal unsafe static void DestroyRange(DcmGeometry** _First, DcmGeometry** _Last, std.hc* _Al)
@@ -3174,9 +3164,7 @@ internal partial class Module1
 
     internal unsafe static void DestroyRange(std.gp* _First, std.gp* _Last, std.hk* _Al)
     {
-        std._Nonscalar_ptr_iterator_tag __unnamed005 = default(std._Nonscalar_ptr_iterator_tag);
-        std._Nonscalar_ptr_iterator_tag __unnamed = default(std._Nonscalar_ptr_iterator_tag);
-        dfz(_First, _Last, _Al, __unnamed005);
+        dfz(_First, _Last, _Al, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal unsafe static void DestroyRange(DcmCurve** _First, DcmCurve** _Last, std.hn* _Al)
@@ -3249,14 +3237,12 @@ internal partial class Module1
 
     internal unsafe static DcmGeometry** UninitializedCopy(std.fy _First, std.fy _Last, DcmGeometry** _Dest, std.hc* _Al)
     {
-        std.fy value = _Last;
-        return dnd(_First, value, _Dest, _Al);
+        return dnd(_First, _Last, _Dest, _Al);
     }
 
     internal unsafe static g_node** UninitializedCopy(std.gh _First, std.gh _Last, g_node** _Dest, std.ic* _Al)
     {
-        std.gh value = _Last;
-        return dne(_First, value, _Dest, _Al);
+        return dne(_First, _Last, _Dest, _Al);
     }
 
     internal unsafe static std.random_access_iterator_tag* IteratorCategory(std.random_access_iterator_tag* c, DcmGeometry*** i, DcmGeometry*** t)

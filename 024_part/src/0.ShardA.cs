@@ -943,9 +943,8 @@ internal partial class Module1
 
 	internal unsafe static Loop** CopyLoopRange(std.hd* self, IteratorSource _First, IteratorSource _Last, Loop** _Ptr)
 	{
-		IteratorSource last = _Last;
 		// The container itself is passed on as the allocator argument to the shared range copy.
-		return Module1.eal(_First, last, _Ptr, (LoopIterator*)self);
+		return Module1.eal(_First, _Last, _Ptr, (LoopIterator*)self);
 	}
 
 	internal unsafe static BODY** CopyBodyRange(std.fj* self, std.ey _First, std.ey _Last, BODY** _Ptr)
@@ -1017,8 +1016,7 @@ internal partial class Module1
 
 	internal unsafe static Loop** CopyLoopRangeTo(IteratorSource _First, IteratorSource _Last, Loop** _Dest, LoopIterator* _Al)
 	{
-		IteratorSource last = _Last;
-		return Module1.eal(_First, last, _Dest, _Al);
+		return Module1.eal(_First, _Last, _Dest, _Al);
 	}
 
 	internal unsafe static std.random_access_iterator_tag* PassThroughPathPointTag(std.random_access_iterator_tag* self, PathPoint*** first, PathPoint*** last)
