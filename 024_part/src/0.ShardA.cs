@@ -9,10 +9,9 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void AssignPointerValue(std.ij* self, AcGeCurve3d** _Ptr, AcGeCurve3d** _Val)
 	{
-		AcGeCurve3d** ptr = (AcGeCurve3d**)_Ptr;
+		AcGeCurve3d** ptr = _Ptr;
 		// The null check guards only the destination, not the source.
-		bool flag = ptr != null;
-		if (flag)
+		if (ptr != null)
 		{
 			*ptr = *_Val;
 		}
@@ -33,9 +32,8 @@ internal partial class Module1
 	internal unsafe static std.gv* AdvancePointerSlot(std.gv* self)
 	{
 		ref long ptr = ref *(long*)self;
-		long num = ptr;
 		// Moves forward by one 8-byte pointer slot.
-		ptr = num + (long)8;
+		ptr += 8;
 		return self;
 	}
 
@@ -54,8 +52,7 @@ internal partial class Module1
 	internal unsafe static std.gw* StepPointerSlot(std.gw* self)
 	{
 		ref long ptr = ref *(long*)self;
-		long num = ptr;
-		ptr = num + (long)8;
+		ptr += 8;
 		return self;
 	}
 
@@ -77,9 +74,8 @@ internal partial class Module1
 
 	internal unsafe static void AssignCurvePointerValue(AcGeCurve3d** _Ptr, AcGeCurve3d** _Val)
 	{
-		AcGeCurve3d** ptr = (AcGeCurve3d**)_Ptr;
-		bool flag = ptr != null;
-		if (flag)
+		AcGeCurve3d** ptr = _Ptr;
+		if (ptr != null)
 		{
 			*ptr = *_Val;
 		}
@@ -140,12 +136,10 @@ internal partial class Module1
 
 	internal unsafe static std.jq* GetConstIteratorTarget(std.fe.const_iterator* self)
 	{
-		long* ptr = (long*)self;
-		long num = *ptr;
 		// The element value sits 24 bytes past the node's start, after the node's link fields. For
 		// example, a node at 4096 yields its value at 4120. A reset (zero) iterator yields 24, so
 		// it must not be dereferenced.
-		return (std.jq*)(num + (long)24);
+		return (std.jq*)(*(long*)self + 24);
 	}
 
 	internal unsafe static std.fe.const_iterator* AdvanceConstIterator(std.fe.const_iterator* self)
@@ -213,7 +207,7 @@ internal partial class Module1
 	internal unsafe static void FreeNodeStorage(std.kc* self, std.jt._Node* _Ptr, ulong __unnamed001)
 	{
 		// The count argument is ignored. Only the node pointer is needed to free it.
-		Module1.delete((void*)_Ptr);
+		Module1.delete(_Ptr);
 	}
 
 	internal unsafe static void ReleaseNodeStorage(std.kc* self, std.jt._Node* _Ptr)
@@ -222,9 +216,7 @@ internal partial class Module1
 
 	internal unsafe static std.jq* GetConstIteratorValueSlot(std.fe.const_iterator* self)
 	{
-		long* ptr = (long*)self;
-		long num = *ptr;
-		return (std.jq*)(num + (long)24);
+		return (std.jq*)(*(long*)self + 24);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -306,9 +298,8 @@ internal partial class Module1
 
 	internal unsafe static void AssignNodePointerValue(std.kd* self, std.jt._Node** _Ptr, std.jt._Node** _Val)
 	{
-		std.jt._Node** ptr = (std.jt._Node**)_Ptr;
-		bool flag = ptr != null;
-		if (flag)
+		std.jt._Node** ptr = _Ptr;
+		if (ptr != null)
 		{
 			*ptr = *_Val;
 		}
@@ -331,8 +322,7 @@ internal partial class Module1
 	internal unsafe static void ReleaseHandle(LongRecord24A* self)
 	{
 		ulong num = (ulong)(*(long*)self);
-		bool flag = num != 0UL;
-		if (flag)
+		if (num != 0UL)
 		{
 			Module1.ecf((void*)num);
 		}
@@ -355,12 +345,11 @@ internal partial class Module1
 	internal unsafe static void FreeNurbCurve(AcGeNurbCurve3d** p)
 	{
 		ulong num = (ulong)(*(long*)p);
-		bool flag = num != 0UL;
-		if (flag)
+		if (num != 0UL)
 		{
 			AcGeNurbCurve3d* ptr = (AcGeNurbCurve3d*)num;
 			Module1.edx(ptr);
-			Module1.delete((void*)ptr);
+			Module1.delete(ptr);
 			*(long*)p = 0L;
 		}
 	}
@@ -385,9 +374,8 @@ internal partial class Module1
 
 	internal unsafe static void AssignNodeSlot(std.jt._Node** _Ptr, std.jt._Node** _Val)
 	{
-		std.jt._Node** ptr = (std.jt._Node**)_Ptr;
-		bool flag = ptr != null;
-		if (flag)
+		std.jt._Node** ptr = _Ptr;
+		if (ptr != null)
 		{
 			*ptr = *_Val;
 		}
@@ -400,14 +388,13 @@ internal partial class Module1
 	internal unsafe static void* ReleaseNurbCurveHandle(AcGeNurbCurve3d* self, uint flags)
 	{
 		Module1.edx(self);
-		bool flag = (flags & 1U) != 0U;
-		if (flag)
+		if ((flags & 1U) != 0U)
 		{
-			Module1.delete((void*)self);
+			Module1.delete(self);
 		}
 		// Returns self even after delete. When bit 0 was set, the returned value is only an
 		// address and must not be dereferenced.
-		return (void*)self;
+		return self;
 	}
 
 	internal unsafe static ulong GetPathPointKey(PathPoint* self)
@@ -434,9 +421,7 @@ internal partial class Module1
 
 	internal unsafe static PathCurve** GetCurveIteratorTarget(std.ku.const_iterator* self)
 	{
-		long* ptr = (long*)self;
-		long num = *ptr;
-		return (PathCurve**)(num + (long)24);
+		return (PathCurve**)(*(long*)self + 24);
 	}
 
 	internal unsafe static std.ku.const_iterator* AdvanceCurveIterator(std.ku.const_iterator* self)
@@ -621,7 +606,7 @@ internal partial class Module1
 	{
 		// The element count is unused; delete releases the whole block from its start pointer, so
 		// _Ptr must be the start of the allocation.
-		Module1.delete((void*)_Ptr);
+		Module1.delete(_Ptr);
 	}
 
 	internal unsafe static ulong GetFhMaxSize(std.fh* self)
@@ -640,7 +625,7 @@ internal partial class Module1
 
 	internal unsafe static void FreeCurveStorage(std.ld* self, PathCurve** _Ptr, ulong __unnamed001)
 	{
-		Module1.delete((void*)_Ptr);
+		Module1.delete(_Ptr);
 	}
 
 	internal unsafe static ulong GetFjMaxSize(std.fj* self)
@@ -671,7 +656,7 @@ internal partial class Module1
 
 	internal unsafe static void FreeKyStorage(std.lj* self, std.ky* _Ptr, ulong __unnamed001)
 	{
-		Module1.delete((void*)_Ptr);
+		Module1.delete(_Ptr);
 	}
 
 	internal unsafe static ulong GetCurveListMaxSize(std.ku* self)
@@ -687,7 +672,7 @@ internal partial class Module1
 
 	internal unsafe static void FreeLoNodeStorage(std.lw* self, std.lo._Node* _Ptr, ulong __unnamed001)
 	{
-		Module1.delete((void*)_Ptr);
+		Module1.delete(_Ptr);
 	}
 
 	internal unsafe static void ReleaseLxSlot(std.lx* self, std.lo._Node** _Ptr)
@@ -797,11 +782,10 @@ internal partial class Module1
 	internal unsafe static std.lq* OffsetPathPointSlot(std.lq* self, long _Off)
 	{
 		ref long ptr = ref *(long*)self;
-		int num = 8;
 		// Scales the element offset to bytes. For example, _Off -2 moves back 16 bytes. The
 		// multiplication and addition wrap instead of throwing, so an out-of-range offset produces
 		// a bad pointer rather than an exception.
-		ptr = unchecked(ptr + _Off * (long)checked((ulong)num));
+		ptr = unchecked(ptr + _Off * 8L);
 		return self;
 	}
 
@@ -820,8 +804,7 @@ internal partial class Module1
 	internal unsafe static std.ls* OffsetCurveSlot(std.ls* self, long _Off)
 	{
 		ref long ptr = ref *(long*)self;
-		int num = 8;
-		ptr = unchecked(ptr + _Off * (long)checked((ulong)num));
+		ptr = unchecked(ptr + _Off * 8L);
 		return self;
 	}
 
@@ -840,8 +823,7 @@ internal partial class Module1
 	internal unsafe static std.fw* OffsetFwSlot(std.fw* self, long _Off)
 	{
 		ref long ptr = ref *(long*)self;
-		int num = 8;
-		ptr = unchecked(ptr + _Off * (long)checked((ulong)num));
+		ptr = unchecked(ptr + _Off * 8L);
 		return self;
 	}
 
@@ -850,8 +832,7 @@ internal partial class Module1
 		ref long ptr = ref *(long*)self;
 		// ky elements use a 32-byte stride, matching the >> 5 in GetKtDistance and the 32 in
 		// OffsetKtIterator.
-		int num = 32;
-		ptr = unchecked(ptr + _Off * (long)checked((ulong)num));
+		ptr = unchecked(ptr + _Off * 32L);
 		return self;
 	}
 
@@ -879,9 +860,8 @@ internal partial class Module1
 
 	internal unsafe static void AssignLxSlot(std.lx* self, std.lo._Node** _Ptr, std.lo._Node** _Val)
 	{
-		std.lo._Node** ptr = (std.lo._Node**)_Ptr;
-		bool flag = ptr != null;
-		if (flag)
+		std.lo._Node** ptr = _Ptr;
+		if (ptr != null)
 		{
 			*ptr = *_Val;
 		}
@@ -890,32 +870,28 @@ internal partial class Module1
 	internal unsafe static std.kr* OffsetPathPointIterator(std.kr* self, long _Off)
 	{
 		ref long ptr = ref *(long*)self;
-		int num = 8;
-		ptr = unchecked(ptr + _Off * (long)checked((ulong)num));
+		ptr = unchecked(ptr + _Off * 8L);
 		return self;
 	}
 
 	internal unsafe static std.ks* OffsetCurveIterator(std.ks* self, long _Off)
 	{
 		ref long ptr = ref *(long*)self;
-		int num = 8;
-		ptr = unchecked(ptr + _Off * (long)checked((ulong)num));
+		ptr = unchecked(ptr + _Off * 8L);
 		return self;
 	}
 
 	internal unsafe static std.ey* OffsetBodyIterator(std.ey* self, long _Off)
 	{
 		ref long ptr = ref *(long*)self;
-		int num = 8;
-		ptr = unchecked(ptr + _Off * (long)checked((ulong)num));
+		ptr = unchecked(ptr + _Off * 8L);
 		return self;
 	}
 
 	internal unsafe static std.kt* OffsetKtIterator(std.kt* self, long _Off)
 	{
 		ref long ptr = ref *(long*)self;
-		int num = 32;
-		ptr = unchecked(ptr + _Off * (long)checked((ulong)num));
+		ptr = unchecked(ptr + _Off * 32L);
 		return self;
 	}
 
@@ -931,12 +907,11 @@ internal partial class Module1
 	internal unsafe static void FreeLoop(Loop** p)
 	{
 		ulong num = (ulong)(*(long*)p);
-		bool flag = num != 0UL;
-		if (flag)
+		if (num != 0UL)
 		{
 			Loop* ptr = (Loop*)num;
 			Module1.cmz(ptr);
-			Module1.delete((void*)ptr);
+			Module1.delete(ptr);
 			*(long*)p = 0L;
 		}
 	}
@@ -986,9 +961,8 @@ internal partial class Module1
 
 	internal unsafe static void AssignLoNodeSlot(std.lo._Node** _Ptr, std.lo._Node** _Val)
 	{
-		std.lo._Node** ptr = (std.lo._Node**)_Ptr;
-		bool flag = ptr != null;
-		if (flag)
+		std.lo._Node** ptr = _Ptr;
+		if (ptr != null)
 		{
 			*ptr = *_Val;
 		}
@@ -1001,12 +975,11 @@ internal partial class Module1
 	internal unsafe static void* ReleaseLoopHandle(Loop* self, uint flags)
 	{
 		Module1.cmz(self);
-		bool flag = (flags & 1U) != 0U;
-		if (flag)
+		if ((flags & 1U) != 0U)
 		{
-			Module1.delete((void*)self);
+			Module1.delete(self);
 		}
-		return (void*)self;
+		return self;
 	}
 
 	internal unsafe static long GetLoopDistance(IteratorSource* self, std.gu* _Right)
@@ -1102,9 +1075,8 @@ internal partial class Module1
 
 	internal unsafe static void AssignBodySlot(RangeCopier* self, BODY** _Ptr, BODY** _Val)
 	{
-		BODY** ptr = (BODY**)_Ptr;
-		bool flag = ptr != null;
-		if (flag)
+		BODY** ptr = _Ptr;
+		if (ptr != null)
 		{
 			*ptr = *_Val;
 		}
@@ -1117,17 +1089,15 @@ internal partial class Module1
 	internal unsafe static IteratorSource* AdvanceLoopIterator(IteratorSource* self)
 	{
 		ref long ptr = ref *(long*)self;
-		long num = ptr;
-		ptr = unchecked(num + (long)(8 * 1));
+		ptr = unchecked(ptr + 8);
 		return self;
 	}
 
 	internal unsafe static IteratorSource* RetreatLoopIterator(IteratorSource* self)
 	{
 		ref long ptr = ref *(long*)self;
-		long num = ptr;
 		// Moves back one 8-byte slot. Going before the first element is not checked.
-		ptr = num + (long)(8 * -1);
+		ptr -= 8;
 		return self;
 	}
 
@@ -1147,8 +1117,7 @@ internal partial class Module1
 	internal unsafe static std.ey* AdvanceBodyIterator(std.ey* self)
 	{
 		ref long ptr = ref *(long*)self;
-		long num = ptr;
-		ptr = unchecked(num + (long)(8 * 1));
+		ptr = unchecked(ptr + 8);
 		return self;
 	}
 
@@ -1164,8 +1133,7 @@ internal partial class Module1
 	internal unsafe static std.gu* RetreatLoopIteratorRef(std.gu* self)
 	{
 		ref long ptr = ref *(long*)self;
-		long num = ptr;
-		ptr = num + (long)(8 * -1);
+		ptr -= 8;
 		return self;
 	}
 
