@@ -230,7 +230,7 @@ internal partial class Module1
 		return (std.jt._Node*)(*(long*)self);
 	}
 
-	internal unsafe static std.fe.iterator* SetIteratorNode2(std.fe.iterator* self, std.jt._Node* _Pnode)
+	internal unsafe static std.fe.iterator* SetIteratorNode(std.fe.iterator* self, std.jt._Node* _Pnode)
 	{
 		*(long*)self = (long)_Pnode;
 		return self;
@@ -267,7 +267,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static std.fe.const_iterator* SetConstIteratorNode2(std.fe.const_iterator* self, std.jt._Node* _Pnode)
+	internal unsafe static std.fe.const_iterator* SetConstIteratorNode(std.fe.const_iterator* self, std.jt._Node* _Pnode)
 	{
 		*(long*)self = (long)_Pnode;
 		return self;
@@ -316,10 +316,10 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// A zero handle is skipped. The stored value is not cleared after ecf, so calling this twice
+	/// A null buffer is skipped. The stored value is not cleared after ecf, so calling this twice
 	/// on one record passes the same value to ecf again.
 	/// </summary>
-	internal unsafe static void ReleaseHandle(LongRecord24A* self)
+	internal unsafe static void ReleaseVectorBuffer(LongRecord24A* self)
 	{
 		ulong num = (ulong)(*(long*)self);
 		if (num != 0UL)
@@ -328,7 +328,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static AcGeVector3d* GetHandleOffset(LongRecord24A* self, int index)
+	internal unsafe static AcGeVector3d* GetVectorAt(LongRecord24A* self, int index)
 	{
 		long num = *(long*)self;
 		// Each AcGeVector3d occupies 24 bytes (three doubles), so the index is scaled by 24 from

@@ -21,8 +21,8 @@ namespace Tests.SketchPath
         public void HandleOffsetStepsByOneVectorOfThreeDoubles()
         {
             long record = 4096;
-            Assert.Equal(4144L, (long)Module1.GetHandleOffset((Part024::LongRecord24A*)&record, 2));
-            Assert.Equal(4072L, (long)Module1.GetHandleOffset((Part024::LongRecord24A*)&record, -1));
+            Assert.Equal(4144L, (long)Module1.GetVectorAt((Part024::LongRecord24A*)&record, 2));
+            Assert.Equal(4072L, (long)Module1.GetVectorAt((Part024::LongRecord24A*)&record, -1));
         }
 
         [Fact]
