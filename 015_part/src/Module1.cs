@@ -372,7 +372,7 @@ internal partial class Module1
     public static extern unsafe void duc(AcGeCurve2d *p0, AcGeInterval *p1);
     [DllImport("acge24.dll", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.None, ExactSpelling=true, SetLastError=true)]
     [MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern unsafe AcGePoint2d *dud(AcGeCurve2d *p0, AcGePoint2d *p1, double p2, int p3, es *p4);
+    public static extern unsafe AcGePoint2d *dud(AcGeCurve2d *p0, AcGePoint2d *p1, double p2, int p3, AcGeVector2dArray *p4);
     [DllImport("acge24.dll", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.None, ExactSpelling=true, SetLastError=true)]
     [MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern unsafe double due(AcGePoint2d *p0, AcGePoint2d *p1);
@@ -535,13 +535,13 @@ internal partial class Module1
     public static extern unsafe AcGePoint2d *dvt(AcGeSplineEnt2d *p0, AcGePoint2d *p1);
     [DllImport("acge24.dll", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.None, ExactSpelling=true, SetLastError=true)]
     [MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern unsafe AcGeNurbCurve2d *duh(AcGeNurbCurve2d *p0, int p1, AcGeKnotVector *p2, ka *p3, dy *p4, int p5);
+    public static extern unsafe AcGeNurbCurve2d *duh(AcGeNurbCurve2d *p0, int p1, AcGeKnotVector *p2, AcGePoint2dArray *p3, AcGeDoubleArray *p4, int p5);
     [DllImport("acge24.dll", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.None, ExactSpelling=true, SetLastError=true)]
     [MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern unsafe AcGeNurbCurve2d *duh(AcGeNurbCurve2d *p0, int p1, AcGeKnotVector *p2, ka *p3, int p4);
+    public static extern unsafe AcGeNurbCurve2d *duh(AcGeNurbCurve2d *p0, int p1, AcGeKnotVector *p2, AcGePoint2dArray *p3, int p4);
     [DllImport("acge24.dll", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.None, ExactSpelling=true, SetLastError=true)]
     [MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern unsafe void dvu(AcGeNurbCurve2d *p0, int *p1, int *p2, int *p3, AcGeKnotVector *p4, ka *p5, dy *p6);
+    public static extern unsafe void dvu(AcGeNurbCurve2d *p0, int *p1, int *p2, int *p3, AcGeKnotVector *p4, AcGePoint2dArray *p5, AcGeDoubleArray *p6);
 
     /// <summary>
     /// uint.MaxValue marks "no reason recorded".
@@ -604,7 +604,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void InitializeDefaultAppDomain(LanguageSupport* c)
     {
-        SetHandleTarget((f*)c, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+        SetHandleTarget((GcRoot*)c, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
         bwe();
     }
 
@@ -614,7 +614,7 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal static unsafe void RegisterUnloadEvents(LanguageSupport* c)
     {
-        SetHandleTarget((f*)c, "The C++ module failed to load during registration for the unload events.\n");
+        SetHandleTarget((GcRoot*)c, "The C++ module failed to load during registration for the unload events.\n");
         drl(new EventHandler(OnDomainUnload));
     }
 
@@ -697,7 +697,7 @@ internal partial class Module1
         RuntimeHelpers.PrepareConstrainedRegions();
         try
         {
-            SetHandleTarget((f*)c, "The C++ module failed to load.\n");
+            SetHandleTarget((GcRoot*)c, "The C++ module failed to load.\n");
             // The increment sits in a finally block inside a constrained region, so it cannot be
             // cut short by a thread abort. isInControlledRegion then tells the catch blocks
             // whether there is a count to undo.
@@ -720,7 +720,7 @@ internal partial class Module1
             {
                 CleanupAfterFailure(c, innerException);
             }
-            dri(GetHandleString((f*)c), innerException);
+            dri(GetHandleString((GcRoot*)c), innerException);
         }
         catch
         {
@@ -728,19 +728,19 @@ internal partial class Module1
             {
                 CleanupAfterFailure(c, null);
             }
-            dri(GetHandleString((f*)c), null);
+            dri(GetHandleString((GcRoot*)c), null);
         }
     }
 
     internal unsafe static LanguageSupport* ConstructLanguageSupport(LanguageSupport* c)
     {
-        AllocHandle((f*)c);
+        AllocHandle((GcRoot*)c);
         return c;
     }
 
     internal unsafe static void DestroyLanguageSupport(LanguageSupport* c)
     {
-        FreeHandle((f*)c);
+        FreeHandle((GcRoot*)c);
     }
 
     /// <summary>
@@ -748,7 +748,7 @@ internal partial class Module1
     /// c. That slot must stay valid until FreeHandle.
     /// </summary>
     [DebuggerStepThrough]
-    internal unsafe static f* AllocHandle(f* c)
+    internal unsafe static GcRoot* AllocHandle(GcRoot* c)
     {
         IntPtr value = (IntPtr)GCHandle.Alloc(null);
         *(void**)c = value.ToPointer();
@@ -760,7 +760,7 @@ internal partial class Module1
     /// c is invalid.
     /// </summary>
     [DebuggerStepThrough]
-    internal unsafe static void FreeHandle(f* c)
+    internal unsafe static void FreeHandle(GcRoot* c)
     {
         IntPtr value = new IntPtr(*(void**)c);
         GCHandle gCHandle = (GCHandle)value;
@@ -772,7 +772,7 @@ internal partial class Module1
     /// Replaces the handle's target with s; the previous target is released to the collector.
     /// </summary>
     [DebuggerStepThrough]
-    internal unsafe static f* SetHandleTarget(f* c, string s)
+    internal unsafe static GcRoot* SetHandleTarget(GcRoot* c, string s)
     {
         IntPtr value = new IntPtr(*(void**)c);
         GCHandle gCHandle = (GCHandle)value;
@@ -780,7 +780,7 @@ internal partial class Module1
         return c;
     }
 
-    internal unsafe static string GetHandleString(f* c)
+    internal unsafe static string GetHandleString(GcRoot* c)
     {
         IntPtr value = new IntPtr(*(void**)c);
         GCHandle gCHandle = (GCHandle)value;
@@ -1344,7 +1344,7 @@ internal partial class Module1
     /// The buffer pointer sits in the first field; a zero pointer means nothing was allocated, so
     /// nothing is freed.
     /// </summary>
-    internal unsafe static void Free(es* c)
+    internal unsafe static void Free(AcGeVector2dArray* c)
     {
         ulong num = (ulong)(*(long*)c);
         if (num != 0L)
@@ -1353,7 +1353,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static AcGeVector2d* ElementAt(es* c, int i)
+    internal unsafe static AcGeVector2d* ElementAt(AcGeVector2dArray* c, int i)
     {
         // 16-byte elements: index 3 is at base + 48. The index is not range-checked.
         return (AcGeVector2d*)(i * 16L + *(long*)c);
@@ -3716,7 +3716,7 @@ internal partial class Module1
         return c;
     }
 
-    internal unsafe static void Free(dy* c)
+    internal unsafe static void Free(AcGeDoubleArray* c)
     {
         ulong num = (ulong)(*(long*)c);
         if (num != 0L)
@@ -3728,12 +3728,12 @@ internal partial class Module1
     /// <summary>
     /// 8-byte elements: index 3 is at base + 24. The index is not range-checked.
     /// </summary>
-    internal unsafe static double* ElementAt(dy* c, int i)
+    internal unsafe static double* ElementAt(AcGeDoubleArray* c, int i)
     {
         return (double*)(i * 8L + *(long*)c);
     }
 
-    internal unsafe static void Free(ka* c)
+    internal unsafe static void Free(AcGePoint2dArray* c)
     {
         ulong num = (ulong)(*(long*)c);
         if (num != 0L)
@@ -3745,7 +3745,7 @@ internal partial class Module1
     /// <summary>
     /// 16-byte points: index i is at base + 16 * i. The index is not range-checked.
     /// </summary>
-    internal unsafe static AcGePoint2d* ElementAt(ka* c, int i)
+    internal unsafe static AcGePoint2d* ElementAt(AcGePoint2dArray* c, int i)
     {
         return (AcGePoint2d*)(i * 16L + *(long*)c);
     }

@@ -5,13 +5,13 @@ internal class Progress { internal enum State { Unknown } }
 
 internal struct LanguageSupport { }
 internal class ThisModule { }
-internal struct f { }
+internal struct GcRoot { }
 internal struct di { }
 internal struct dn { }
 internal struct dx { }
-internal struct dy { }
-internal struct es { }
-internal struct ka { }
+internal struct AcGeDoubleArray { }
+internal struct AcGeVector2dArray { }
+internal struct AcGePoint2dArray { }
 internal struct _s__ThrowInfo { }
 internal struct _EXCEPTION_POINTERS { }
 
