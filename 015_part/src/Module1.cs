@@ -1361,12 +1361,12 @@ internal partial class Module1
 
     internal unsafe static double* UninitializedCopy(std.ei* c, std.ec _First, std.ec _Last, double* _Ptr)
     {
-        return chu(_First, _Last, _Ptr, (std.ek*)c);
+        return CopyRange(_First, _Last, _Ptr, (std.ek*)c);
     }
 
     internal unsafe static AcGePoint2d* UninitializedCopy(std.ej* c, std.ee _First, std.ee _Last, AcGePoint2d* _Ptr)
     {
-        return chv(_First, _Last, _Ptr, (std.en*)c);
+        return CopyRange(_First, _Last, _Ptr, (std.en*)c);
     }
 
     internal unsafe static void DestroyRange(double* _First, double* _Last, std.ek* _Al)
@@ -1379,12 +1379,12 @@ internal partial class Module1
 
     internal unsafe static double* UninitializedCopy(std.ec _First, std.ec _Last, double* _Dest, std.ek* _Al)
     {
-        return chu(_First, _Last, _Dest, _Al);
+        return CopyRange(_First, _Last, _Dest, _Al);
     }
 
     internal unsafe static AcGePoint2d* UninitializedCopy(std.ee _First, std.ee _Last, AcGePoint2d* _Dest, std.en* _Al)
     {
-        return chv(_First, _Last, _Dest, _Al);
+        return CopyRange(_First, _Last, _Dest, _Al);
     }
 
     internal unsafe static std.random_access_iterator_tag* IteratorCategory(std.random_access_iterator_tag* c, double** i, double** t)
@@ -1431,12 +1431,12 @@ internal partial class Module1
 
     internal unsafe static double* UninitializedMove(std.ec _First, std.ec _Last, double* _Dest, std.ek* _Al, std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
     {
-        return chu(_First, _Last, _Dest, _Al);
+        return CopyRange(_First, _Last, _Dest, _Al);
     }
 
     internal unsafe static AcGePoint2d* UninitializedMove(std.ee _First, std.ee _Last, AcGePoint2d* _Dest, std.en* _Al, std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
     {
-        return chv(_First, _Last, _Dest, _Al);
+        return CopyRange(_First, _Last, _Dest, _Al);
     }
 
     internal unsafe static void DestroyAt(AcGePoint2d* _Ptr)
@@ -1660,7 +1660,7 @@ internal partial class Module1
 
     internal unsafe static int* UninitializedCopy(std.ex* c, std.eu _First, std.eu _Last, int* _Ptr)
     {
-        return clv(_First, _Last, _Ptr, (std.ez*)c);
+        return CopyRange(_First, _Last, _Ptr, (std.ez*)c);
     }
 
     internal unsafe static void DestroyRange(int* _First, int* _Last, std.ez* _Al)
@@ -1673,7 +1673,7 @@ internal partial class Module1
 
     internal unsafe static int* UninitializedCopy(std.eu _First, std.eu _Last, int* _Dest, std.ez* _Al)
     {
-        return clv(_First, _Last, _Dest, _Al);
+        return CopyRange(_First, _Last, _Dest, _Al);
     }
 
     internal unsafe static std._Scalar_ptr_iterator_tag PointerCategory(int** c, int** i)
@@ -1710,7 +1710,7 @@ internal partial class Module1
 
     internal unsafe static int* UninitializedMove(std.eu _First, std.eu _Last, int* _Dest, std.ez* _Al, std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
     {
-        return clv(_First, _Last, _Dest, _Al);
+        return CopyRange(_First, _Last, _Dest, _Al);
     }
 
     internal unsafe static void DestroyAt(SketchSolveErrCode* _Ptr)
@@ -1818,12 +1818,12 @@ internal partial class Module1
 
     internal unsafe static void Destruct(std.gm* c)
     {
-        cth((std.fx*)c);
+        DestroyTree((std.fx*)c);
     }
 
     internal unsafe static void Destruct(std.go* c)
     {
-        cuh((std.fw*)c);
+        DestroyTree((std.fw*)c);
     }
 
     /// <summary>
@@ -2097,17 +2097,17 @@ internal partial class Module1
 
     internal unsafe static void Destruct(std.fx* c)
     {
-        cth(c);
+        DestroyTree(c);
     }
 
     internal unsafe static void Destruct(std.fw* c)
     {
-        cuh(c);
+        DestroyTree(c);
     }
 
     internal unsafe static void Destruct(std.gx* c)
     {
-        cur(c);
+        DestroyVector(c);
     }
 
     internal unsafe static std.gw* GetValue(std.fw.const_iterator* c)
@@ -2222,7 +2222,7 @@ internal partial class Module1
 
     internal unsafe static std.fx.iterator* Lookup(std.fx* c, std.fx.iterator* i, int* _Keyval)
     {
-        *(long*)i = cyk(c, _Keyval);
+        *(long*)i = FindNode(c, _Keyval);
         return i;
     }
 
@@ -2258,7 +2258,7 @@ internal partial class Module1
 
     internal unsafe static std.fw.iterator* Lookup(std.fw* c, std.fw.iterator* i, int* _Keyval)
     {
-        *(long*)i = cyr(c, _Keyval);
+        *(long*)i = FindNode(c, _Keyval);
         return i;
     }
 
@@ -2397,7 +2397,7 @@ internal partial class Module1
 
     internal unsafe static std.fw.iterator* Increment(std.fw.iterator* c)
     {
-        dct((std.fw.const_iterator*)c);
+        StepForward((std.fw.const_iterator*)c);
         return c;
     }
 
@@ -2408,7 +2408,7 @@ internal partial class Module1
 
     internal unsafe static std.fw.const_iterator* Decrement(std.fw.const_iterator* c)
     {
-        dat(c);
+        StepBack(c);
         return c;
     }
 
@@ -2431,7 +2431,7 @@ internal partial class Module1
 
     internal unsafe static std.fx.iterator* Increment(std.fx.iterator* c)
     {
-        dcu((std.fx.const_iterator*)c);
+        StepForward((std.fx.const_iterator*)c);
         return c;
     }
 
@@ -2442,7 +2442,7 @@ internal partial class Module1
 
     internal unsafe static std.fx.const_iterator* Decrement(std.fx.const_iterator* c)
     {
-        daw(c);
+        StepBack(c);
         return c;
     }
 
@@ -2668,7 +2668,7 @@ internal partial class Module1
 
     internal unsafe static std.fw.const_iterator* Increment(std.fw.const_iterator* c)
     {
-        dct(c);
+        StepForward(c);
         return c;
     }
 
@@ -2680,7 +2680,7 @@ internal partial class Module1
 
     internal unsafe static std.fx.const_iterator* Increment(std.fx.const_iterator* c)
     {
-        dcu(c);
+        StepForward(c);
         return c;
     }
 
@@ -3116,7 +3116,7 @@ internal partial class Module1
 
     internal unsafe static DcmGeometry** UninitializedCopy(std.gr* c, std.fy _First, std.fy _Last, DcmGeometry** _Ptr)
     {
-        return dnd(_First, _Last, _Ptr, (std.hc*)c);
+        return CopyRange(_First, _Last, _Ptr, (std.hc*)c);
     }
 
     /// <summary>
@@ -3134,7 +3134,7 @@ internal partial class Module1
 
     internal unsafe static g_node** UninitializedCopy(std.eh* c, std.gh _First, std.gh _Last, g_node** _Ptr)
     {
-        return dne(_First, _Last, _Ptr, (std.ic*)c);
+        return CopyRange(_First, _Last, _Ptr, (std.ic*)c);
     }
 
     internal unsafe static void DestroyRange(DcmGeometry** _First, DcmGeometry** _Last, std.hc* _Al)
@@ -3147,7 +3147,7 @@ internal partial class Module1
 
     internal unsafe static DcmCurve** UninitializedCopy(std.gq* c, std.gc _First, std.gc _Last, DcmCurve** _Ptr)
     {
-        return dih(_First, _Last, _Ptr, (std.hn*)c);
+        return CopyRange(_First, _Last, _Ptr, (std.hn*)c);
     }
 
     internal unsafe static void DestroyRange(g_node** _First, g_node** _Last, std.ic* _Al)
@@ -3237,12 +3237,12 @@ internal partial class Module1
 
     internal unsafe static DcmGeometry** UninitializedCopy(std.fy _First, std.fy _Last, DcmGeometry** _Dest, std.hc* _Al)
     {
-        return dnd(_First, _Last, _Dest, _Al);
+        return CopyRange(_First, _Last, _Dest, _Al);
     }
 
     internal unsafe static g_node** UninitializedCopy(std.gh _First, std.gh _Last, g_node** _Dest, std.ic* _Al)
     {
-        return dne(_First, _Last, _Dest, _Al);
+        return CopyRange(_First, _Last, _Dest, _Al);
     }
 
     internal unsafe static std.random_access_iterator_tag* IteratorCategory(std.random_access_iterator_tag* c, DcmGeometry*** i, DcmGeometry*** t)
@@ -3456,12 +3456,12 @@ internal partial class Module1
 
     internal unsafe static DcmGeometry** UninitializedMove(std.fy _First, std.fy _Last, DcmGeometry** _Dest, std.hc* _Al, std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
     {
-        return dnd(_First, _Last, _Dest, _Al);
+        return CopyRange(_First, _Last, _Dest, _Al);
     }
 
     internal unsafe static g_node** UninitializedMove(std.gh _First, std.gh _Last, g_node** _Dest, std.ic* _Al, std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
     {
-        return dne(_First, _Last, _Dest, _Al);
+        return CopyRange(_First, _Last, _Dest, _Al);
     }
 
     internal unsafe static std._Nonscalar_ptr_iterator_tag PointerCategory(std.gc* c, DcmCurve*** i)

@@ -47,23 +47,23 @@ internal partial class Module1
     internal static unsafe void SetEllipseGeometry(DcmEllipse* ellipse, PlugIns.Objects.SketchEllipArc sketchArc) { }
     internal static unsafe void UpdateSpline(DcmSpline* spline, uint change) { }
     internal static unsafe void DestroySolveSet(SolveSet* set) { }
-    internal static unsafe void cth(std.fx* map) { }
-    internal static unsafe void cuh(std.fw* map) { }
-    internal static unsafe void cur(std.gx* vector) { }
-    internal static unsafe long cyk(std.fx* map, int* key) => 0;
-    internal static unsafe long cyr(std.fw* map, int* key) => 0;
-    internal static unsafe void dat(std.fw.const_iterator* it) { }
-    internal static unsafe void daw(std.fx.const_iterator* it) { }
-    internal static unsafe void dct(std.fw.const_iterator* it) { }
-    internal static unsafe void dcu(std.fx.const_iterator* it) { }
+    internal static unsafe void DestroyTree(std.fx* map) { }
+    internal static unsafe void DestroyTree(std.fw* map) { }
+    internal static unsafe void DestroyVector(std.gx* vector) { }
+    internal static unsafe long FindNode(std.fx* map, int* key) => 0;
+    internal static unsafe long FindNode(std.fw* map, int* key) => 0;
+    internal static unsafe void StepBack(std.fw.const_iterator* it) { }
+    internal static unsafe void StepBack(std.fx.const_iterator* it) { }
+    internal static unsafe void StepForward(std.fw.const_iterator* it) { }
+    internal static unsafe void StepForward(std.fx.const_iterator* it) { }
     internal static unsafe void dfz(std.gp* first, std.gp* last, std.hk* al, std._Nonscalar_ptr_iterator_tag tag) { }
     internal static unsafe void dqa(std.gq* left, std.gq* right) { }
-    internal static unsafe double* chu(std.ec first, std.ec last, double* dest, std.ek* al) => dest;
-    internal static unsafe AcGePoint2d* chv(std.ee first, std.ee last, AcGePoint2d* dest, std.en* al) => dest;
-    internal static unsafe int* clv(std.eu first, std.eu last, int* dest, std.ez* al) => dest;
-    internal static unsafe DcmCurve** dih(std.gc first, std.gc last, DcmCurve** dest, std.hn* al) => dest;
-    internal static unsafe DcmGeometry** dnd(std.fy first, std.fy last, DcmGeometry** dest, std.hc* al) => dest;
-    internal static unsafe g_node** dne(std.gh first, std.gh last, g_node** dest, std.ic* al) => dest;
+    internal static unsafe double* CopyRange(std.ec first, std.ec last, double* dest, std.ek* al) => dest;
+    internal static unsafe AcGePoint2d* CopyRange(std.ee first, std.ee last, AcGePoint2d* dest, std.en* al) => dest;
+    internal static unsafe int* CopyRange(std.eu first, std.eu last, int* dest, std.ez* al) => dest;
+    internal static unsafe DcmCurve** CopyRange(std.gc first, std.gc last, DcmCurve** dest, std.hn* al) => dest;
+    internal static unsafe DcmGeometry** CopyRange(std.fy first, std.fy last, DcmGeometry** dest, std.hc* al) => dest;
+    internal static unsafe g_node** CopyRange(std.gh first, std.gh last, g_node** dest, std.ic* al) => dest;
 
     /// <summary>The solve set's geometry with this id, or null.</summary>
     internal static unsafe DcmGeometry* FindGeometryById(SolveSet* set, int geomId)
