@@ -651,9 +651,9 @@ internal partial class Module1
         {
             // The counter is decremented before the callbacks run, but the process-wide teardown
             // happens only after them, and only when this was the last domain using the module.
-            bool flag = Interlocked.Decrement(ref appDomainCount) == 0;
+            bool lastDomain = Interlocked.Decrement(ref appDomainCount) == 0;
             _app_exit_callback();
-            if (flag)
+            if (lastDomain)
             {
                 bwv();
             }
@@ -669,9 +669,9 @@ internal partial class Module1
     {
         try
         {
-            bool flag = Interlocked.Decrement(ref appDomainCount) == 0;
+            bool lastDomain = Interlocked.Decrement(ref appDomainCount) == 0;
             RunAppExitCallback();
-            if (flag)
+            if (lastDomain)
             {
                 bwv();
             }
@@ -1970,17 +1970,17 @@ internal partial class Module1
     {
         if (null != (object)gcCurve && null != (object)gcPoint)
         {
-            bool flag = (object)gcPoint == (object)gcCurve.StartPoint;
-            bool flag2 = (object)gcPoint == (object)gcCurve.EndPoint;
-            if (flag && flag2)
+            bool atStart = (object)gcPoint == (object)gcCurve.StartPoint;
+            bool atEnd = (object)gcPoint == (object)gcCurve.EndPoint;
+            if (atStart && atEnd)
             {
                 return true;
             }
-            if (flag || flag2)
+            if (atStart || atEnd)
             {
                 Autodesk.Catalyst.Components.Core.Math.Point3d position = gcPoint.Position;
                 Autodesk.Catalyst.Components.Core.Math.Point3d ptOn = position;
-                Autodesk.Catalyst.Components.Core.Math.Vector3d vector3d = TangentAt(gcCurve, position);
+                Autodesk.Catalyst.Components.Core.Math.Vector3d tangent = TangentAt(gcCurve, position);
                 using (IEnumerator<PlugIns.Objects.SketchCurve> enumerator = ((IEnumerable<PlugIns.Objects.SketchCurve>)gcPoint.CurveUses).GetEnumerator())
                 {
                     while (enumerator.MoveNext())
@@ -1988,10 +1988,10 @@ internal partial class Module1
                         PlugIns.Objects.SketchCurve current = enumerator.Current;
                         if ((object)current != (object)gcCurve)
                         {
-                            Autodesk.Catalyst.Components.Core.Math.Vector3d vector3d2 = TangentAt(current, ptOn);
+                            Autodesk.Catalyst.Components.Core.Math.Vector3d otherTangent = TangentAt(current, ptOn);
                             // A zero vector from TangentAt on either side can make the parallel
                             // test pass, so a curve with no usable tangent may report continuity.
-                            if (vector3d2.isParallelTo(vector3d, Autodesk.Catalyst.Components.Core.Math.Tol.defaultTol))
+                            if (otherTangent.isParallelTo(tangent, Autodesk.Catalyst.Components.Core.Math.Tol.defaultTol))
                             {
                                 return true;
                             }
