@@ -807,14 +807,14 @@ internal partial class Module1
 
     /// <summary>
     /// Destroys every node on the facet list under a native lock taken inside a finally block, so
-    /// the lock is always taken before the loop. It is released only when flag records that it was
-    /// taken.
+    /// the lock is always taken before the loop. It is released only when lockTaken records that it
+    /// was taken.
     /// </summary>
     internal unsafe static void _Fac_tidy_m()
     {
-        std._Fac_node* ptr;
+        std._Fac_node* node;
         int num = default(int);
-        bool flag = false;
+        bool lockTaken = false;
         num = 0;
         RuntimeHelpers.PrepareConstrainedRegions();
         try
@@ -826,20 +826,20 @@ internal partial class Module1
             finally
             {
                 drs(num);
-                flag = true;
+                lockTaken = true;
             }
             while (facetListHead != null)
             {
-                ptr = facetListHead;
+                node = facetListHead;
                 // The next link is read before the node is destroyed, because it is read from the
                 // node's own first field.
                 facetListHead = *(std._Fac_node**)facetListHead;
-                DestroyAndDelete(ptr, 1u);
+                DestroyAndDelete(node, 1u);
             }
         }
         finally
         {
-            if (flag)
+            if (lockTaken)
             {
                 drt(num);
             }
