@@ -1898,35 +1898,36 @@ internal partial class Module1
 
     /// <summary>
     /// Allocates 64 bytes for the point and constructs it in place. If construction throws, the
-    /// finally block frees the raw block, because flag is set only after the constructor returns.
+    /// finally block frees the raw block, because constructed is set only after the constructor
+    /// returns.
     /// </summary>
     internal unsafe static DcmPoint* AddPoint(SolveSet* c, PlugIns.Objects.SketchPoint sketchPoint, int geomId)
     {
         DcmPoint* result = null;
         if (null != (object)sketchPoint)
         {
-            DcmPoint* ptr = (DcmPoint*)@new(64uL);
-            bool flag = false;
+            DcmPoint* block = (DcmPoint*)@new(64uL);
+            bool constructed = false;
             try
             {
-                DcmPoint* ptr2;
-                if (ptr != null)
+                DcmPoint* point;
+                if (block != null)
                 {
-                    ptr2 = ConstructPoint(ptr, sketchPoint, geomId);
-                    flag = true;
+                    point = ConstructPoint(block, sketchPoint, geomId);
+                    constructed = true;
                 }
                 else
                 {
-                    ptr2 = null;
-                    flag = true;
+                    point = null;
+                    constructed = true;
                 }
-                result = ptr2;
+                result = point;
             }
             finally
             {
-                if (!flag)
+                if (!constructed)
                 {
-                    delete(ptr);
+                    delete(block);
                 }
             }
             // The point is registered with the solve set even when allocation returned null, so
