@@ -1849,51 +1849,51 @@ internal partial class Module1
         {
             geomId = geoms.FindGeomId(sketchGeom);
         }
-        DcmGeometry* ptr = FindGeometryById(c, geomId);
+        DcmGeometry* geometry = FindGeometryById(c, geomId);
         // Type dispatch is by exact "as" tests in this order: point, line, circular arc, elliptic
         // arc, spline. An item of any other type leaves the result null, and callers must allow
         // for that.
-        if (ptr == null)
+        if (geometry == null)
         {
             PlugIns.Objects.SketchPoint sketchPoint = sketchGeom as PlugIns.Objects.SketchPoint;
             if (null != (object)sketchPoint)
             {
-                ptr = (DcmGeometry*)AddPoint(c, sketchPoint, geomId);
+                geometry = (DcmGeometry*)AddPoint(c, sketchPoint, geomId);
             }
             else
             {
                 PlugIns.Objects.SketchLine sketchLine = sketchGeom as PlugIns.Objects.SketchLine;
                 if (null != (object)sketchLine)
                 {
-                    ptr = (DcmGeometry*)AddGeometry(c, sketchLine, geomId, geoms);
+                    geometry = (DcmGeometry*)AddGeometry(c, sketchLine, geomId, geoms);
                 }
                 else
                 {
                     PlugIns.Objects.SketchCircArc sketchCircArc = sketchGeom as PlugIns.Objects.SketchCircArc;
                     if (null != (object)sketchCircArc)
                     {
-                        ptr = (DcmGeometry*)AddGeometry(c, sketchCircArc, geomId, geoms);
+                        geometry = (DcmGeometry*)AddGeometry(c, sketchCircArc, geomId, geoms);
                     }
                     else
                     {
                         PlugIns.Objects.SketchEllipArc sketchEllipArc = sketchGeom as PlugIns.Objects.SketchEllipArc;
                         if (null != (object)sketchEllipArc)
                         {
-                            ptr = (DcmGeometry*)AddGeometry(c, sketchEllipArc, geomId, geoms);
+                            geometry = (DcmGeometry*)AddGeometry(c, sketchEllipArc, geomId, geoms);
                         }
                         else
                         {
                             PlugIns.Objects.SketchSpline sketchSpline = sketchGeom as PlugIns.Objects.SketchSpline;
                             if (null != (object)sketchSpline)
                             {
-                                ptr = (DcmGeometry*)AddGeometry(c, sketchSpline, geomId, geoms);
+                                geometry = (DcmGeometry*)AddGeometry(c, sketchSpline, geomId, geoms);
                             }
                         }
                     }
                 }
             }
         }
-        return ptr;
+        return geometry;
     }
 
     /// <summary>
@@ -2055,20 +2055,20 @@ internal partial class Module1
     {
         if (gn1 != null)
         {
-            DCM_check_result dCM_check_result = dvh(*(dimension_system**)c, dt, gn1, gn2, gn3, gn4);
+            DCM_check_result checkResult = dvh(*(dimension_system**)c, dt, gn1, gn2, gn3, gn4);
             // An unchecked result means the solver has not yet analysed the current model. The
             // code runs an evaluation that ignores dimensions, asks again, then asks the solver to
             // repeat its update data, so the probe evaluation is not left as the model's visible
             // state.
-            if (dCM_check_result == DCM_check_result.DCM_result_unchecked)
+            if (checkResult == DCM_check_result.DCM_result_unchecked)
             {
                 dvd(*(dimension_system**)c, 0, null, DCM_solving_mode.DCM_ignore_dimensions);
-                dCM_check_result = dvh(*(dimension_system**)c, dt, gn1, gn2, gn3, gn4);
+                checkResult = dvh(*(dimension_system**)c, dt, gn1, gn2, gn3, gn4);
                 dvf(*(dimension_system**)c, DCM_undo_mode.DCM_repeat_update_data);
             }
             // Zero is the plain "can apply" result; a disabled constraint is also accepted. Every
             // other result, including a second unchecked answer, rejects the constraint.
-            if (dCM_check_result != 0 && dCM_check_result != DCM_check_result.DCM_result_disabled_constraint)
+            if (checkResult != 0 && checkResult != DCM_check_result.DCM_result_disabled_constraint)
             {
                 return false;
             }
