@@ -462,7 +462,7 @@ internal unsafe partial class Module1
         pInterop->m_bLButtonDblClk = true;
     }
 
-    internal static void FireChildDoubleClickExtra(
+    internal static void FireChildDoubleClickMiddle(
         CStandardHostChildFrameInterop* pInterop, uint nFlags, CPoint point)
     {
         StandardHostApplicationProxy pHostApp = GetHostApplicationProxy();
@@ -470,7 +470,7 @@ internal unsafe partial class Module1
             BuildMouseEventArgs(pInterop->m_pChildFrame, MK_MBUTTON, 0, point));
     }
 
-    internal static void OnChildXButtonDown(
+    internal static void OnChildMiddleButtonDown(
         CStandardHostChildFrameInterop* pInterop, uint nFlags, CPoint point)
     {
         pInterop->m_bMButtonDownReceived = true;
@@ -480,7 +480,7 @@ internal unsafe partial class Module1
             BuildMouseEventArgs(pInterop->m_pChildFrame, MK_MBUTTON, 0, point));
     }
 
-    internal static void OnChildXButtonUp(
+    internal static void OnChildMiddleButtonUp(
         CStandardHostChildFrameInterop* pInterop, uint nFlags, CPoint point)
     {
         // Up fires only after a matching down in this window, so stray ups after activation are
@@ -494,7 +494,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void OnChildMiddleButtonDown(
+    internal static void OnChildRightButtonDown(
         CStandardHostChildFrameInterop* pInterop, uint nFlags, CPoint point)
     {
         pInterop->m_bRButtonDownReceived = true;
@@ -504,7 +504,7 @@ internal unsafe partial class Module1
             BuildMouseEventArgs(pInterop->m_pChildFrame, MK_RBUTTON, 0, point));
     }
 
-    internal static void OnChildMiddleButtonUp(
+    internal static void OnChildRightButtonUp(
         CStandardHostChildFrameInterop* pInterop, uint nFlags, CPoint point)
     {
         // Click and Up fire only when a matching down was received in this window, and the flag is

@@ -70,21 +70,20 @@ namespace Tests.StandardHost
         }
 
         [Fact]
-        public void MiddleAndExtraButtonHandlersReportTheButtonOfTheirDownFlag()
+        public void RightAndMiddleButtonHandlersReportTheButtonOfTheirDownFlag()
         {
             ChildFrame frame = default;
             ChildFrameInterop interop = default;
             OpenFrame(&frame, &interop, mApplication);
             var point = new CPoint { x = 1, y = 2 };
 
-            // The handlers' names are off by one button; their flags and down records agree.
-            Module1.OnChildMiddleButtonDown(&interop, MK_RBUTTON, point);
-            Module1.OnChildMiddleButtonUp(&interop, 0, point);
+            Module1.OnChildRightButtonDown(&interop, MK_RBUTTON, point);
+            Module1.OnChildRightButtonUp(&interop, 0, point);
             Assert.Equal("down Right, click Right, up Right", Fired());
 
-            Module1.OnChildXButtonDown(&interop, MK_MBUTTON, point);
-            Module1.OnChildXButtonUp(&interop, 0, point);
-            Module1.FireChildDoubleClickExtra(&interop, 0, point);
+            Module1.OnChildMiddleButtonDown(&interop, MK_MBUTTON, point);
+            Module1.OnChildMiddleButtonUp(&interop, 0, point);
+            Module1.FireChildDoubleClickMiddle(&interop, 0, point);
             Assert.Equal("down Middle, up Middle, double Middle", Fired());
             Module1.ReleaseChildFrameInterop(&interop);
         }
@@ -112,8 +111,8 @@ namespace Tests.StandardHost
             var point = new CPoint();
 
             Module1.OnChildLeftButtonUp(&interop, 0, point);
+            Module1.OnChildRightButtonUp(&interop, 0, point);
             Module1.OnChildMiddleButtonUp(&interop, 0, point);
-            Module1.OnChildXButtonUp(&interop, 0, point);
             Assert.Equal("", Fired());
 
             Module1.OnChildLeftButtonDown(&interop, MK_LBUTTON, point);
