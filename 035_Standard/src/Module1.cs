@@ -1329,12 +1329,12 @@ internal unsafe partial class Module1
         return null;
     }
 
-    internal static KeyboardEventContext BuildKeyEventArgs(CStandardHostMainFrame* pChildFrame, uint nChar, uint nRepCnt, uint nFlags)
+    internal static KeyboardEventContext BuildKeyEventArgs(CStandardHostMainFrame* pMainFrame, uint nChar, uint nRepCnt, uint nFlags)
     {
         StandardHostMainFrameProxy pWindowProxy = null;
 
         {
-            CStandardHostMainFrameInterop* pFrameInterop = pChildFrame->GetStandardHostMainFrameInterop();
+            CStandardHostMainFrameInterop* pFrameInterop = pMainFrame->GetStandardHostMainFrameInterop();
             if (null != pFrameInterop)
             {
                 StandardHostMainFrameProxyWrapper* pProxyWrapper = pFrameInterop->m_pHostMainFrame;
@@ -1674,9 +1674,9 @@ internal unsafe partial class Module1
     }
 
     internal static StandardHostSupportForToolboxPanelsInterop* CreateToolboxPanelsInterop(
-        StandardHostSupportForToolboxPanelsInterop* pInterop, CStandardHostToolBoxPanelsManager* pMainFrame)
+        StandardHostSupportForToolboxPanelsInterop* pInterop, CStandardHostToolBoxPanelsManager* pPanelsMgr)
     {
-        StandardHostSupportForToolboxPanelsProxy pWindow = new StandardHostSupportForToolboxPanelsProxy(pMainFrame);
+        StandardHostSupportForToolboxPanelsProxy pWindow = new StandardHostSupportForToolboxPanelsProxy(pPanelsMgr);
 
         StandardHostSupportForToolboxPanelsProxyWrapper* pProxyWrapper =
             (StandardHostSupportForToolboxPanelsProxyWrapper*)AllocMemoryBlock((uint)sizeof(StandardHostSupportForToolboxPanelsProxyWrapper));
@@ -1688,7 +1688,7 @@ internal unsafe partial class Module1
         }
 
         pInterop->m_pHostSupportForManagingToolboxPanels = pProxyWrapper;
-        pInterop->m_pToolBoxPanelsManager = pMainFrame;
+        pInterop->m_pToolBoxPanelsManager = pPanelsMgr;
 
         return pInterop;
     }
