@@ -604,7 +604,7 @@ internal partial class Module1
 	/// Allocates a normal GCHandle, which keeps the document alive until FreeModelDocumentHandle
 	/// runs. The handle is stored in the first 8 bytes of handle.
 	/// </summary>
-	internal unsafe static gp* AllocateModelDocumentHandle(gp* handle, ModelDocument value)
+	internal unsafe static ModelDocumentHandle* AllocateModelDocumentHandle(ModelDocumentHandle* handle, ModelDocument value)
 	{
 		IntPtr pointer = (IntPtr)GCHandle.Alloc(value);
 		*(long*)handle = (long)pointer.ToPointer();
@@ -616,7 +616,7 @@ internal partial class Module1
 	/// casts a zero IntPtr back to a GCHandle.
 	/// </summary>
 	[DebuggerStepThrough]
-	internal unsafe static void FreeModelDocumentHandle(gp* handle)
+	internal unsafe static void FreeModelDocumentHandle(ModelDocumentHandle* handle)
 	{
 		IntPtr ptr = new IntPtr(*(long*)handle);
 		GCHandle gCHandle = (GCHandle)ptr;
@@ -628,14 +628,14 @@ internal partial class Module1
 	/// Reads the handle without freeing it. The slot must still hold a live handle from
 	/// AllocateModelDocumentHandle.
 	/// </summary>
-	internal unsafe static ModelDocument GetModelDocument(gp* handle)
+	internal unsafe static ModelDocument GetModelDocument(ModelDocumentHandle* handle)
 	{
 		IntPtr ptr = new IntPtr(*(long*)handle);
 		GCHandle gCHandle = (GCHandle)ptr;
 		return (ModelDocument)gCHandle.Target;
 	}
 
-	internal unsafe static ModelDocument ReadModelDocumentHandle(gp* handle)
+	internal unsafe static ModelDocument ReadModelDocumentHandle(ModelDocumentHandle* handle)
 	{
 		IntPtr ptr = new IntPtr(*(long*)handle);
 		GCHandle gCHandle = (GCHandle)ptr;
@@ -646,7 +646,7 @@ internal partial class Module1
 	/// Same ownership rule as AllocateModelDocumentHandle: each Alloc needs exactly one
 	/// FreeCameraOpsHandle.
 	/// </summary>
-	internal unsafe static ks* AllocateCameraOpsHandle(ks* handle, CameraOps value)
+	internal unsafe static CameraOpsHandle* AllocateCameraOpsHandle(CameraOpsHandle* handle, CameraOps value)
 	{
 		IntPtr pointer = (IntPtr)GCHandle.Alloc(value);
 		*(long*)handle = (long)pointer.ToPointer();
@@ -654,7 +654,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static void FreeCameraOpsHandle(ks* handle)
+	internal unsafe static void FreeCameraOpsHandle(CameraOpsHandle* handle)
 	{
 		IntPtr ptr = new IntPtr(*(long*)handle);
 		GCHandle gCHandle = (GCHandle)ptr;
@@ -662,7 +662,7 @@ internal partial class Module1
 		*(long*)handle = 0L;
 	}
 
-	internal unsafe static CameraOps GetCameraOps(ks* handle)
+	internal unsafe static CameraOps GetCameraOps(CameraOpsHandle* handle)
 	{
 		IntPtr ptr = new IntPtr(*(long*)handle);
 		GCHandle gCHandle = (GCHandle)ptr;
@@ -774,7 +774,7 @@ internal partial class Module1
 	/// <summary>
 	/// Same ownership rule as AllocateModelDocumentHandle, applied to the view cube observer.
 	/// </summary>
-	internal unsafe static kv* AllocateViewCubeObserverHandle(kv* handle, ViewCubeObserver value)
+	internal unsafe static ViewCubeObserverHandle* AllocateViewCubeObserverHandle(ViewCubeObserverHandle* handle, ViewCubeObserver value)
 	{
 		IntPtr pointer = (IntPtr)GCHandle.Alloc(value);
 		*(long*)handle = (long)pointer.ToPointer();
@@ -782,7 +782,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static void FreeViewCubeObserverHandle(kv* handle)
+	internal unsafe static void FreeViewCubeObserverHandle(ViewCubeObserverHandle* handle)
 	{
 		IntPtr ptr = new IntPtr(*(long*)handle);
 		GCHandle gCHandle = (GCHandle)ptr;
@@ -790,7 +790,7 @@ internal partial class Module1
 		*(long*)handle = 0L;
 	}
 
-	internal unsafe static ViewCubeObserver GetViewCubeObserver(kv* handle)
+	internal unsafe static ViewCubeObserver GetViewCubeObserver(ViewCubeObserverHandle* handle)
 	{
 		IntPtr ptr = new IntPtr(*(long*)handle);
 		GCHandle gCHandle = (GCHandle)ptr;
@@ -1102,7 +1102,7 @@ internal partial class Module1
 	/// <summary>
 	/// Same ownership rule as AllocateModelDocumentHandle, applied to the navigation bar observer.
 	/// </summary>
-	internal unsafe static lf* AllocateNavigationBarObserverHandle(lf* handle, NavigationBarObserver value)
+	internal unsafe static NavigationBarObserverHandle* AllocateNavigationBarObserverHandle(NavigationBarObserverHandle* handle, NavigationBarObserver value)
 	{
 		IntPtr pointer = (IntPtr)GCHandle.Alloc(value);
 		*(long*)handle = (long)pointer.ToPointer();
@@ -1110,7 +1110,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static void FreeNavigationBarObserverHandle(lf* handle)
+	internal unsafe static void FreeNavigationBarObserverHandle(NavigationBarObserverHandle* handle)
 	{
 		IntPtr ptr = new IntPtr(*(long*)handle);
 		GCHandle gCHandle = (GCHandle)ptr;
@@ -1118,7 +1118,7 @@ internal partial class Module1
 		*(long*)handle = 0L;
 	}
 
-	internal unsafe static NavigationBarObserver GetNavigationBarObserver(lf* handle)
+	internal unsafe static NavigationBarObserver GetNavigationBarObserver(NavigationBarObserverHandle* handle)
 	{
 		IntPtr ptr = new IntPtr(*(long*)handle);
 		GCHandle gCHandle = (GCHandle)ptr;
@@ -1152,7 +1152,7 @@ internal partial class Module1
 	/// <summary>
 	/// The slot must hold a live GCHandle whose target is an OperationObserver, or the cast throws.
 	/// </summary>
-	internal unsafe static OperationObserver GetOperationObserver(go* handle)
+	internal unsafe static OperationObserver GetOperationObserver(OperationObserverHandle* handle)
 	{
 		IntPtr ptr = new IntPtr(*(long*)handle);
 		GCHandle gCHandle = (GCHandle)ptr;

@@ -7,8 +7,8 @@ internal struct SpaceMouseNative { }
 internal struct NavBarInitializer { }
 internal struct NavBarObserverNative { }
 internal struct RendererNative { }
-internal struct go { }
-internal struct gp { }
-internal struct ks { }
-internal struct kv { }
-internal struct lf { }
+internal struct OperationObserverHandle { }
+internal struct ModelDocumentHandle { }
+internal struct CameraOpsHandle { }
+internal struct ViewCubeObserverHandle { }
+internal struct NavigationBarObserverHandle { }

@@ -69,26 +69,26 @@ namespace Tests.CameraLink
         {
             long slot = 0;
             var ops = new CameraOps();
-            Module1.AllocateCameraOpsHandle((Part001::ks*)&slot, ops);
-            Assert.Same(ops, Module1.GetCameraOps((Part001::ks*)&slot));
-            Module1.FreeCameraOpsHandle((Part001::ks*)&slot);
+            Module1.AllocateCameraOpsHandle((Part001::CameraOpsHandle*)&slot, ops);
+            Assert.Same(ops, Module1.GetCameraOps((Part001::CameraOpsHandle*)&slot));
+            Module1.FreeCameraOpsHandle((Part001::CameraOpsHandle*)&slot);
             Assert.Equal(0L, slot);
 
             var document = new ModelDocument();
-            Module1.AllocateModelDocumentHandle((Part001::gp*)&slot, document);
-            Assert.Same(document, Module1.GetModelDocument((Part001::gp*)&slot));
-            Assert.Same(document, Module1.ReadModelDocumentHandle((Part001::gp*)&slot));
-            Module1.FreeModelDocumentHandle((Part001::gp*)&slot);
+            Module1.AllocateModelDocumentHandle((Part001::ModelDocumentHandle*)&slot, document);
+            Assert.Same(document, Module1.GetModelDocument((Part001::ModelDocumentHandle*)&slot));
+            Assert.Same(document, Module1.ReadModelDocumentHandle((Part001::ModelDocumentHandle*)&slot));
+            Module1.FreeModelDocumentHandle((Part001::ModelDocumentHandle*)&slot);
 
             var cube = new ViewCubeObserver();
-            Module1.AllocateViewCubeObserverHandle((Part001::kv*)&slot, cube);
-            Assert.Same(cube, Module1.GetViewCubeObserver((Part001::kv*)&slot));
-            Module1.FreeViewCubeObserverHandle((Part001::kv*)&slot);
+            Module1.AllocateViewCubeObserverHandle((Part001::ViewCubeObserverHandle*)&slot, cube);
+            Assert.Same(cube, Module1.GetViewCubeObserver((Part001::ViewCubeObserverHandle*)&slot));
+            Module1.FreeViewCubeObserverHandle((Part001::ViewCubeObserverHandle*)&slot);
 
             var bar = new NavigationBarObserver();
-            Module1.AllocateNavigationBarObserverHandle((Part001::lf*)&slot, bar);
-            Assert.Same(bar, Module1.GetNavigationBarObserver((Part001::lf*)&slot));
-            Module1.FreeNavigationBarObserverHandle((Part001::lf*)&slot);
+            Module1.AllocateNavigationBarObserverHandle((Part001::NavigationBarObserverHandle*)&slot, bar);
+            Assert.Same(bar, Module1.GetNavigationBarObserver((Part001::NavigationBarObserverHandle*)&slot));
+            Module1.FreeNavigationBarObserverHandle((Part001::NavigationBarObserverHandle*)&slot);
             Assert.Equal(0L, slot);
         }
 
