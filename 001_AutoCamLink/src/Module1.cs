@@ -1242,9 +1242,10 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Locks the resource bitmap as 32bpp premultiplied ARGB and passes its pixels to eqt tagged as
-	/// BGRA, which is the byte order of that format in memory on little-endian machines. Returns
-	/// null when the resource has no bitmap or the 128-byte allocation fails.
+	/// Locks the resource bitmap as 32bpp premultiplied ARGB and passes its pixels to
+	/// ConstructPixelIcon2D tagged as BGRA, which is the byte order of that format in memory on
+	/// little-endian machines. Returns null when the resource has no bitmap or the 128-byte
+	/// allocation fails.
 	/// </summary>
 	internal unsafe static PixelIcon2D* LoadPixelIconFromTexture(RendererNative* renderer, TextureID source)
 	{
@@ -1253,7 +1254,7 @@ internal partial class Module1
 		{
 			Rectangle rectangle = new Rectangle(0, 0, bitmap.Width, bitmap.Height);
 			BitmapData bitmapData = bitmap.LockBits(rectangle, ImageLockMode.ReadOnly, System.Drawing.Imaging.PixelFormat.Format32bppPArgb);
-			// The 128-byte block is handed to eqt to construct in place; if eqt throws, the
+			// The 128-byte block is handed to ConstructPixelIcon2D to build in place; if it throws, the
 			// finally block frees it, because flag is still false.
 			PixelIcon2D* ptr = (PixelIcon2D*)@new(128uL);
 			PixelIcon2D* result;
@@ -1263,7 +1264,7 @@ internal partial class Module1
 				if (ptr != null)
 				{
 					IntPtr scan = bitmapData.Scan0;
-					result = eqt(ptr, bitmap.Width, bitmap.Height, (byte*)scan.ToPointer(), PixelIcon2D.PixelFormat.BGRA);
+					result = ConstructPixelIcon2D(ptr, bitmap.Width, bitmap.Height, (byte*)scan.ToPointer(), PixelIcon2D.PixelFormat.BGRA);
 				}
 				else
 				{
@@ -1278,8 +1279,8 @@ internal partial class Module1
 					delete((void*)ptr);
 				}
 			}
-			// The bits are unlocked only after eqt returns, so eqt reads from locked memory. If
-			// eqt throws, this line is skipped and the bitmap stays locked.
+			// The bits are unlocked only after ConstructPixelIcon2D returns, so it reads from locked memory.
+			// If it throws, this line is skipped and the bitmap stays locked.
 			bitmap.UnlockBits(bitmapData);
 			return result;
 		}

@@ -1,6 +1,6 @@
 // Stand-in for the camera-control library (view cube, steering wheels, navigation bar): its
 // geometry, camera, icon, story, toolbar and renderer types. Only their names are used, except the
-// pixel icon, whose constructor (Module1.eqt) keeps what it is given.
+// pixel icon, whose constructor (Module1.ConstructPixelIcon2D) keeps what it is given.
 namespace AutoCam
 {
     internal struct Vector2 { }

@@ -16,7 +16,7 @@ internal partial class Module1
 	internal unsafe static extern void delete(void* p, void* place);
 
 	// The pixel icon's constructor: keeps the size and format and a copy of the 4-byte pixels.
-	internal unsafe static PixelIcon2D* eqt(PixelIcon2D* icon, int width, int height, byte* pixels, PixelIcon2D.PixelFormat format)
+	internal unsafe static PixelIcon2D* ConstructPixelIcon2D(PixelIcon2D* icon, int width, int height, byte* pixels, PixelIcon2D.PixelFormat format)
 	{
 		long size = (long)width * height * 4;
 		icon->Width = width;
