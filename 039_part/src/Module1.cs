@@ -22,7 +22,7 @@ internal partial class Module1
     /// code can keep a pointer to them.
     /// </summary>
     [FixedAddressValueType]
-    internal static int cd;
+    internal static int exitStarted;
 
     [FixedAddressValueType]
     internal static Progress.State cg;
@@ -61,13 +61,14 @@ internal partial class Module1
     /// Holds a GCHandle as a raw pointer. A null value means no state has been set up.
     /// </summary>
     [FixedAddressValueType]
-    internal unsafe static void* ei;
+    internal unsafe static void* moduleStateHandle;
 
     /// <summary>
-    /// Reference count kept by mr and mt. mp runs when it returns to 0.
+    /// Reference count kept by AddModuleStateRef and ReleaseModuleStateRef. mp runs when it returns
+    /// to 0.
     /// </summary>
     [FixedAddressValueType]
-    internal static int ej;
+    internal static int moduleStateRefCount;
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
@@ -965,7 +966,7 @@ internal partial class Module1
     /// 0. For example, reason 1 with an unset vcclrit reason gives false.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool ky()
+    internal static bool CanRunManagedCode()
     {
         int num;
         if ((Module1.__native_dllmain_reason == uint.MaxValue ? false : true))
@@ -1009,7 +1010,7 @@ internal partial class Module1
     /// Ignores the cookie and always returns 0. The KeepAlive call has no effect on any shown
     /// state.
     /// </summary>
-    internal unsafe static int kz(void* cookie)
+    internal unsafe static int KeepAliveCallback(void* cookie)
     {
         GC.KeepAlive(int.MaxValue);
         return 0;
@@ -1021,7 +1022,7 @@ internal partial class Module1
     /// C#, &amp;&amp; binds tighter than ||, so these are the two groups.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool lc()
+    internal static bool NeedsInitialization()
     {
         int num;
         if (Module1.la() && !Module1.cv || Module1.lb() && !Module1.cx && (int)Module1.__native_startup_state == 0)
@@ -1044,11 +1045,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Clearing cd lets the once-only guard in lv fire again.
+    /// Clearing exitStarted lets the once-only guard in DomainUnload fire again.
     /// </summary>
-    internal static void lf()
+    internal static void ResetExitStarted()
     {
-        Module1.cd = 0;
+        Module1.exitStarted = 0;
     }
 
     internal static void lg()
@@ -1079,24 +1080,24 @@ internal partial class Module1
     /// <summary>
     /// The message is set before ld runs, so a failure inside ld is reported with this text.
     /// </summary>
-    internal unsafe static void lm(LanguageSupport* languageSupport)
+    internal unsafe static void InitializeDefaultAppDomain(LanguageSupport* languageSupport)
     {
-        Module1.md((e*)languageSupport, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+        Module1.SetHandleTarget((e*)languageSupport, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
         Module1.ld();
     }
 
     /// <summary>
-    /// Registers lv as the unload handler through pk. The message is set first, so a failure during
-    /// registration names this step.
+    /// Registers DomainUnload as the unload handler through pk. The message is set first, so a
+    /// failure during registration names this step.
     /// </summary>
     [DebuggerStepThrough]
-    internal unsafe static void lq(LanguageSupport* languageSupport)
+    internal unsafe static void InitializeUnloadHandler(LanguageSupport* languageSupport)
     {
-        Module1.md((e*)languageSupport, "The C++ module failed to load during registration for the unload events.\n");
-        Module1.pk(new System.EventHandler(Module1.lv));
+        Module1.SetHandleTarget((e*)languageSupport, "The C++ module failed to load during registration for the unload events.\n");
+        Module1.pk(new System.EventHandler(Module1.DomainUnload));
     }
 
-    internal static void ls()
+    internal static void CallAppExitCallback()
     {
         Module1._app_exit_callback();
     }
@@ -1106,7 +1107,7 @@ internal partial class Module1
     /// runtime torn down with _cexit, so callbacks can still use it. The start-up state is set back
     /// to not-initialised, and the flags are cleared so that a later start-up begins from scratch.
     /// </summary>
-    internal unsafe static int lt(void* cookie)
+    internal unsafe static int DomainExitCallback(void* cookie)
     {
         Module1._exit_callback();
         Module1.cv = false;
@@ -1125,14 +1126,14 @@ internal partial class Module1
 
     /// <summary>
     /// Unload handler. It runs at most once per process: cn must be non-zero, and the exchange on
-    /// cd lets only the first caller through. Like lw, it drops cy, runs the exit callbacks, and
-    /// runs lu only when the count reaches 0.
+    /// exitStarted lets only the first caller through. Like Cleanup, it drops cy, runs the exit
+    /// callbacks, and runs lu only when the count reaches 0.
     /// </summary>
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
     [PrePrepareMethod]
-    internal static void lv(object source, System.EventArgs arguments)
+    internal static void DomainUnload(object source, System.EventArgs arguments)
     {
-        if (Module1.cn == 0 || Interlocked.Exchange(ref Module1.cd, 1) != 0)
+        if (Module1.cn == 0 || Interlocked.Exchange(ref Module1.exitStarted, 1) != 0)
         {
             return;
         }
@@ -1154,12 +1155,12 @@ internal partial class Module1
     /// </summary>
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
     [DebuggerStepThrough]
-    internal unsafe static void lw(LanguageSupport* languageSupport, System.Exception innerException)
+    internal unsafe static void Cleanup(LanguageSupport* languageSupport, System.Exception innerException)
     {
         try
         {
             bool num = Interlocked.Decrement(ref Module1.cy) == 0;
-            Module1.ls();
+            Module1.CallAppExitCallback();
             if ((byte)(num ? 1 : 0) != 0)
             {
                 Module1.lu();
@@ -1178,18 +1179,18 @@ internal partial class Module1
     /// <summary>
     /// Start-up wrapper. The failure text is stored before any work, so an error reported later
     /// names the module load. The count cy is raised only inside a constrained finally. If a later
-    /// step throws, the catch undoes the count through lw and then reports through ph with the
+    /// step throws, the catch undoes the count through Cleanup and then reports through ph with the
     /// stored text.
     /// </summary>
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
     [DebuggerStepThrough]
-    internal unsafe static void lx(LanguageSupport* languageSupport)
+    internal unsafe static void Initialize(LanguageSupport* languageSupport)
     {
         bool flag = false;
         RuntimeHelpers.PrepareConstrainedRegions();
         try
         {
-            Module1.md((e*)languageSupport, "The C++ module failed to load.\n");
+            Module1.SetHandleTarget((e*)languageSupport, "The C++ module failed to load.\n");
             // The empty try with the work in finally keeps the increment and the setting of flag
             // together. An asynchronous exception cannot land between them, so flag is true
             // exactly when cy has been raised.
@@ -1206,52 +1207,53 @@ internal partial class Module1
         }
         catch (System.Exception exception)
         {
-            // Only a raised count is rolled back. Calling lw when the increment never happened
+            // Only a raised count is rolled back. Calling Cleanup when the increment never happened
             // would drop cy below its true value.
             if (flag)
             {
-                Module1.lw(languageSupport, exception);
+                Module1.Cleanup(languageSupport, exception);
             }
-            Module1.ph(Module1.me((e*)languageSupport), exception);
+            Module1.ph(Module1.GetHandleTarget((e*)languageSupport), exception);
         }
         catch
         {
             if (flag)
             {
-                Module1.lw(languageSupport, null);
+                Module1.Cleanup(languageSupport, null);
             }
-            Module1.ph(Module1.me((e*)languageSupport), (System.Exception)null);
+            Module1.ph(Module1.GetHandleTarget((e*)languageSupport), (System.Exception)null);
         }
     }
 
     /// <summary>
     /// Gives the start-up object its message slot, and returns the same pointer so calls can be
-    /// chained. Pair it with lz, which frees the slot.
+    /// chained. Pair it with DestroyLanguageSupport, which frees the slot.
     /// </summary>
-    internal unsafe static LanguageSupport* ly(LanguageSupport* languageSupport)
+    internal unsafe static LanguageSupport* ConstructLanguageSupport(LanguageSupport* languageSupport)
     {
-        Module1.ma((e*)languageSupport);
+        Module1.AllocateHandle((e*)languageSupport);
         return languageSupport;
     }
 
     /// <summary>
-    /// Frees the message slot created by ly. It must not run twice for the same object.
+    /// Frees the message slot created by ConstructLanguageSupport. It must not run twice for the
+    /// same object.
     /// </summary>
-    internal unsafe static void lz(LanguageSupport* languageSupport)
+    internal unsafe static void DestroyLanguageSupport(LanguageSupport* languageSupport)
     {
-        Module1.mc((e*)languageSupport);
+        Module1.FreeHandle((e*)languageSupport);
     }
 
     /// <summary>
     /// Creates an empty normal GCHandle and stores it in the first 32-bit word of the handle. The
     /// cast to int means this layout holds only where pointers are 32 bits wide. The target is
-    /// filled in later by md.
+    /// filled in later by SetHandleTarget.
     /// </summary>
     [DebuggerStepThrough]
-    internal unsafe static e* ma(e* handle)
+    internal unsafe static e* AllocateHandle(e* handle)
     {
-        // Allocating with null gives a handle whose target can be replaced many times through md
-        // without freeing and reallocating it.
+        // Allocating with null gives a handle whose target can be replaced many times through
+        // SetHandleTarget without freeing and reallocating it.
         IntPtr value = (IntPtr)GCHandle.Alloc(null);
         *(int*)handle = (int)value.ToPointer();
         return handle;
@@ -1259,10 +1261,10 @@ internal partial class Module1
 
     /// <summary>
     /// Frees the GCHandle stored in the first word and zeroes that word. It must be called at most
-    /// once per ma, because converting a zero word back into a GCHandle throws.
+    /// once per AllocateHandle, because converting a zero word back into a GCHandle throws.
     /// </summary>
     [DebuggerStepThrough]
-    internal unsafe static void mc(e* handle)
+    internal unsafe static void FreeHandle(e* handle)
     {
         IntPtr num = new IntPtr(*(int*)handle);
         GCHandle gCHandle = (GCHandle)num;
@@ -1275,7 +1277,7 @@ internal partial class Module1
     /// failure message shown later is always the one set most recently.
     /// </summary>
     [DebuggerStepThrough]
-    internal unsafe static e* md(e* handle, string value)
+    internal unsafe static e* SetHandleTarget(e* handle, string value)
     {
         IntPtr num = new IntPtr(*(int*)handle);
         GCHandle gCHandle = (GCHandle)num;
@@ -1284,10 +1286,10 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reads back the message stored by md. The handle must come from ma, and its target must be a
-    /// string or null; any other type throws on the cast.
+    /// Reads back the message stored by SetHandleTarget. The handle must come from AllocateHandle,
+    /// and its target must be a string or null; any other type throws on the cast.
     /// </summary>
-    internal unsafe static string me(e* handle)
+    internal unsafe static string GetHandleTarget(e* handle)
     {
         IntPtr num = new IntPtr(*(int*)handle);
         GCHandle gCHandle = (GCHandle)num;
@@ -1295,15 +1297,15 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Returns null while ei is unset; otherwise it returns the GCHandle stored at that address,
-    /// boxed.
+    /// Returns null while moduleStateHandle is unset; otherwise it returns the GCHandle stored at
+    /// that address, boxed.
     /// </summary>
     [DebuggerStepThrough]
-    internal unsafe static System.ValueType mm()
+    internal unsafe static System.ValueType GetModuleStateHandle()
     {
-        if (Module1.ei != null)
+        if (Module1.moduleStateHandle != null)
         {
-            IntPtr intPtr = new IntPtr(Module1.ei);
+            IntPtr intPtr = new IntPtr(Module1.moduleStateHandle);
             return (System.ValueType)GCHandle.FromIntPtr(intPtr);
         }
         return null;
@@ -1314,7 +1316,7 @@ internal partial class Module1
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     [DebuggerStepThrough]
-    internal static bool mq()
+    internal static bool HasModuleState()
     {
         int num;
         if (Module1.mo() == null)
@@ -1329,23 +1331,23 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reference count for the shared state checked by mq. The first caller, when no state exists
-    /// yet, creates the state and resets ej to 0. Every caller then adds one. For example, two
-    /// calls leave ej at 2.
+    /// Reference count for the shared state checked by HasModuleState. The first caller, when no
+    /// state exists yet, creates the state and resets moduleStateRefCount to 0. Every caller then
+    /// adds one. For example, two calls leave moduleStateRefCount at 2.
     /// </summary>
     [DebuggerStepThrough]
-    internal unsafe static void mr()
+    internal unsafe static void AddModuleStateRef()
     {
-        if (!Module1.mq())
+        if (!Module1.HasModuleState())
         {
             object obj = new object();
-            // ei is cleared before mn runs, so mm never returns a handle left over from an earlier
-            // cycle while the new state is being set up.
-            Module1.ei = null;
+            // moduleStateHandle is cleared before mn runs, so GetModuleStateHandle never returns a
+            // handle left over from an earlier cycle while the new state is being set up.
+            Module1.moduleStateHandle = null;
             Module1.mn(obj);
-            Module1.ej = 0;
+            Module1.moduleStateRefCount = 0;
         }
-        Module1.ej = Module1.ej + 1;
+        Module1.moduleStateRefCount = Module1.moduleStateRefCount + 1;
     }
 
     /// <summary>
@@ -1354,21 +1356,21 @@ internal partial class Module1
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     [DebuggerStepThrough]
-    internal static bool ms()
+    internal static bool AcquireModuleState()
     {
-        Module1.mr();
-        return Module1.mq();
+        Module1.AddModuleStateRef();
+        return Module1.HasModuleState();
     }
 
     /// <summary>
-    /// Releases one reference taken by mr. mp runs only when the count falls to exactly 0, so every
-    /// call to mt must match an earlier mr.
+    /// Releases one reference taken by AddModuleStateRef. mp runs only when the count falls to
+    /// exactly 0, so every call to ReleaseModuleStateRef must match an earlier AddModuleStateRef.
     /// </summary>
     [DebuggerStepThrough]
-    internal static void mt()
+    internal static void ReleaseModuleStateRef()
     {
-        Module1.ej = Module1.ej - 1;
-        if (Module1.ej == 0)
+        Module1.moduleStateRefCount = Module1.moduleStateRefCount - 1;
+        if (Module1.moduleStateRefCount == 0)
         {
             Module1.mp();
         }
@@ -1377,15 +1379,15 @@ internal partial class Module1
     /// <summary>
     /// Sets up the module's exit list. 128 bytes hold 32 entries of 4-byte pointers. Begin and end
     /// start equal, which marks the list as empty. The base is stored encoded, so it must be
-    /// decoded before any entry is read or written. Returns 1 on success, and 0 when ms reports no
-    /// state.
+    /// decoded before any entry is read or written. Returns 1 on success, and 0 when
+    /// AcquireModuleState reports no state.
     /// </summary>
     [DebuggerStepThrough]
     internal unsafe static int _initatexit_m()
     {
         bool flag = true;
         int num = 0;
-        if (Module1.ms() == flag)
+        if (Module1.AcquireModuleState() == flag)
         {
             delegate*<void>* pointerPointer = (delegate*<void>*)Module1._encode_pointer(Marshal.AllocHGlobal(128).ToPointer());
             Module1.eg = pointerPointer;
@@ -1398,13 +1400,14 @@ internal partial class Module1
 
     /// <summary>
     /// Same layout as _initatexit_m, for the app-domain list: 32 slots, empty while begin equals
-    /// end. Unlike that method, it always returns 1, even when ms fails and the list is left unset.
+    /// end. Unlike that method, it always returns 1, even when AcquireModuleState fails and the
+    /// list is left unset.
     /// </summary>
     [DebuggerStepThrough]
     internal unsafe static int _initatexit_app_domain()
     {
         bool flag = true;
-        if (Module1.ms() == flag)
+        if (Module1.AcquireModuleState() == flag)
         {
             delegate*<void>* pointerPointer = (delegate*<void>*)Module1._encode_pointer(Marshal.AllocHGlobal(128).ToPointer());
             Module1.__onexitbegin_app_domain = pointerPointer;
@@ -1418,7 +1421,7 @@ internal partial class Module1
     /// All method tokens are resolved against the module that defines ThisModule.
     /// </summary>
     [DebuggerStepThrough]
-    internal static System.ModuleHandle mu()
+    internal static System.ModuleHandle GetThisModuleHandle()
     {
         return typeof(ThisModule).Module.ModuleHandle;
     }
@@ -1428,9 +1431,9 @@ internal partial class Module1
     /// resolved within this module, and replaced by the method's callable entry address.
     /// </summary>
     [DebuggerStepThrough]
-    internal unsafe static delegate*<void*> mv(delegate*<void*> methodToken)
+    internal unsafe static delegate*<void*> ResolveFunctionPointer(delegate*<void*> methodToken)
     {
-        return (delegate*<void*>)Module1.mu().ResolveMethodHandle((int)methodToken).GetFunctionPointer().ToPointer();
+        return (delegate*<void*>)Module1.GetThisModuleHandle().ResolveMethodHandle((int)methodToken).GetFunctionPointer().ToPointer();
     }
 
     /// <summary>
@@ -1445,14 +1448,14 @@ internal partial class Module1
     /// <summary>
     /// Takes no action; a tuple needs no release.
     /// </summary>
-    internal unsafe static void nb(Tuple2* tuple)
+    internal unsafe static void ReleaseTuple2(Tuple2* tuple)
     {
     }
 
     /// <summary>
     /// Takes no action; a tuple needs no release.
     /// </summary>
-    internal unsafe static void nc(Tuple4* tuple)
+    internal unsafe static void ReleaseTuple4(Tuple4* tuple)
     {
     }
 
@@ -1460,7 +1463,7 @@ internal partial class Module1
     /// Relays a colour-value change message from the native side to the managed colour-wheel
     /// wrapper. The message contents are not read; any change simply raises FireColorChanged.
     /// </summary>
-    internal unsafe static void ne(ColorValueObserver* observer, Message* message)
+    internal unsafe static void OnColorValueChanged(ColorValueObserver* observer, Message* message)
     {
         // The second 32-bit word of the observer must hold a live GCHandle whose target is a
         // ColorWheelInterop. A freed handle, a zero word or a target of another type makes the
@@ -1603,11 +1606,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Frees the GCHandle in the first word and zeroes it. Like mc, it must not run on a word that
-    /// is already zero.
+    /// Frees the GCHandle in the first word and zeroes it. Like FreeHandle(e*), it must not run on
+    /// a word that is already zero.
     /// </summary>
     [DebuggerStepThrough]
-    internal unsafe static void ob(at* handle)
+    internal unsafe static void FreeHandle(at* handle)
     {
         IntPtr num = new IntPtr(*(int*)handle);
         GCHandle gCHandle = (GCHandle)num;
@@ -1616,10 +1619,10 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same rule as ob: exactly one free for each stored handle.
+    /// Same rule as FreeHandle(at*): exactly one free for each stored handle.
     /// </summary>
     [DebuggerStepThrough]
-    internal unsafe static void oc(au* handle)
+    internal unsafe static void FreeHandle(au* handle)
     {
         IntPtr num = new IntPtr(*(int*)handle);
         GCHandle gCHandle = (GCHandle)num;
@@ -1628,10 +1631,10 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same rule as ob: exactly one free for each stored handle.
+    /// Same rule as FreeHandle(at*): exactly one free for each stored handle.
     /// </summary>
     [DebuggerStepThrough]
-    internal unsafe static void od(av* handle)
+    internal unsafe static void FreeHandle(av* handle)
     {
         IntPtr num = new IntPtr(*(int*)handle);
         GCHandle gCHandle = (GCHandle)num;
@@ -1645,7 +1648,7 @@ internal partial class Module1
     /// with equal contents do not match.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool oj(az* function, void* instance)
+    internal unsafe static bool IsBoundTo(az* function, void* instance)
     {
         int num;
         if ((int)instance == *((int*)function + 1))
@@ -1661,10 +1664,10 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same test as oj, for this callback type.
+    /// Same test as IsBoundTo(az*, ...), for this callback type.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool ol(ba* function, void* instance)
+    internal unsafe static bool IsBoundTo(ba* function, void* instance)
     {
         int num;
         if ((int)instance == *((int*)function + 1))
@@ -1680,10 +1683,10 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same test as oj, for this callback type.
+    /// Same test as IsBoundTo(az*, ...), for this callback type.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool oo(bb* function, void* instance)
+    internal unsafe static bool IsBoundTo(bb* function, void* instance)
     {
         int num;
         if ((int)instance == *((int*)function + 1))
@@ -1699,10 +1702,10 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same test as oj, for this callback type.
+    /// Same test as IsBoundTo(az*, ...), for this callback type.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool oq(bc* function, void* instance)
+    internal unsafe static bool IsBoundTo(bc* function, void* instance)
     {
         int num;
         if ((int)instance == *((int*)function + 1))

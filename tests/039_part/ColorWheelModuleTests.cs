@@ -45,7 +45,7 @@ namespace Tests.ColorWheel
             observer[0] = 0;
             observer[1] = (int)GCHandle.ToIntPtr(handle);
 
-            Module1.ne((Part039::ColorValueObserver*)observer, null);
+            Module1.OnColorValueChanged((Part039::ColorValueObserver*)observer, null);
 
             handle.Free();
             Assert.Equal(1, raised);
