@@ -1254,8 +1254,7 @@ internal partial class Module1
     {
         // Allocating with null gives a handle whose target can be replaced many times through
         // SetHandleTarget without freeing and reallocating it.
-        IntPtr value = (IntPtr)GCHandle.Alloc(null);
-        *(int*)handle = (int)value.ToPointer();
+        *(int*)handle = (int)((IntPtr)GCHandle.Alloc(null)).ToPointer();
         return handle;
     }
 
@@ -1266,8 +1265,7 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal unsafe static void FreeHandle(e* handle)
     {
-        IntPtr num = new IntPtr(*(int*)handle);
-        GCHandle gCHandle = (GCHandle)num;
+        GCHandle gCHandle = (GCHandle)new IntPtr(*(int*)handle);
         gCHandle.Free();
         *(int*)handle = 0;
     }
@@ -1279,8 +1277,7 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal unsafe static e* SetHandleTarget(e* handle, string value)
     {
-        IntPtr num = new IntPtr(*(int*)handle);
-        GCHandle gCHandle = (GCHandle)num;
+        GCHandle gCHandle = (GCHandle)new IntPtr(*(int*)handle);
         gCHandle.Target = value;
         return handle;
     }
@@ -1291,8 +1288,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static string GetHandleTarget(e* handle)
     {
-        IntPtr num = new IntPtr(*(int*)handle);
-        GCHandle gCHandle = (GCHandle)num;
+        GCHandle gCHandle = (GCHandle)new IntPtr(*(int*)handle);
         return (string)gCHandle.Target;
     }
 
@@ -1305,8 +1301,7 @@ internal partial class Module1
     {
         if (Module1.moduleStateHandle != null)
         {
-            IntPtr intPtr = new IntPtr(Module1.moduleStateHandle);
-            return (System.ValueType)GCHandle.FromIntPtr(intPtr);
+            return (System.ValueType)GCHandle.FromIntPtr(new IntPtr(Module1.moduleStateHandle));
         }
         return null;
     }
@@ -1469,8 +1464,7 @@ internal partial class Module1
         // ColorWheelInterop. A freed handle, a zero word or a target of another type makes the
         // conversion or the cast throw, so the handle has to outlive every notification that can
         // reach this method.
-        IntPtr intPtr = new IntPtr(*((int*)observer + 1));
-        GCHandle gCHandle = (GCHandle)intPtr;
+        GCHandle gCHandle = (GCHandle)new IntPtr(*((int*)observer + 1));
         ((ColorWheelInterop)gCHandle.Target).FireColorChanged();
     }
 
@@ -1508,8 +1502,7 @@ internal partial class Module1
         {
             num = 0;
         }
-        int num1 = num;
-        return num1;
+        return num;
     }
 
     /// <summary>
@@ -1534,8 +1527,7 @@ internal partial class Module1
         {
             num = num | 1;
         }
-        int num1 = num;
-        return num1;
+        return num;
     }
 
     /// <summary>
@@ -1562,8 +1554,7 @@ internal partial class Module1
         {
             mouseButton = Qt.MouseButton.LeftButton;
         }
-        Qt.MouseButton num = mouseButton;
-        return num;
+        return mouseButton;
     }
 
     /// <summary>
@@ -1612,8 +1603,7 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal unsafe static void FreeHandle(at* handle)
     {
-        IntPtr num = new IntPtr(*(int*)handle);
-        GCHandle gCHandle = (GCHandle)num;
+        GCHandle gCHandle = (GCHandle)new IntPtr(*(int*)handle);
         gCHandle.Free();
         *(int*)handle = 0;
     }
@@ -1624,8 +1614,7 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal unsafe static void FreeHandle(au* handle)
     {
-        IntPtr num = new IntPtr(*(int*)handle);
-        GCHandle gCHandle = (GCHandle)num;
+        GCHandle gCHandle = (GCHandle)new IntPtr(*(int*)handle);
         gCHandle.Free();
         *(int*)handle = 0;
     }
@@ -1636,8 +1625,7 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal unsafe static void FreeHandle(av* handle)
     {
-        IntPtr num = new IntPtr(*(int*)handle);
-        GCHandle gCHandle = (GCHandle)num;
+        GCHandle gCHandle = (GCHandle)new IntPtr(*(int*)handle);
         gCHandle.Free();
         *(int*)handle = 0;
     }
@@ -1659,8 +1647,7 @@ internal partial class Module1
         {
             num = 0;
         }
-        bool num1 = num != 0;
-        return num1;
+        return num != 0;
     }
 
     /// <summary>
@@ -1678,8 +1665,7 @@ internal partial class Module1
         {
             num = 0;
         }
-        bool num1 = num != 0;
-        return num1;
+        return num != 0;
     }
 
     /// <summary>
@@ -1697,8 +1683,7 @@ internal partial class Module1
         {
             num = 0;
         }
-        bool num1 = num != 0;
-        return num1;
+        return num != 0;
     }
 
     /// <summary>
@@ -1716,8 +1701,7 @@ internal partial class Module1
         {
             num = 0;
         }
-        bool num1 = num != 0;
-        return num1;
+        return num != 0;
     }
 
     /// <summary>
