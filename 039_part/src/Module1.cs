@@ -977,7 +977,7 @@ internal partial class Module1
         {
             num = 0;
         }
-        if ((byte)num == 0)
+        if (num == 0)
         {
             return true;
         }
@@ -990,12 +990,12 @@ internal partial class Module1
         {
             num1 = 0;
         }
-        if ((byte)num1 != 0)
+        if (num1 != 0)
         {
             return true;
         }
         int num2;
-        if ((byte)(Module1.__native_dllmain_reason == 1 ? 1 : 0) == 0 && (byte)(Module1.__native_dllmain_reason == 0 ? 1 : 0) == 0)
+        if ((Module1.__native_dllmain_reason == 1 ? 1 : 0) == 0 && (Module1.__native_dllmain_reason == 0 ? 1 : 0) == 0)
         {
             num2 = 1;
         }
@@ -1003,7 +1003,7 @@ internal partial class Module1
         {
             num2 = 0;
         }
-        return (byte)num2 != 0;
+        return num2 != 0;
     }
 
     /// <summary>
@@ -1025,7 +1025,7 @@ internal partial class Module1
     internal static bool NeedsInitialization()
     {
         int num;
-        if (Module1.la() && !Module1.cv || Module1.lb() && !Module1.cx && (int)Module1.__native_startup_state == 0)
+        if (Module1.la() && !Module1.cv || Module1.lb() && !Module1.cx && Module1.__native_startup_state == __enative_startup_state.__native_startup_not_initialized)
         {
             num = 1;
         }
@@ -1033,7 +1033,7 @@ internal partial class Module1
         {
             num = 0;
         }
-        return (byte)num != 0;
+        return num != 0;
     }
 
     /// <summary>
@@ -1141,7 +1141,7 @@ internal partial class Module1
         // last one is decided by its own decrement, not by the state left after the callbacks.
         bool num = Interlocked.Decrement(ref Module1.cy) == 0;
         Module1._app_exit_callback();
-        if ((byte)(num ? 1 : 0) == 0)
+        if ((num ? 1 : 0) == 0)
         {
             return;
         }
@@ -1161,7 +1161,7 @@ internal partial class Module1
         {
             bool num = Interlocked.Decrement(ref Module1.cy) == 0;
             Module1.CallAppExitCallback();
-            if ((byte)(num ? 1 : 0) != 0)
+            if ((num ? 1 : 0) != 0)
             {
                 Module1.lu();
             }
@@ -1322,7 +1322,7 @@ internal partial class Module1
         {
             num = 1;
         }
-        return (byte)num != 0;
+        return num != 0;
     }
 
     /// <summary>
