@@ -606,8 +606,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static ModelDocumentHandle* AllocateModelDocumentHandle(ModelDocumentHandle* handle, ModelDocument value)
 	{
-		IntPtr pointer = (IntPtr)GCHandle.Alloc(value);
-		*(long*)handle = (long)pointer.ToPointer();
+		*(long*)handle = (long)((IntPtr)GCHandle.Alloc(value)).ToPointer();
 		return handle;
 	}
 
@@ -618,8 +617,7 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal unsafe static void FreeModelDocumentHandle(ModelDocumentHandle* handle)
 	{
-		IntPtr ptr = new IntPtr(*(long*)handle);
-		GCHandle gCHandle = (GCHandle)ptr;
+		GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)handle);
 		gCHandle.Free();
 		*(long*)handle = 0L;
 	}
@@ -630,15 +628,13 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static ModelDocument GetModelDocument(ModelDocumentHandle* handle)
 	{
-		IntPtr ptr = new IntPtr(*(long*)handle);
-		GCHandle gCHandle = (GCHandle)ptr;
+		GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)handle);
 		return (ModelDocument)gCHandle.Target;
 	}
 
 	internal unsafe static ModelDocument ReadModelDocumentHandle(ModelDocumentHandle* handle)
 	{
-		IntPtr ptr = new IntPtr(*(long*)handle);
-		GCHandle gCHandle = (GCHandle)ptr;
+		GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)handle);
 		return (ModelDocument)gCHandle.Target;
 	}
 
@@ -648,24 +644,21 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static CameraOpsHandle* AllocateCameraOpsHandle(CameraOpsHandle* handle, CameraOps value)
 	{
-		IntPtr pointer = (IntPtr)GCHandle.Alloc(value);
-		*(long*)handle = (long)pointer.ToPointer();
+		*(long*)handle = (long)((IntPtr)GCHandle.Alloc(value)).ToPointer();
 		return handle;
 	}
 
 	[DebuggerStepThrough]
 	internal unsafe static void FreeCameraOpsHandle(CameraOpsHandle* handle)
 	{
-		IntPtr ptr = new IntPtr(*(long*)handle);
-		GCHandle gCHandle = (GCHandle)ptr;
+		GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)handle);
 		gCHandle.Free();
 		*(long*)handle = 0L;
 	}
 
 	internal unsafe static CameraOps GetCameraOps(CameraOpsHandle* handle)
 	{
-		IntPtr ptr = new IntPtr(*(long*)handle);
-		GCHandle gCHandle = (GCHandle)ptr;
+		GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)handle);
 		return (CameraOps)gCHandle.Target;
 	}
 
@@ -776,24 +769,21 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static ViewCubeObserverHandle* AllocateViewCubeObserverHandle(ViewCubeObserverHandle* handle, ViewCubeObserver value)
 	{
-		IntPtr pointer = (IntPtr)GCHandle.Alloc(value);
-		*(long*)handle = (long)pointer.ToPointer();
+		*(long*)handle = (long)((IntPtr)GCHandle.Alloc(value)).ToPointer();
 		return handle;
 	}
 
 	[DebuggerStepThrough]
 	internal unsafe static void FreeViewCubeObserverHandle(ViewCubeObserverHandle* handle)
 	{
-		IntPtr ptr = new IntPtr(*(long*)handle);
-		GCHandle gCHandle = (GCHandle)ptr;
+		GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)handle);
 		gCHandle.Free();
 		*(long*)handle = 0L;
 	}
 
 	internal unsafe static ViewCubeObserver GetViewCubeObserver(ViewCubeObserverHandle* handle)
 	{
-		IntPtr ptr = new IntPtr(*(long*)handle);
-		GCHandle gCHandle = (GCHandle)ptr;
+		GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)handle);
 		return (ViewCubeObserver)gCHandle.Target;
 	}
 
@@ -1104,24 +1094,21 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static NavigationBarObserverHandle* AllocateNavigationBarObserverHandle(NavigationBarObserverHandle* handle, NavigationBarObserver value)
 	{
-		IntPtr pointer = (IntPtr)GCHandle.Alloc(value);
-		*(long*)handle = (long)pointer.ToPointer();
+		*(long*)handle = (long)((IntPtr)GCHandle.Alloc(value)).ToPointer();
 		return handle;
 	}
 
 	[DebuggerStepThrough]
 	internal unsafe static void FreeNavigationBarObserverHandle(NavigationBarObserverHandle* handle)
 	{
-		IntPtr ptr = new IntPtr(*(long*)handle);
-		GCHandle gCHandle = (GCHandle)ptr;
+		GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)handle);
 		gCHandle.Free();
 		*(long*)handle = 0L;
 	}
 
 	internal unsafe static NavigationBarObserver GetNavigationBarObserver(NavigationBarObserverHandle* handle)
 	{
-		IntPtr ptr = new IntPtr(*(long*)handle);
-		GCHandle gCHandle = (GCHandle)ptr;
+		GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)handle);
 		return (NavigationBarObserver)gCHandle.Target;
 	}
 
@@ -1154,8 +1141,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static OperationObserver GetOperationObserver(OperationObserverHandle* handle)
 	{
-		IntPtr ptr = new IntPtr(*(long*)handle);
-		GCHandle gCHandle = (GCHandle)ptr;
+		GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)handle);
 		return (OperationObserver)gCHandle.Target;
 	}
 
@@ -1252,8 +1238,7 @@ internal partial class Module1
 		Bitmap bitmap = ACResource.GetInstance().GetBitmap((int)source);
 		if (null != bitmap)
 		{
-			Rectangle rectangle = new Rectangle(0, 0, bitmap.Width, bitmap.Height);
-			BitmapData bitmapData = bitmap.LockBits(rectangle, ImageLockMode.ReadOnly, System.Drawing.Imaging.PixelFormat.Format32bppPArgb);
+			BitmapData bitmapData = bitmap.LockBits(new Rectangle(0, 0, bitmap.Width, bitmap.Height), ImageLockMode.ReadOnly, System.Drawing.Imaging.PixelFormat.Format32bppPArgb);
 			// The 128-byte block is handed to ConstructPixelIcon2D to build in place; if it throws, the
 			// finally block frees it, because flag is still false.
 			PixelIcon2D* ptr = (PixelIcon2D*)@new(128uL);
@@ -1263,8 +1248,7 @@ internal partial class Module1
 			{
 				if (ptr != null)
 				{
-					IntPtr scan = bitmapData.Scan0;
-					result = ConstructPixelIcon2D(ptr, bitmap.Width, bitmap.Height, (byte*)scan.ToPointer(), PixelIcon2D.PixelFormat.BGRA);
+					result = ConstructPixelIcon2D(ptr, bitmap.Width, bitmap.Height, (byte*)bitmapData.Scan0.ToPointer(), PixelIcon2D.PixelFormat.BGRA);
 				}
 				else
 				{
