@@ -25,7 +25,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void FreeModulesNode(std.gy* allocator, DelayLoadDependencies._structModules* _Ptr, ulong count)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	/// <summary>
@@ -38,7 +38,7 @@ internal partial class Module1
 
 	internal unsafe static void FreeSetNodeBlock(std.iq* allocator, std.hs._Node* _Ptr, ulong count)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	internal unsafe static void ReleaseSetNodeSlot(std.ir* allocator, std.hs._Node** _Ptr)
@@ -52,7 +52,7 @@ internal partial class Module1
 
 	internal unsafe static void FreeTreeNodeBlock(std.it* allocator, std.ht._Node* _Ptr, ulong count)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	internal unsafe static void ReleaseTreeNodeSlot(std.iu* allocator, std.ht._Node** _Ptr)
@@ -66,7 +66,7 @@ internal partial class Module1
 
 	internal unsafe static void FreeMapNodeBlock(std.iv* allocator, std.hu._Node* _Ptr, ulong count)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	internal unsafe static void ReleaseMapNodeSlot(std.iw* allocator, std.hu._Node** _Ptr)
@@ -80,7 +80,7 @@ internal partial class Module1
 
 	internal unsafe static void FreeListNodeBlock(std.ix* allocator, std.hv._Node* _Ptr, ulong count)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	internal unsafe static void ReleaseListNodeSlot(std.iy* allocator, std.hv._Node** _Ptr)
@@ -129,7 +129,7 @@ internal partial class Module1
 			// exception escapes before that point.
 			if (!flag)
 			{
-				delete((void*)allocated, ptr);
+				delete(allocated, ptr);
 			}
 		}
 		*(long*)container = (long)result;
@@ -138,7 +138,7 @@ internal partial class Module1
 
 	internal unsafe static void FreeRecordedElement(std.hh* allocator, ShotSpecification.RecordedElement* _Ptr, ulong count)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	internal unsafe static ulong GetMaxAllocationCount(std.gy* allocator)
@@ -408,7 +408,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void CopyCharsSecure(char* pchDest, ulong nDestLen, char* pchSrc, int nChars)
 	{
-		memcpy_s((void*)pchDest, nDestLen * 2uL, (void*)pchSrc, (ulong)((long)nChars) * 2uL);
+		memcpy_s(pchDest, nDestLen * 2uL, pchSrc, (ulong)((long)nChars) * 2uL);
 	}
 
 	/// <summary>
@@ -417,7 +417,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void MoveCharsSecure(char* pchDest, ulong nDestLen, char* pchSrc, int nChars)
 	{
-		memmove_s((void*)pchDest, nDestLen * 2uL, (void*)pchSrc, (ulong)((long)nChars) * 2uL);
+		memmove_s(pchDest, nDestLen * 2uL, pchSrc, (ulong)((long)nChars) * 2uL);
 	}
 
 	/// <summary>
@@ -518,9 +518,9 @@ internal partial class Module1
 		ehy((std.dh*)modules);
 		if ((_Mode & 1u) != 0u)
 		{
-			delete((void*)modules);
+			delete(modules);
 		}
-		return (void*)modules;
+		return modules;
 	}
 
 	internal unsafe static std.random_access_iterator_tag* AdvanceCharTag(std.random_access_iterator_tag* tag, char** iterator)
@@ -689,7 +689,7 @@ internal partial class Module1
 
 	internal unsafe static void FreeQueueNodeBlock(std.io* allocator, std.hq._Node* _Ptr, ulong count)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	internal unsafe static void ReleaseQueueNodeSlot(std.ip* allocator, std.hq._Node** _Ptr)
@@ -884,9 +884,9 @@ internal partial class Module1
 		dtd(item);
 		if ((_Mode & 1u) != 0u)
 		{
-			delete((void*)item);
+			delete(item);
 		}
-		return (void*)item;
+		return item;
 	}
 
 	internal unsafe static void InitializeNavBarTag(NavBarInitializer* initializer, int tag)
@@ -963,7 +963,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				delete((void*)allocated, ptr);
+				delete(allocated, ptr);
 			}
 		}
 		*(long*)container = (long)result;
@@ -1020,7 +1020,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				delete((void*)allocated, ptr);
+				delete(allocated, ptr);
 			}
 		}
 		*(long*)container = (long)result;
@@ -1029,7 +1029,7 @@ internal partial class Module1
 
 	internal unsafe static void FreeToolbarItemBlock(std.kx* allocator, ToolbarItem* _Ptr, ulong count)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	internal unsafe static ulong GetMaxToolbarItemAllocation(std.kx* allocator)
@@ -1260,7 +1260,7 @@ internal partial class Module1
 			{
 				if (!flag)
 				{
-					delete((void*)ptr);
+					delete(ptr);
 				}
 			}
 			// The bits are unlocked only after ConstructPixelIcon2D returns, so it reads from locked memory.
