@@ -326,11 +326,11 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void DestroyCharRange(char* _First, char* _Last, std.NativeCell* _Al)
+	internal unsafe static void DestroyCharRange(char* _First, char* _Last, std.CharAllocator* _Al)
 	{
 	}
 
-	internal unsafe static std.fb* PassThroughFbWithEq(std.fb* _Result, std.NativeCell* _Source)
+	internal unsafe static std.fb* PassThroughFbWithCharAllocator(std.fb* _Result, std.CharAllocator* _Source)
 	{
 		return _Result;
 	}
@@ -443,7 +443,7 @@ internal partial class Module1
 		return default(std._Scalar_ptr_iterator_tag);
 	}
 
-	internal unsafe static void DestroyCharRangeTagged(char* _First, char* _Last, std.NativeCell* _Al, std._Scalar_ptr_iterator_tag tag)
+	internal unsafe static void DestroyCharRangeTagged(char* _First, char* _Last, std.CharAllocator* _Al, std._Scalar_ptr_iterator_tag tag)
 	{
 	}
 

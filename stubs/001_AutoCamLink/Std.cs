@@ -3,7 +3,7 @@
 // list, the ATL string buffer and exception). Only their names are used (as pointer targets).
 namespace std
 {
-    internal struct NativeCell { }
+    internal struct CharAllocator { }
     internal struct _Aux_cont { }
     internal struct _Nonscalar_ptr_iterator_tag { }
     internal struct _Scalar_ptr_iterator_tag { }
