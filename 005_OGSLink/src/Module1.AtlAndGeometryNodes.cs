@@ -272,8 +272,8 @@ internal unsafe partial class Module1
 	}
 
 	/// <summary>
-	/// 0 and 80 are returned as they are. 12 goes only to the final adbv call. 22 and 34 call adbv
-	/// once and then reach the final call. Every other value makes two calls before it. If adbv
+	/// 0 and 80 are returned as they are. 12 goes only to the final ThrowHResult call. 22 and 34 call ThrowHResult
+	/// once and then reach the final call. Every other value makes two calls before it. If ThrowHResult
 	/// returns instead of throwing, the code is returned unchanged.
 	/// </summary>
 	internal static int MapErrorCode(int nError)
@@ -287,14 +287,14 @@ internal unsafe partial class Module1
 			break;
 		case 22:
 		case 34:
-			adbv(-2147024809);
+			ThrowHResult(-2147024809);
 			break;
 		default:
-			adbv(-2147467259);
-			adbv(-2147024809);
+			ThrowHResult(-2147467259);
+			ThrowHResult(-2147024809);
 			break;
 		}
-		adbv(-2147024882);
+		ThrowHResult(-2147024882);
 		return nError;
 	}
 
@@ -315,14 +315,14 @@ internal unsafe partial class Module1
 			break;
 		case 22:
 		case 34:
-			adbv(-2147024809);
+			ThrowHResult(-2147024809);
 			break;
 		default:
-			adbv(-2147467259);
-			adbv(-2147024809);
+			ThrowHResult(-2147467259);
+			ThrowHResult(-2147024809);
 			break;
 		}
-		adbv(-2147024882);
+		ThrowHResult(-2147024882);
 	}
 
 	internal static int ReadStringResource([InAttribute][OutAttribute] ATL.rt* a, uint nID)
@@ -340,7 +340,7 @@ internal unsafe partial class Module1
 	internal static int WideMemoryCopySafe(char* _S1, ulong _N1, char* _S2, ulong _N)
 	{
 		// This takes the same unit conversion as CopyWideChars, but the memcpy_s result goes back
-		// raw and no adbv call is made.
+		// raw and no ThrowHResult call is made.
 		return memcpy_s(_S1, _N1 * 2, _S2, _N * 2);
 	}
 

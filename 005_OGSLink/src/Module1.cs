@@ -1024,7 +1024,7 @@ internal partial class Module1
 
     internal static void ThrowHresultFailure()
     {
-        adbv(-2147024882);
+        ThrowHResult(-2147024882);
     }
 
     /// <summary>

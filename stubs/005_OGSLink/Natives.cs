@@ -32,7 +32,7 @@ internal unsafe partial class Module1
         ujj;
     internal static uint logBase2InitFlags;
 
-    internal static void adbv(int p0) => Marshal.ThrowExceptionForHR(p0);
+    internal static void ThrowHResult(int p0) => Marshal.ThrowExceptionForHR(p0);
     internal static float floorf(float p0) => (float)System.Math.Floor(p0);
     internal static float sqrtf(float p0) => (float)System.Math.Sqrt(p0);
 
