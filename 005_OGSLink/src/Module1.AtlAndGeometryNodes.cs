@@ -276,7 +276,7 @@ internal unsafe partial class Module1
 	/// once and then reach the final call. Every other value makes two calls before it. If ThrowHResult
 	/// returns instead of throwing, the code is returned unchanged.
 	/// </summary>
-	internal static int MapErrorCode(int nError)
+	internal static int CheckCrtError(int nError)
 	{
 		switch (nError)
 		{
@@ -304,7 +304,7 @@ internal unsafe partial class Module1
 		// example, 10 chars is 20 bytes. The destination count must be the capacity of _S1, not
 		// the number of chars to copy.
 		int num = memcpy_s(_S1, _N1 * 2, _S2, _N * 2);
-		// Result codes are handled the same way as in MapErrorCode, but nothing is returned to the
+		// Result codes are handled the same way as in CheckCrtError, but nothing is returned to the
 		// caller.
 		switch (num)
 		{

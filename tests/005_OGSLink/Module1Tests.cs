@@ -126,11 +126,11 @@ namespace Tests.OGSLink
         [Fact]
         public void ErrorCodesPassThroughOrRaiseTheirFailure()
         {
-            Assert.Equal(0, Module1.MapErrorCode(0));
-            Assert.Equal(80, Module1.MapErrorCode(80));
-            Assert.Equal(unchecked((int)0x8007000E), Record.Exception(() => Module1.MapErrorCode(12)).HResult);
-            Assert.Equal(unchecked((int)0x80070057), Record.Exception(() => Module1.MapErrorCode(22)).HResult);
-            Assert.Equal(unchecked((int)0x80004005), Record.Exception(() => Module1.MapErrorCode(5)).HResult);
+            Assert.Equal(0, Module1.CheckCrtError(0));
+            Assert.Equal(80, Module1.CheckCrtError(80));
+            Assert.Equal(unchecked((int)0x8007000E), Record.Exception(() => Module1.CheckCrtError(12)).HResult);
+            Assert.Equal(unchecked((int)0x80070057), Record.Exception(() => Module1.CheckCrtError(22)).HResult);
+            Assert.Equal(unchecked((int)0x80004005), Record.Exception(() => Module1.CheckCrtError(5)).HResult);
         }
 
         // An attribute of another class that reports the shader type.
