@@ -137,9 +137,9 @@ internal partial class Module1
         jrk = ReadSceneFloatA();
     }
 
-    internal static unsafe int GetFetCount(HLRPreProcessStage* a)
+    internal static unsafe int GetPreProcessStageCount(HLRPreProcessStage* a)
     {
-        return fet;
+        return preProcessStageCount;
     }
 
     internal static unsafe msclr.GcHandleSlot* AllocTargetHandle(msclr.GcHandleSlot* a, Autodesk.Catalyst.Components.Interfaces.Display.IScalable2DTarget t)
@@ -167,17 +167,17 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe CounterPointer* IncrementFet(CounterPointer* a)
+    internal static unsafe CounterPointer* IncrementPreProcessStageCount(CounterPointer* a)
     {
         // A shared static counter with no locking and no lower bound. Increments and decrements
         // must come in pairs.
-        fet++;
+        preProcessStageCount++;
         return a;
     }
 
-    internal static unsafe void DecrementFet(CounterPointer* a)
+    internal static unsafe void DecrementPreProcessStageCount(CounterPointer* a)
     {
-        fet--;
+        preProcessStageCount--;
     }
 
     internal static void InitRiRoot()

@@ -7,12 +7,12 @@ using System.Runtime.InteropServices;
 internal partial class Module1
 {
     /// <summary>
-    /// The count is the shared bzf counter that AddReference and ReleaseReference change. The
+    /// The count is the shared aggregateReferenceCount that AddReference and ReleaseReference change. The
     /// aggregate argument is not read, so every aggregate reports the same value.
     /// </summary>
     internal static unsafe int GetAggregateCount(Autodesk.Catalyst.Components.OGSLink.AggregateWorld* a)
     {
-        return bzf;
+        return aggregateReferenceCount;
     }
 
     internal static unsafe Interop.Objects.UString* GetAggregateName(Autodesk.Catalyst.Components.OGSLink.AggregateWorld* a)
@@ -55,18 +55,18 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Increments the shared bzf counter and returns the same pointer so the call can be chained.
+    /// Increments the shared aggregateReferenceCount and returns the same pointer so the call can be chained.
     /// ReleaseReference only decrements the counter and frees nothing.
     /// </summary>
     internal static unsafe ax* AddReference(ax* a)
     {
-        bzf = bzf + 1;
+        aggregateReferenceCount = aggregateReferenceCount + 1;
         return a;
     }
 
     internal static unsafe void ReleaseReference(ax* a)
     {
-        bzf = bzf + -1;
+        aggregateReferenceCount = aggregateReferenceCount + -1;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -269,12 +269,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reads the shared cho counter kept by IncrementStageCount and DecrementStageCount. The
+    /// Reads the shared stageRenderCount kept by IncrementStageCount and DecrementStageCount. The
     /// renderer argument does not select a separate count.
     /// </summary>
     internal static unsafe int GetStageRenderCount(Autodesk.Catalyst.Components.OGSLink.Renderer.CatalystStageRenderer* a)
     {
-        return cho;
+        return stageRenderCount;
     }
 
     internal static unsafe Interop.Objects.UString* GetStageRendererName(Autodesk.Catalyst.Components.OGSLink.Renderer.CatalystStageRenderer* a)
@@ -413,13 +413,13 @@ internal partial class Module1
 
     internal static unsafe gy* IncrementStageCount(gy* a)
     {
-        cho = cho + 1;
+        stageRenderCount = stageRenderCount + 1;
         return a;
     }
 
     internal static unsafe void DecrementStageCount(gy* a)
     {
-        cho = cho + -1;
+        stageRenderCount = stageRenderCount + -1;
     }
 
     /// <summary>

@@ -26,8 +26,8 @@ internal unsafe partial class Module1
         uff, ufh, ujt, ujv, upu, upw, uuw, uuy, uyx, uyz, vdo, vdq, vem, veo, vgt, vgv,
         wyj, wyl, wyn, wyp, wyr, wyt, wyv, wyx, wyz, wzb, wzd, wzf, wzh, wzj, wzl, wzn,
         wzp, wzr, wzt, wzv, yez, yfb, yfp, yfr;
-    internal static int abls, abmf, abrn, ambientOcclusionShaderId, bzf, cappingPairCount,
-        cho, edgeCompositeShaderId, fet, flatShadedConfigValue, flatShadedShaderId, gnn,
+    internal static int abls, abmf, abrn, ambientOcclusionShaderId, aggregateReferenceCount, cappingPairCount,
+        stageRenderCount, edgeCompositeShaderId, preProcessStageCount, flatShadedConfigValue, flatShadedShaderId, gnn,
         scs, sie, sms, srx, sxv, systemRefCount, tkc, tps, ttx, twoSidedFaceShaderId, txm,
         ujj;
     internal static uint logBase2InitFlags;
