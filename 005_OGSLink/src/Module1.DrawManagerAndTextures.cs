@@ -109,26 +109,26 @@ internal partial class Module1
         return *(OGS.Devices.IRenderCamera**)handle;
     }
 
-    internal static void InitializeFirstHandle()
+    internal static void InitializeFirstSceneFloat()
     {
         // These initializers alternate between ReadSceneFloatB and ReadSceneFloatA; keep the
         // pairing if new ones are added.
-        firstHandle = ReadSceneFloatB();
+        firstSceneFloat = ReadSceneFloatB();
     }
 
-    internal static void InitializeSecondHandle()
+    internal static void InitializeSecondSceneFloat()
     {
-        secondHandle = ReadSceneFloatA();
+        secondSceneFloat = ReadSceneFloatA();
     }
 
-    internal static void InitializeThirdHandle()
+    internal static void InitializeThirdSceneFloat()
     {
-        thirdHandle = ReadSceneFloatB();
+        thirdSceneFloat = ReadSceneFloatB();
     }
 
-    internal static void InitializeFourthHandle()
+    internal static void InitializeFourthSceneFloat()
     {
-        fourthHandle = ReadSceneFloatA();
+        fourthSceneFloat = ReadSceneFloatA();
     }
 
     [SpecialName]
@@ -158,14 +158,14 @@ internal partial class Module1
         return (Autodesk.Catalyst.Components.Display.Attributes.ShaderAttribute)((System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(long*)handle)).Target;
     }
 
-    internal static void InitializeFifthHandle()
+    internal static void InitializeFifthSceneFloat()
     {
-        fifthHandle = ReadSceneFloatB();
+        fifthSceneFloat = ReadSceneFloatB();
     }
 
-    internal static void InitializeSixthHandle()
+    internal static void InitializeSixthSceneFloat()
     {
-        sixthHandle = ReadSceneFloatA();
+        sixthSceneFloat = ReadSceneFloatA();
     }
 
     /// <summary>
@@ -722,14 +722,14 @@ internal partial class Module1
     {
     }
 
-    internal static void InitializeJfc()
+    internal static void InitializeSeventhSceneFloat()
     {
-        seventhHandle = ReadSceneFloatB();
+        seventhSceneFloat = ReadSceneFloatB();
     }
 
-    internal static void InitializeJfa()
+    internal static void InitializeEighthSceneFloat()
     {
-        eighthHandle = ReadSceneFloatA();
+        eighthSceneFloat = ReadSceneFloatA();
     }
 
     /// <summary>

@@ -127,12 +127,12 @@ internal partial class Module1
         return (AVertexBuffer*)(*(long*)a);
     }
 
-    internal static void InitPrimaryContext()
+    internal static void InitJrmSceneFloat()
     {
         jrm = ReadSceneFloatB();
     }
 
-    internal static void InitSecondaryContext()
+    internal static void InitJrkSceneFloat()
     {
         jrk = ReadSceneFloatA();
     }
@@ -180,12 +180,12 @@ internal partial class Module1
         preProcessStageCount--;
     }
 
-    internal static void InitRiRoot()
+    internal static void InitKriSceneFloat()
     {
         kri = ReadSceneFloatB();
     }
 
-    internal static void InitRgRoot()
+    internal static void InitKrgSceneFloat()
     {
         krg = ReadSceneFloatA();
     }

@@ -168,12 +168,12 @@ internal partial class Module1
         return a;
     }
 
-    internal static void InitPrimaryHandle()
+    internal static void InitPrimarySceneFloat()
     {
         cih = ReadSceneFloatB();
     }
 
-    internal static void InitSecondaryHandle()
+    internal static void InitSecondarySceneFloat()
     {
         cif = ReadSceneFloatA();
     }
@@ -737,12 +737,12 @@ internal partial class Module1
         return a;
     }
 
-    internal static void InitTertiaryHandle()
+    internal static void InitTertiarySceneFloat()
     {
         dhf = ReadSceneFloatB();
     }
 
-    internal static void InitQuaternaryHandle()
+    internal static void InitQuaternarySceneFloat()
     {
         dhd = ReadSceneFloatA();
     }
@@ -1122,22 +1122,22 @@ internal partial class Module1
         return *(OGS.Devices.IRenderEffect**)a;
     }
 
-    internal static void InitEjyHandle()
+    internal static void InitEjySceneFloat()
     {
         ejy = ReadSceneFloatB();
     }
 
-    internal static void InitEjwHandle()
+    internal static void InitEjwSceneFloat()
     {
         ejw = ReadSceneFloatA();
     }
 
-    internal static void InitEnhHandle()
+    internal static void InitEnhSceneFloat()
     {
         enh = ReadSceneFloatB();
     }
 
-    internal static void InitEnfHandle()
+    internal static void InitEnfSceneFloat()
     {
         enf = ReadSceneFloatA();
     }
@@ -1204,12 +1204,12 @@ internal partial class Module1
         return false;
     }
 
-    internal static void InitEuhHandle()
+    internal static void InitEuhSceneFloat()
     {
         euh = ReadSceneFloatB();
     }
 
-    internal static void InitEufHandle()
+    internal static void InitEufSceneFloat()
     {
         euf = ReadSceneFloatA();
     }

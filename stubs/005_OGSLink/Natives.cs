@@ -14,15 +14,15 @@ internal unsafe partial class Module1
         viewportNodeInterfaceId;
     internal static bool uzn;
     internal static double logOfTwo;
-    internal static float cif, cih, dhd, dhf, eighthHandle, ejw, ejy, enf, enh, euf, euh,
-        fab, fad, fep, fer, fifthHandle, firstHandle, fourthHandle, foy, fpa, gob, god,
+    internal static float cif, cih, dhd, dhf, eighthSceneFloat, ejw, ejy, enf, enh, euf, euh,
+        fab, fad, fep, fer, fifthSceneFloat, firstSceneFloat, fourthSceneFloat, foy, fpa, gob, god,
         jrk, jrm, krg, kri, mod, mof, ooi, ook, osu, osw, paf, pah, pbd, pbf, pez, pfb,
         phv, phx, plv, plx, pqeSlot, pqgSlot, puiSlot, pukSlot, pyrSlot, pytSlot, qdkSlot,
         qdmSlot, qgjSlot, qglSlot, qgrSlot, qgtSlot, qgySlot, qhaSlot, qhjSlot, qhlSlot,
         qhwSlot, qhySlot, qiuSlot, qiwSlot, qnvSlot, qnxSlot, qsxSlot, qszSlot, rcjSlot,
         rclSlot, rltSlot, rlvSlot, rprSlot, rptSlot, rvgSlot, rviSlot, sdb, sdd,
-        secondHandle, seventhHandle, sin, sip, sixthHandle, snb, snd, ssd, ssf, syb, syd,
-        tch, tcj, tft, tfv, thirdHandle, tkm, tko, tpx, tpz, tuc, tue, txr, txu, ubx, ubz,
+        secondSceneFloat, seventhSceneFloat, sin, sip, sixthSceneFloat, snb, snd, ssd, ssf, syb, syd,
+        tch, tcj, tft, tfv, thirdSceneFloat, tkm, tko, tpx, tpz, tuc, tue, txr, txu, ubx, ubz,
         uff, ufh, ujt, ujv, upu, upw, uuw, uuy, uyx, uyz, vdo, vdq, vem, veo, vgt, vgv,
         wyj, wyl, wyn, wyp, wyr, wyt, wyv, wyx, wyz, wzb, wzd, wzf, wzh, wzj, wzl, wzn,
         wzp, wzr, wzt, wzv, yez, yfb, yfp, yfr;

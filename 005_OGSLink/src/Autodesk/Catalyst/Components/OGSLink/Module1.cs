@@ -30,12 +30,12 @@ internal partial class Module1
   /// Each of these initializers copies one value from the scene reader into its cached field. They
   /// must run before any code reads that field.
   /// </summary>
-  internal static void InitCachedHandleA()
+  internal static void InitCachedSceneFloatA()
   {
     uuy = ReadSceneFloatB();
   }
 
-  internal static void InitCachedHandleB()
+  internal static void InitCachedSceneFloatB()
   {
     uuw = ReadSceneFloatA();
   }
