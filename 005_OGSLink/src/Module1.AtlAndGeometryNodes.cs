@@ -1058,9 +1058,7 @@ internal unsafe partial class Module1
 	{
 		// Freeing an unallocated or already freed handle throws. Zeroing the cell afterwards marks
 		// it as released.
-		nint value = new IntPtr(*(long*)a);
-		GCHandle gCHandle = (GCHandle)value;
-		gCHandle.Free();
+		((GCHandle)new IntPtr(*(long*)a)).Free();
 		*(long*)a = 0L;
 	}
 
@@ -1078,16 +1076,12 @@ internal unsafe partial class Module1
 	/// </summary>
 	internal static Autodesk.Catalyst.Components.Interfaces.Core.IVisitableGeometry GetGcHandleGeometry([InAttribute][OutAttribute] msclr.vf* a)
 	{
-		nint value = new IntPtr(*(long*)a);
-		GCHandle gCHandle = (GCHandle)value;
-		return (Autodesk.Catalyst.Components.Interfaces.Core.IVisitableGeometry)gCHandle.Target;
+		return (Autodesk.Catalyst.Components.Interfaces.Core.IVisitableGeometry)((GCHandle)new IntPtr(*(long*)a)).Target;
 	}
 
 	internal static Autodesk.Catalyst.Components.Interfaces.Core.IVisitableGeometry GetGcHandleGeometryAlt([InAttribute][OutAttribute] msclr.vf* a)
 	{
-		nint value = new IntPtr(*(long*)a);
-		GCHandle gCHandle = (GCHandle)value;
-		return (Autodesk.Catalyst.Components.Interfaces.Core.IVisitableGeometry)gCHandle.Target;
+		return (Autodesk.Catalyst.Components.Interfaces.Core.IVisitableGeometry)((GCHandle)new IntPtr(*(long*)a)).Target;
 	}
 
 	/// <summary>
@@ -1095,9 +1089,7 @@ internal unsafe partial class Module1
 	/// </summary>
 	internal static Autodesk.Catalyst.Components.Display.Scene.Instance GetGcHandleInstance([InAttribute][OutAttribute] msclr.InstanceHandle* a)
 	{
-		nint value = new IntPtr(*(long*)a);
-		GCHandle gCHandle = (GCHandle)value;
-		return (Autodesk.Catalyst.Components.Display.Scene.Instance)gCHandle.Target;
+		return (Autodesk.Catalyst.Components.Display.Scene.Instance)((GCHandle)new IntPtr(*(long*)a)).Target;
 	}
 
 	internal static void DeleteStdVs([InAttribute][OutAttribute] std.vs* a)

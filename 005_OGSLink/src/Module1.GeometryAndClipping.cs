@@ -197,22 +197,19 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe MultiPassesClipped ReadClippedHandle(vg* a)
 	{
-		GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)a);
-		return (MultiPassesClipped)gCHandle.Target;
+		return (MultiPassesClipped)((GCHandle)new IntPtr(*(long*)a)).Target;
 	}
 
 	internal static unsafe MultiPassesClipped ReadClippedHandleCopy(vg* a)
 	{
-		GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)a);
-		return (MultiPassesClipped)gCHandle.Target;
+		return (MultiPassesClipped)((GCHandle)new IntPtr(*(long*)a)).Target;
 	}
 
 	[DebuggerStepThrough]
 	internal static unsafe void FreeHandle(InstanceHandle* a)
 	{
 		// Same rule as FreeClippedHandle: free once, then the slot reads as empty.
-		GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)a);
-		gCHandle.Free();
+		((GCHandle)new IntPtr(*(long*)a)).Free();
 		*(long*)a = 0;
 	}
 
@@ -238,8 +235,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe IScalable2DTarget GetScalable2DTarget(GcHandleSlot* a)
 	{
-		GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)a);
-		return (IScalable2DTarget)gCHandle.Target;
+		return (IScalable2DTarget)((GCHandle)new IntPtr(*(long*)a)).Target;
 	}
 
 	internal static unsafe void CopyColorsToBuffer(fb* vDest, Color[] in1)
@@ -458,8 +454,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe Attributes GetAttributesTarget(qp* a)
 	{
-		GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)a);
-		return (Attributes)gCHandle.Target;
+		return (Attributes)((GCHandle)new IntPtr(*(long*)a)).Target;
 	}
 
 	internal static unsafe xx* CreateContainerXx(xx* a, xu* _Al)
@@ -839,8 +834,7 @@ internal partial class Module1
 
 	internal static unsafe _Nonscalar_ptr_iterator_tag GetNonscalarIteratorTagFa(fa** a, fa** b)
 	{
-		_Nonscalar_ptr_iterator_tag obj = default(_Nonscalar_ptr_iterator_tag);
-		return obj;
+		return default(_Nonscalar_ptr_iterator_tag);
 	}
 
 	internal static unsafe void DestroyRangeFaTagged(fa* _First, fa* _Last, kg* _Al, _Nonscalar_ptr_iterator_tag _Itag3)
@@ -859,8 +853,7 @@ internal partial class Module1
 
 	internal static unsafe _Undefined_move_tag UndefinedMoveTagFa(fa** a)
 	{
-		_Undefined_move_tag obj = default(_Undefined_move_tag);
-		return obj;
+		return default(_Undefined_move_tag);
 	}
 
 	internal static unsafe int* DereferenceIntIterator(int** _It)
@@ -875,8 +868,7 @@ internal partial class Module1
 
 	internal static unsafe _Scalar_ptr_iterator_tag GetScalarIteratorTagInt(int** a, int** b)
 	{
-		_Scalar_ptr_iterator_tag obj = default(_Scalar_ptr_iterator_tag);
-		return obj;
+		return default(_Scalar_ptr_iterator_tag);
 	}
 
 	internal static unsafe void DestroyRangeIntTagged(int* _First, int* _Last, xq* _Al, _Scalar_ptr_iterator_tag _Itag3)
@@ -885,14 +877,12 @@ internal partial class Module1
 
 	internal static unsafe _Undefined_move_tag UndefinedMoveTagInt(int** a)
 	{
-		_Undefined_move_tag obj = default(_Undefined_move_tag);
-		return obj;
+		return default(_Undefined_move_tag);
 	}
 
 	internal static unsafe _Nonscalar_ptr_iterator_tag GetNonscalarIteratorTagEp(ep** a, ep** b)
 	{
-		_Nonscalar_ptr_iterator_tag obj = default(_Nonscalar_ptr_iterator_tag);
-		return obj;
+		return default(_Nonscalar_ptr_iterator_tag);
 	}
 
 	internal static unsafe void DestroyRangeEpTagged(ep* _First, ep* _Last, xu* _Al, _Nonscalar_ptr_iterator_tag _Itag3)
@@ -901,8 +891,7 @@ internal partial class Module1
 
 	internal static unsafe _Nonscalar_ptr_iterator_tag GetNonscalarIteratorTagAw(aw** a, aw** b)
 	{
-		_Nonscalar_ptr_iterator_tag obj = default(_Nonscalar_ptr_iterator_tag);
-		return obj;
+		return default(_Nonscalar_ptr_iterator_tag);
 	}
 
 	internal static unsafe void DestroyRangeAwTagged(aw* _First, aw* _Last, xz* _Al, _Nonscalar_ptr_iterator_tag _Itag3)
@@ -943,8 +932,7 @@ internal partial class Module1
 
 	internal static unsafe _Undefined_move_tag UndefinedMoveTagEp(ep** a)
 	{
-		_Undefined_move_tag obj = default(_Undefined_move_tag);
-		return obj;
+		return default(_Undefined_move_tag);
 	}
 
 	internal static unsafe aw* DereferenceAwIterator(aw** _It)
@@ -959,8 +947,7 @@ internal partial class Module1
 
 	internal static unsafe _Undefined_move_tag UndefinedMoveTagAw(aw** a)
 	{
-		_Undefined_move_tag obj = default(_Undefined_move_tag);
-		return obj;
+		return default(_Undefined_move_tag);
 	}
 
 	internal static unsafe void NoOpDestroyFa(fa* _Ptr)
@@ -1119,8 +1106,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe Scene GetSceneFromHandle2(gd* a)
 	{
-		GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)a);
-		return (Scene)gCHandle.Target;
+		return (Scene)((GCHandle)new IntPtr(*(long*)a)).Target;
 	}
 
 	internal static unsafe gw* ResetGw(gw* a)
@@ -1179,8 +1165,7 @@ internal partial class Module1
 	{
 		// The slot is zeroed after Free so that later reads see it as empty. A second call then
 		// fails at the cast, because the slot is zero.
-		GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)a);
-		gCHandle.Free();
+		((GCHandle)new IntPtr(*(long*)a)).Free();
 		*(long*)a = 0;
 	}
 
@@ -1253,8 +1238,7 @@ internal partial class Module1
 
 	internal static unsafe Attributes GetAttributesFromHandle(qp* a)
 	{
-		GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)a);
-		return (Attributes)gCHandle.Target;
+		return (Attributes)((GCHandle)new IntPtr(*(long*)a)).Target;
 	}
 
 	internal static unsafe SimpleMesh* GetSimpleMeshPointerCopy(abd* a)

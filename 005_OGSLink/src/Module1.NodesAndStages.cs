@@ -153,9 +153,7 @@ partial class Module1
     /// </summary>
     internal static unsafe Dictionary<Thread, System.Windows.Forms.RichTextBox> GetRichTextMap(msclr.RichTextMapRoot* rthis)
     {
-        System.IntPtr ptr = new System.IntPtr(*(void**)rthis);
-        GCHandle h = (GCHandle)ptr;
-        return (Dictionary<Thread, System.Windows.Forms.RichTextBox>)h.Target;
+        return (Dictionary<Thread, System.Windows.Forms.RichTextBox>)((GCHandle)new System.IntPtr(*(void**)rthis)).Target;
     }
 
     internal static unsafe void MarkNodeDirty(RenderNodeBase* rthis)
@@ -324,9 +322,7 @@ partial class Module1
 
     internal static unsafe Viewport GetViewportFromHandle(msclr.ViewportRoot* rthis)
     {
-        System.IntPtr ptr = new System.IntPtr(*(void**)rthis);
-        GCHandle h = (GCHandle)ptr;
-        return (Viewport)h.Target;
+        return (Viewport)((GCHandle)new System.IntPtr(*(void**)rthis)).Target;
     }
 
     internal static unsafe msclr.SceneWorldsRoot* AllocateSceneWorldsHandle(msclr.SceneWorldsRoot* rthis, SceneWorlds t)
@@ -497,9 +493,7 @@ partial class Module1
     [DebuggerStepThrough()]
     internal static unsafe void FreeAmbientSortHandle(msclr.AmbientSortRoot* rthis)
     {
-        System.IntPtr ptr = new System.IntPtr(*(void**)rthis);
-        GCHandle h = (GCHandle)ptr;
-        h.Free();
+        ((GCHandle)new System.IntPtr(*(void**)rthis)).Free();
         *(void**)rthis = null;
     }
 
@@ -521,16 +515,12 @@ partial class Module1
     /// </summary>
     internal static unsafe AmbientOcclusionSort GetAmbientSortTarget(msclr.AmbientSortRoot* rthis)
     {
-        System.IntPtr ptr = new System.IntPtr(*(void**)rthis);
-        GCHandle h = (GCHandle)ptr;
-        return (AmbientOcclusionSort)h.Target;
+        return (AmbientOcclusionSort)((GCHandle)new System.IntPtr(*(void**)rthis)).Target;
     }
 
     internal static unsafe AmbientOcclusionSort GetAmbientSortTargetAlt(msclr.AmbientSortRoot* rthis)
     {
-        System.IntPtr ptr = new System.IntPtr(*(void**)rthis);
-        GCHandle h = (GCHandle)ptr;
-        return (AmbientOcclusionSort)h.Target;
+        return (AmbientOcclusionSort)((GCHandle)new System.IntPtr(*(void**)rthis)).Target;
     }
 
     internal static unsafe AmbientOcclusionStagePointer* ZeroSharedPointer(AmbientOcclusionStagePointer* rthis)
@@ -567,16 +557,12 @@ partial class Module1
 
     internal static unsafe AttributeVisitor GetAttributeVisitor(msclr.AttributeVisitorRoot* rthis)
     {
-        System.IntPtr ptr = new System.IntPtr(*(void**)rthis);
-        GCHandle h = (GCHandle)ptr;
-        return (AttributeVisitor)h.Target;
+        return (AttributeVisitor)((GCHandle)new System.IntPtr(*(void**)rthis)).Target;
     }
 
     internal static unsafe AttributeVisitor GetAttributeVisitorAlt(msclr.AttributeVisitorRoot* rthis)
     {
-        System.IntPtr ptr = new System.IntPtr(*(void**)rthis);
-        GCHandle h = (GCHandle)ptr;
-        return (AttributeVisitor)h.Target;
+        return (AttributeVisitor)((GCHandle)new System.IntPtr(*(void**)rthis)).Target;
     }
 
     internal static unsafe AntiAliasingStage* GetAntiAliasingStage(AntiAliasingStagePointer* rthis)

@@ -126,8 +126,7 @@ internal partial class Module1
     {
         // The result is true exactly when acfr finds the element, that is when its index is zero
         // or more.
-        bool n_brval0 = acfr(a, element) < 0;
-        return n_brval0 ? false : true;
+        return acfr(a, element) < 0 ? false : true;
     }
 
     /// <summary>
@@ -183,8 +182,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void* GetWindowHandle(System.Windows.Forms.IWin32Window @in)
     {
-        System.IntPtr n_evar0 = @in.Handle;
-        return n_evar0.ToPointer();
+        return @in.Handle.ToPointer();
     }
 
     internal static unsafe OGS.Devices.AVirtualDevice* GetPlugInDevice()
@@ -315,8 +313,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe msclr.fy* AllocateRendererHandle(msclr.fy* a, Autodesk.Catalyst.Components.OGSLink.Renderer.Renderer t)
     {
-        System.IntPtr n_evar0 = (System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc((object)t);
-        *(void**)a = n_evar0.ToPointer();
+        *(void**)a = ((System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc((object)t)).ToPointer();
         return a;
     }
 
@@ -332,9 +329,7 @@ internal partial class Module1
         // A zero slot, as left by FreeRendererHandle, makes this conversion throw
         // InvalidOperationException, so r must hold a live handle.
         System.Runtime.InteropServices.GCHandle n_evar1 = (System.Runtime.InteropServices.GCHandle)n_evar0;
-        System.IntPtr n_evar2;
-        n_evar2 = (System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(n_evar1.Target);
-        *(void**)a = n_evar2.ToPointer();
+        *(void**)a = ((System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(n_evar1.Target)).ToPointer();
         return a;
     }
 
@@ -345,24 +340,18 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal static unsafe void FreeRendererHandle(msclr.fy* a)
     {
-        System.IntPtr n_tmp80 = new System.IntPtr(*(long*)a);
-        System.Runtime.InteropServices.GCHandle n_evar0 = (System.Runtime.InteropServices.GCHandle)n_tmp80;
-        n_evar0.Free();
+        ((System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(long*)a)).Free();
         *(long*)a = 0L;
     }
 
     internal static unsafe Autodesk.Catalyst.Components.OGSLink.Renderer.Renderer GetRendererFromHandle(msclr.fy* a)
     {
-        System.IntPtr n_tmp80 = new System.IntPtr(*(long*)a);
-        System.Runtime.InteropServices.GCHandle n_evar0 = (System.Runtime.InteropServices.GCHandle)n_tmp80;
-        return (Autodesk.Catalyst.Components.OGSLink.Renderer.Renderer)n_evar0.Target;
+        return (Autodesk.Catalyst.Components.OGSLink.Renderer.Renderer)((System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(long*)a)).Target;
     }
 
     internal static unsafe Autodesk.Catalyst.Components.OGSLink.Renderer.Renderer ReadRendererHandle(msclr.fy* a)
     {
-        System.IntPtr n_tmp80 = new System.IntPtr(*(long*)a);
-        System.Runtime.InteropServices.GCHandle n_evar0 = (System.Runtime.InteropServices.GCHandle)n_tmp80;
-        return (Autodesk.Catalyst.Components.OGSLink.Renderer.Renderer)n_evar0.Target;
+        return (Autodesk.Catalyst.Components.OGSLink.Renderer.Renderer)((System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(long*)a)).Target;
     }
 
     internal static unsafe Interop.Objects.gc* ResetGcHandle(Interop.Objects.gc* a)
@@ -429,8 +418,7 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal static unsafe msclr.gz* AllocateDisplayListHandle(msclr.gz* a)
     {
-        System.IntPtr n_evar0 = (System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc((object)null);
-        *(void**)a = n_evar0.ToPointer();
+        *(void**)a = ((System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc((object)null)).ToPointer();
         return a;
     }
 
@@ -441,9 +429,7 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal static unsafe void FreeDisplayListHandle(msclr.gz* a)
     {
-        System.IntPtr n_tmp20 = new System.IntPtr(*(long*)a);
-        System.Runtime.InteropServices.GCHandle n_evar0 = (System.Runtime.InteropServices.GCHandle)n_tmp20;
-        n_evar0.Free();
+        ((System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(long*)a)).Free();
         *(long*)a = 0L;
     }
 
@@ -462,9 +448,7 @@ internal partial class Module1
 
     internal static unsafe Autodesk.Catalyst.Components.Display.Renderer.DisplayList GetDisplayList(msclr.gz* a)
     {
-        System.IntPtr n_tmp80 = new System.IntPtr(*(long*)a);
-        System.Runtime.InteropServices.GCHandle n_evar0 = (System.Runtime.InteropServices.GCHandle)n_tmp80;
-        return (Autodesk.Catalyst.Components.Display.Renderer.DisplayList)n_evar0.Target;
+        return (Autodesk.Catalyst.Components.Display.Renderer.DisplayList)((System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(long*)a)).Target;
     }
 
     internal static unsafe Interop.Objects.ha* ZeroHa(Interop.Objects.ha* a)
@@ -880,18 +864,14 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal static unsafe void FreeHandleQp(msclr.qp* a)
     {
-        System.IntPtr n_tmp90 = new System.IntPtr(*(long*)a);
-        System.Runtime.InteropServices.GCHandle n_evar0 = (System.Runtime.InteropServices.GCHandle)n_tmp90;
-        n_evar0.Free();
+        ((System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(long*)a)).Free();
         *(long*)a = 0L;
     }
 
     [DebuggerStepThrough]
     internal static unsafe void FreeTreeHandle(msclr.qq* a)
     {
-        System.IntPtr n_tmp30 = new System.IntPtr(*(long*)a);
-        System.Runtime.InteropServices.GCHandle n_evar0 = (System.Runtime.InteropServices.GCHandle)n_tmp30;
-        n_evar0.Free();
+        ((System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(long*)a)).Free();
         *(long*)a = 0L;
     }
 
@@ -909,32 +889,24 @@ internal partial class Module1
 
     internal static unsafe Autodesk.Catalyst.Components.Display.Scene.Resolve.TreeNode GetTreeNode(msclr.qq* a)
     {
-        System.IntPtr n_tmp90 = new System.IntPtr(*(long*)a);
-        System.Runtime.InteropServices.GCHandle n_evar0 = (System.Runtime.InteropServices.GCHandle)n_tmp90;
-        return (Autodesk.Catalyst.Components.Display.Scene.Resolve.TreeNode)n_evar0.Target;
+        return (Autodesk.Catalyst.Components.Display.Scene.Resolve.TreeNode)((System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(long*)a)).Target;
     }
 
     internal static unsafe Autodesk.Catalyst.Components.Display.Scene.Resolve.TreeNode GetTreeNodeRef(msclr.qq* a)
     {
-        System.IntPtr n_tmp90 = new System.IntPtr(*(long*)a);
-        System.Runtime.InteropServices.GCHandle n_evar0 = (System.Runtime.InteropServices.GCHandle)n_tmp90;
-        return (Autodesk.Catalyst.Components.Display.Scene.Resolve.TreeNode)n_evar0.Target;
+        return (Autodesk.Catalyst.Components.Display.Scene.Resolve.TreeNode)((System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(long*)a)).Target;
     }
 
     [DebuggerStepThrough]
     internal static unsafe void FreeContainerHandle(msclr.qr* a)
     {
-        System.IntPtr n_tmp90 = new System.IntPtr(*(long*)a);
-        System.Runtime.InteropServices.GCHandle n_evar0 = (System.Runtime.InteropServices.GCHandle)n_tmp90;
-        n_evar0.Free();
+        ((System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(long*)a)).Free();
         *(long*)a = 0L;
     }
 
     internal static unsafe Autodesk.Catalyst.Components.OGSLink.INodeContainer GetNodeContainer(msclr.qr* a)
     {
-        System.IntPtr n_tmp90 = new System.IntPtr(*(long*)a);
-        System.Runtime.InteropServices.GCHandle n_evar0 = (System.Runtime.InteropServices.GCHandle)n_tmp90;
-        return (Autodesk.Catalyst.Components.OGSLink.INodeContainer)n_evar0.Target;
+        return (Autodesk.Catalyst.Components.OGSLink.INodeContainer)((System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(long*)a)).Target;
     }
 
     internal static unsafe std.qm.const_iterator* AdvanceConstIterator(std.qm.const_iterator* a)
