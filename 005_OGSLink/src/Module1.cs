@@ -313,7 +313,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe msclr.fy* AllocateRendererHandle(msclr.fy* a, Autodesk.Catalyst.Components.OGSLink.Renderer.Renderer t)
     {
-        *(void**)a = ((System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc((object)t)).ToPointer();
+        *(void**)a = ((System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(t)).ToPointer();
         return a;
     }
 
@@ -418,7 +418,7 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal static unsafe msclr.gz* AllocateDisplayListHandle(msclr.gz* a)
     {
-        *(void**)a = ((System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc((object)null)).ToPointer();
+        *(void**)a = ((System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(null)).ToPointer();
         return a;
     }
 
@@ -442,7 +442,7 @@ internal partial class Module1
     {
         System.IntPtr n_tmp70 = new System.IntPtr(*(long*)a);
         System.Runtime.InteropServices.GCHandle n_evar0 = (System.Runtime.InteropServices.GCHandle)n_tmp70;
-        n_evar0.Target = (object)t;
+        n_evar0.Target = t;
         return a;
     }
 
@@ -755,7 +755,7 @@ internal partial class Module1
     {
         System.IntPtr n_tmp70 = new System.IntPtr(*(long*)a);
         System.Runtime.InteropServices.GCHandle n_evar0 = (System.Runtime.InteropServices.GCHandle)n_tmp70;
-        n_evar0.Target = (object)t;
+        n_evar0.Target = t;
         return a;
     }
 
@@ -883,7 +883,7 @@ internal partial class Module1
     {
         System.IntPtr n_tmp80 = new System.IntPtr(*(long*)a);
         System.Runtime.InteropServices.GCHandle n_evar0 = (System.Runtime.InteropServices.GCHandle)n_tmp80;
-        n_evar0.Target = (object)t;
+        n_evar0.Target = t;
         return a;
     }
 

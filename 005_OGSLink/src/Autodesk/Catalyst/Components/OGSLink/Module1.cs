@@ -424,7 +424,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe msclr.bqi* AllocateGcHandle(msclr.bqi* a)
   {
-    IntPtr host = (IntPtr)GCHandle.Alloc((object)null);
+    IntPtr host = (IntPtr)GCHandle.Alloc(null);
     *(long*)a = (long)host.ToPointer();
     return a;
   }
@@ -974,7 +974,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe msclr.bqy* AllocateGcHandleVisitor(msclr.bqy* a)
   {
-    IntPtr host = (IntPtr)GCHandle.Alloc((object)null);
+    IntPtr host = (IntPtr)GCHandle.Alloc(null);
     *(long*)a = (long)host.ToPointer();
     return a;
   }
@@ -1305,7 +1305,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe msclr.brl* AllocateAnalysesHandle(msclr.brl* a)
   {
-    IntPtr host = (IntPtr)GCHandle.Alloc((object)null);
+    IntPtr host = (IntPtr)GCHandle.Alloc(null);
     *(long*)a = (long)host.ToPointer();
     return a;
   }
@@ -1335,7 +1335,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe msclr.brm* AllocateRequestsHandle(msclr.brm* a)
   {
-    IntPtr host = (IntPtr)GCHandle.Alloc((object)null);
+    IntPtr host = (IntPtr)GCHandle.Alloc(null);
     *(long*)a = (long)host.ToPointer();
     return a;
   }
