@@ -472,13 +472,13 @@ internal partial class Module1
   internal static unsafe float ComputeAbsRatio(Interop.Objects.SharedMatrix* invProj)
   {
 
-    float num23 = (float)(anxw(invProj) + aogc(invProj));
+    float ratio = (float)(anxw(invProj) + aogc(invProj));
     float divisor = (float)(aoge(invProj) + aohu(invProj));
     // A zero divisor is replaced by 1, so the result is the bare numerator instead of infinity or
     // NaN. The division is done in double and narrowed back to float.
-    num23 = (float)((double)num23 / (double)((divisor != 0f) ? (divisor) : (1f)));
+    ratio = (float)((double)ratio / (double)((divisor != 0f) ? (divisor) : (1f)));
 
-    return (num23 < 0f) ? (-num23) : (num23);
+    return (ratio < 0f) ? (-ratio) : (ratio);
   }
 
   /// <summary>
@@ -486,10 +486,10 @@ internal partial class Module1
   /// </summary>
   internal static unsafe float ComputeAbsRatioB(Interop.Objects.SharedMatrix* invProj)
   {
-    float num23 = anxw(invProj);
+    float ratio = anxw(invProj);
     float divisor = aoge(invProj);
-    num23 = (float)((double)num23 / (double)((divisor != 0f) ? (divisor) : (1f)));
-    return (num23 < 0f) ? (-num23) : (num23);
+    ratio = (float)((double)ratio / (double)((divisor != 0f) ? (divisor) : (1f)));
+    return (ratio < 0f) ? (-ratio) : (ratio);
   }
 
   /// <summary>
@@ -504,15 +504,15 @@ internal partial class Module1
     float first = (float)(anzk(invProj) + aoft(invProj));
     float second = (float)(aoge(invProj) + aoft(invProj));
     float scale = aoht(invProj);
-    float num23 = (float)((double)aofz(invProj) * (double)second - (double)scale * (double)first);
+    float ratio = (float)((double)aofz(invProj) * (double)second - (double)scale * (double)first);
     // Dividing by scale squared happens before dividing by width. A zero scale becomes 1, so the
     // numerator passes through unscaled.
-    num23 = (float)((double)num23 / (double)((scale != 0f) ? ((float)((double)scale * (double)scale)) : (1f)));
+    ratio = (float)((double)ratio / (double)((scale != 0f) ? ((float)((double)scale * (double)scale)) : (1f)));
     // Only the first int of targetSize is read and used as the width. A zero width counts as 1, so
     // the ratio is left unscaled.
     int width = *(int*)targetSize;
-    num23 = (float)((double)num23 / (double)((width != 0) ? ((float)width) : (1f)));
-    return (num23 < 0f) ? (-num23) : (num23);
+    ratio = (float)((double)ratio / (double)((width != 0) ? ((float)width) : (1f)));
+    return (ratio < 0f) ? (-ratio) : (ratio);
   }
 
   /// <summary>
@@ -526,11 +526,11 @@ internal partial class Module1
     float first = anzk(invProj);
     float second = aoge(invProj);
     float scale = aoht(invProj);
-    float num23 = (float)((double)aofz(invProj) * (double)second - (double)scale * (double)first);
-    num23 = (float)((double)num23 / (double)((scale != 0f) ? ((float)((double)scale * (double)scale)) : (1f)));
+    float ratio = (float)((double)aofz(invProj) * (double)second - (double)scale * (double)first);
+    ratio = (float)((double)ratio / (double)((scale != 0f) ? ((float)((double)scale * (double)scale)) : (1f)));
     int width = *(int*)targetSize;
-    num23 = (float)((double)num23 / (double)((width != 0) ? ((float)width) : (1f)));
-    return (num23 < 0f) ? (-num23) : (num23);
+    ratio = (float)((double)ratio / (double)((width != 0) ? ((float)width) : (1f)));
+    return (ratio < 0f) ? (-ratio) : (ratio);
   }
 
   internal static unsafe Interop.Objects.UString* GetSystemParamName(OGS.Devices.SystemShaderParameter* a)
