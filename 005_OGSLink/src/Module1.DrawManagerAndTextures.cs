@@ -766,8 +766,8 @@ internal partial class Module1
 
     /// <summary>
     /// Maps an up vector to a floor plane orientation. Only exact unit axis values match, tested in
-    /// the order z, y, x. Example: (0,0,-1) gives 1 and (0,1,0) gives 4. Any tilted or unnormalised
-    /// vector falls back to 0, the same as +z.
+    /// the order z, y, x. Example: (0,0,-1) gives kDownwardFacing and (0,1,0) gives kFrontFacing.
+    /// Any tilted or unnormalised vector falls back to kUpwardFacing, the same as +z.
     /// </summary>
     internal static Autodesk.Catalyst.Components.OGSLink.FloorEffectsUtility.PlaneOrientation GetPlaneOrientation(Autodesk.Catalyst.Components.Core.Math.Vector3d up)
     {
@@ -775,43 +775,43 @@ internal partial class Module1
         Autodesk.Catalyst.Components.OGSLink.FloorEffectsUtility.PlaneOrientation result;
         if (zComponent == 1.0)
         {
-            result = (Autodesk.Catalyst.Components.OGSLink.FloorEffectsUtility.PlaneOrientation)0;
+            result = Autodesk.Catalyst.Components.OGSLink.FloorEffectsUtility.PlaneOrientation.kUpwardFacing;
         }
         else
         {
             if (zComponent == -1.0)
             {
-                result = (Autodesk.Catalyst.Components.OGSLink.FloorEffectsUtility.PlaneOrientation)1;
+                result = Autodesk.Catalyst.Components.OGSLink.FloorEffectsUtility.PlaneOrientation.kDownwardFacing;
             }
             else
             {
                 double yComponent = up.y;
                 if (yComponent == 1.0)
                 {
-                    result = (Autodesk.Catalyst.Components.OGSLink.FloorEffectsUtility.PlaneOrientation)4;
+                    result = Autodesk.Catalyst.Components.OGSLink.FloorEffectsUtility.PlaneOrientation.kFrontFacing;
                 }
                 else
                 {
                     if (yComponent == -1.0)
                     {
-                        result = (Autodesk.Catalyst.Components.OGSLink.FloorEffectsUtility.PlaneOrientation)5;
+                        result = Autodesk.Catalyst.Components.OGSLink.FloorEffectsUtility.PlaneOrientation.kBackFacing;
                     }
                     else
                     {
                         double xComponent = up.x;
                         if (xComponent == 1.0)
                         {
-                            result = (Autodesk.Catalyst.Components.OGSLink.FloorEffectsUtility.PlaneOrientation)2;
+                            result = Autodesk.Catalyst.Components.OGSLink.FloorEffectsUtility.PlaneOrientation.kRightFacing;
                         }
                         else
                         {
                             if (xComponent == -1.0)
                             {
-                                result = (Autodesk.Catalyst.Components.OGSLink.FloorEffectsUtility.PlaneOrientation)3;
+                                result = Autodesk.Catalyst.Components.OGSLink.FloorEffectsUtility.PlaneOrientation.kLeftFacing;
                             }
                             else
                             {
-                                result = (Autodesk.Catalyst.Components.OGSLink.FloorEffectsUtility.PlaneOrientation)0;
+                                result = Autodesk.Catalyst.Components.OGSLink.FloorEffectsUtility.PlaneOrientation.kUpwardFacing;
                             }
                         }
                     }
