@@ -25,8 +25,7 @@ internal partial class Module1
     internal static double RaiseToIntegerPower(double _X, int _Y)
     {
         uint result;
-        bool flag = _Y < 0;
-        if (flag)
+        if (_Y < 0)
         {
             result = (uint)(-(uint)_Y);
         }
@@ -39,14 +38,12 @@ internal partial class Module1
         // for every base.
         while (true)
         {
-            bool flag2 = (result & 1U) != 0U;
-            if (flag2)
+            if ((result & 1U) != 0U)
             {
                 y *= _X;
             }
             result >>= 1;
-            bool flag3 = result == 0U;
-            if (flag3)
+            if (result == 0U)
             {
                 break;
             }
@@ -72,8 +69,7 @@ internal partial class Module1
     internal static double pow(double _X, int _Y)
     {
         uint num;
-        bool flag = _Y < 0;
-        if (flag)
+        if (_Y < 0)
         {
             num = (uint)(-(uint)_Y);
         }
@@ -85,14 +81,12 @@ internal partial class Module1
         double num3 = 1.0;
         while (true)
         {
-            bool flag2 = (num & 1U) != 0U;
-            if (flag2)
+            if ((num & 1U) != 0U)
             {
                 num3 *= num2;
             }
             num >>= 1;
-            bool flag3 = num == 0U;
-            if (flag3)
+            if (num == 0U)
             {
                 break;
             }
@@ -227,8 +221,7 @@ internal partial class Module1
     internal static unsafe void* DestroyAndFreeTo(std.to* a, uint b)
     {
         afnj(a);
-        bool flag = (b & 1U) != 0U;
-        if (flag)
+        if ((b & 1U) != 0U)
         {
             @delete(a);
         }
@@ -238,8 +231,7 @@ internal partial class Module1
     internal static unsafe void* DestroyAndFreeTp(std.tp* a, uint b)
     {
         afnk(a);
-        bool flag = (b & 1U) != 0U;
-        if (flag)
+        if ((b & 1U) != 0U)
         {
             @delete(a);
         }
@@ -249,8 +241,7 @@ internal partial class Module1
     internal static unsafe void* DestroyAndFreePi(std.pi* a, uint b)
     {
         afnl(a);
-        bool flag = (b & 1U) != 0U;
-        if (flag)
+        if ((b & 1U) != 0U)
         {
             @delete(a);
         }
@@ -260,8 +251,7 @@ internal partial class Module1
     internal static unsafe void* DestroyAndFreePj(std.pj* a, uint b)
     {
         afnm(a);
-        bool flag = (b & 1U) != 0U;
-        if (flag)
+        if ((b & 1U) != 0U)
         {
             @delete(a);
         }
