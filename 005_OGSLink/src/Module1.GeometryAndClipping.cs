@@ -1078,8 +1078,8 @@ internal partial class Module1
 	internal static unsafe void InitializeHiddenLinesShaderId()
 	{
 		// The id comes from SceneWorlds.GenShaderAgentID using the factory's unique identifier. It
-		// is stored in gnn for later lookups.
-		gnn = SceneWorlds.GenShaderAgentID(ref ShaderFactory.kUniqueIdentifier);
+		// is stored in hiddenLinesShaderId for later lookups.
+		hiddenLinesShaderId = SceneWorlds.GenShaderAgentID(ref ShaderFactory.kUniqueIdentifier);
 	}
 
 	/// <summary>

@@ -165,11 +165,11 @@ internal unsafe partial class Module1
         return Autodesk.Catalyst.Components.OGSLink.FloorEffectsUtility.PlaneOrientation.kUpwardFacing;
     }
     /// <summary>
-    /// Registers the floor reflection factory identifier and caches the resulting agent id in scs.
+    /// Registers the floor reflection factory identifier and caches the resulting agent id in floorReflectionShaderId.
     /// </summary>
     internal static void InitFloorReflectionAgentId()
     {
-        scs = Autodesk.Catalyst.Components.OGSLink.SceneWorlds.GenShaderAgentID(ref Autodesk.Catalyst.Components.Display.Shaders.FloorReflection.ShaderFactory.kUniqueIdentifier);
+        floorReflectionShaderId = Autodesk.Catalyst.Components.OGSLink.SceneWorlds.GenShaderAgentID(ref Autodesk.Catalyst.Components.Display.Shaders.FloorReflection.ShaderFactory.kUniqueIdentifier);
     }
     internal static msclr.gd* CreateSceneHandle(msclr.gd* a)
     {
@@ -273,7 +273,7 @@ internal unsafe partial class Module1
     }
     internal static void InitFloorShadowAgentId()
     {
-        sie = Autodesk.Catalyst.Components.OGSLink.SceneWorlds.GenShaderAgentID(ref Autodesk.Catalyst.Components.Display.Shaders.FloorShadow.ShaderFactory.kUniqueIdentifier);
+        floorShadowShaderId = Autodesk.Catalyst.Components.OGSLink.SceneWorlds.GenShaderAgentID(ref Autodesk.Catalyst.Components.Display.Shaders.FloorShadow.ShaderFactory.kUniqueIdentifier);
     }
     internal static OGS.Devices.IRenderCamera* GetRenderCamera3(Interop.Objects.NativeLongHandle35* a)
     {
@@ -289,7 +289,7 @@ internal unsafe partial class Module1
     }
     internal static void InitGrayscaleAgentId()
     {
-        sms = Autodesk.Catalyst.Components.OGSLink.SceneWorlds.GenShaderAgentID(ref Autodesk.Catalyst.Components.Display.Shaders.Grayscale.ShaderFactory.kUniqueIdentifier);
+        grayscaleShaderId = Autodesk.Catalyst.Components.OGSLink.SceneWorlds.GenShaderAgentID(ref Autodesk.Catalyst.Components.Display.Shaders.Grayscale.ShaderFactory.kUniqueIdentifier);
     }
     internal static Autodesk.Catalyst.Components.OGSLink.GrayscaleStage* GetGrayscaleStage(Interop.Objects.aeg* a)
     {
@@ -324,7 +324,7 @@ internal unsafe partial class Module1
     }
     internal static void InitHighlightAgentId()
     {
-        srx = Autodesk.Catalyst.Components.OGSLink.SceneWorlds.GenShaderAgentID(ref Autodesk.Catalyst.Components.Display.Shaders.Highlight.ShaderFactory.kUniqueIdentifier);
+        highlightShaderId = Autodesk.Catalyst.Components.OGSLink.SceneWorlds.GenShaderAgentID(ref Autodesk.Catalyst.Components.Display.Shaders.Highlight.ShaderFactory.kUniqueIdentifier);
     }
     /// <summary>
     /// A null node is always ignored. A node is added only when ajyo reports a match for the
@@ -441,11 +441,11 @@ internal unsafe partial class Module1
     }
     /// <summary>
     /// Registers the same Highlight identifier as InitHighlightAgentId, but stores the result in a
-    /// separate field, sxv.
+    /// separate field, highlightShaderIdAlt.
     /// </summary>
     internal static void InitHighlightAgentIdAlt()
     {
-        sxv = Autodesk.Catalyst.Components.OGSLink.SceneWorlds.GenShaderAgentID(ref Autodesk.Catalyst.Components.Display.Shaders.Highlight.ShaderFactory.kUniqueIdentifier);
+        highlightShaderIdAlt = Autodesk.Catalyst.Components.OGSLink.SceneWorlds.GenShaderAgentID(ref Autodesk.Catalyst.Components.Display.Shaders.Highlight.ShaderFactory.kUniqueIdentifier);
     }
     internal static Interop.Objects.aec* ClearHighlightHandle(Interop.Objects.aec* a)
     {
@@ -528,7 +528,7 @@ internal unsafe partial class Module1
     }
     internal static void InitIllustrationAgentId()
     {
-        tkc = Autodesk.Catalyst.Components.OGSLink.SceneWorlds.GenShaderAgentID(ref Autodesk.Catalyst.Components.Display.Shaders.Illustration.ShaderFactory.kUniqueIdentifier);
+        illustrationShaderId = Autodesk.Catalyst.Components.OGSLink.SceneWorlds.GenShaderAgentID(ref Autodesk.Catalyst.Components.Display.Shaders.Illustration.ShaderFactory.kUniqueIdentifier);
     }
     internal static Interop.Objects.IClone* CreateAdsClone(Interop.Objects.ads* a)
     {
@@ -622,7 +622,7 @@ internal unsafe partial class Module1
     }
     internal static void InitPositioningAgentId()
     {
-        tps = Autodesk.Catalyst.Components.OGSLink.SceneWorlds.GenShaderAgentID(ref Autodesk.Catalyst.Components.Display.Shaders.Positioning.ShaderFactory.kUniqueIdentifier);
+        positioningShaderId = Autodesk.Catalyst.Components.OGSLink.SceneWorlds.GenShaderAgentID(ref Autodesk.Catalyst.Components.Display.Shaders.Positioning.ShaderFactory.kUniqueIdentifier);
     }
     internal static Interop.Objects.NativeLongHandle16* ClearAdcHandle(Interop.Objects.NativeLongHandle16* a)
     {
@@ -656,7 +656,7 @@ internal unsafe partial class Module1
     }
     internal static void InitSelectionAgentId()
     {
-        ttx = Autodesk.Catalyst.Components.OGSLink.SceneWorlds.GenShaderAgentID(ref Autodesk.Catalyst.Components.Display.Shaders.Selection.ShaderFactory.kUniqueIdentifier);
+        selectionShaderId = Autodesk.Catalyst.Components.OGSLink.SceneWorlds.GenShaderAgentID(ref Autodesk.Catalyst.Components.Display.Shaders.Selection.ShaderFactory.kUniqueIdentifier);
     }
     internal static msclr.adw* CreateSelectionSortHandle(msclr.adw* a, Autodesk.Catalyst.Components.OGSLink.SelectionHighlightSort t)
     {
@@ -689,11 +689,11 @@ internal unsafe partial class Module1
         txr = ReadSceneFloatA();
     }
     /// <summary>
-    /// Registers the Selection identifier a second time, into txm, alongside the value in ttx.
+    /// Registers the Selection identifier a second time, into selectionShaderIdAlt, alongside the value in selectionShaderId.
     /// </summary>
     internal static void InitSelectionAgentIdAlt()
     {
-        txm = Autodesk.Catalyst.Components.OGSLink.SceneWorlds.GenShaderAgentID(ref Autodesk.Catalyst.Components.Display.Shaders.Selection.ShaderFactory.kUniqueIdentifier);
+        selectionShaderIdAlt = Autodesk.Catalyst.Components.OGSLink.SceneWorlds.GenShaderAgentID(ref Autodesk.Catalyst.Components.Display.Shaders.Selection.ShaderFactory.kUniqueIdentifier);
     }
     internal static msclr.aee* CreateSelectionSortOldHandle(msclr.aee* a, Autodesk.Catalyst.Components.OGSLink.SelectionHighlightSortOld t)
     {
@@ -755,7 +755,7 @@ internal unsafe partial class Module1
     }
     internal static void InitSilhouetteAgentId()
     {
-        ujj = Autodesk.Catalyst.Components.OGSLink.SceneWorlds.GenShaderAgentID(ref Autodesk.Catalyst.Components.Display.Shaders.Silhouette.ShaderFactory.kUniqueIdentifier);
+        silhouetteShaderId = Autodesk.Catalyst.Components.OGSLink.SceneWorlds.GenShaderAgentID(ref Autodesk.Catalyst.Components.Display.Shaders.Silhouette.ShaderFactory.kUniqueIdentifier);
     }
     /// <summary>
     /// Registers akbh to run at managed shutdown through _atexit_m.

@@ -27,9 +27,9 @@ internal unsafe partial class Module1
         wyj, wyl, wyn, wyp, wyr, wyt, wyv, wyx, wyz, wzb, wzd, wzf, wzh, wzj, wzl, wzn,
         wzp, wzr, wzt, wzv, yez, yfb, yfp, yfr;
     internal static int abls, abmf, abrn, ambientOcclusionShaderId, aggregateReferenceCount, cappingPairCount,
-        stageRenderCount, edgeCompositeShaderId, preProcessStageCount, flatShadedConfigValue, flatShadedShaderId, gnn,
-        scs, sie, sms, srx, sxv, systemRefCount, tkc, tps, ttx, twoSidedFaceShaderId, txm,
-        ujj;
+        stageRenderCount, edgeCompositeShaderId, preProcessStageCount, flatShadedConfigValue, flatShadedShaderId, hiddenLinesShaderId,
+        floorReflectionShaderId, floorShadowShaderId, grayscaleShaderId, highlightShaderId, highlightShaderIdAlt, systemRefCount, illustrationShaderId, positioningShaderId, selectionShaderId, twoSidedFaceShaderId, selectionShaderIdAlt,
+        silhouetteShaderId;
     internal static uint logBase2InitFlags;
 
     internal static void ThrowHResult(int p0) => Marshal.ThrowExceptionForHR(p0);
