@@ -12,7 +12,7 @@ internal unsafe partial class Module1
     internal static Interop.Objects.UString* bzb, chh, etx, koe, kog, koi, kok, kom, koo,
         kov, osg, paw, textNodeInterfaceId, trianglesNodeInterfaceId, uuc,
         viewportNodeInterfaceId;
-    internal static bool uzn;
+    internal static bool initializeAttempted;
     internal static double logOfTwo;
     internal static float cif, cih, dhd, dhf, eighthSceneFloat, ejw, ejy, enf, enh, euf, euh,
         fab, fad, fep, fer, fifthSceneFloat, firstSceneFloat, fourthSceneFloat, foy, fpa, gob, god,

@@ -228,15 +228,15 @@ internal partial class Module1
   [return: MarshalAs(UnmanagedType.U1)]
   internal static bool InitializeOnce()
   {
-    if (uzn)
+    if (initializeAttempted)
     {
       return (true);
     }
 
     // && short-circuits, so akke is never called when akkd returns false.
-    bool __Result236 = ((akkd() && akke()) ? (true) : (false));
-    uzn = true;
-    return (__Result236);
+    bool initialized = ((akkd() && akke()) ? (true) : (false));
+    initializeAttempted = true;
+    return (initialized);
   }
 
   internal static unsafe Interop.Objects.bqe* SetStringHandle(Interop.Objects.bqe* a, Interop.Objects.KString* p)
