@@ -1016,12 +1016,12 @@ internal unsafe partial class Module1
 	}
 
 	/// <summary>
-	/// The interface id is matched by pointer identity with osg, not by string content. Callers
+	/// The interface id is matched by pointer identity with geometryNodeInterfaceId, not by string content. Callers
 	/// must pass that same UString object.
 	/// </summary>
 	internal static void* QueryGeometryInterface(Autodesk.Catalyst.Components.OGSLink.GeometryNode* a, [InAttribute][OutAttribute] Interop.Objects.UString* interfaceID)
 	{
-		if (interfaceID == osg)
+		if (interfaceID == geometryNodeInterfaceId)
 		{
 			return a;
 		}
@@ -1322,12 +1322,12 @@ internal unsafe partial class Module1
 	}
 
 	/// <summary>
-	/// LinesNode answers its own id, paw, first, then defers to GeometryNode. This keeps the chain
+	/// LinesNode answers its own id, linesNodeInterfaceId, first, then defers to GeometryNode. This keeps the chain
 	/// from most to least derived.
 	/// </summary>
 	internal static void* QueryLinesNodeInterface(Autodesk.Catalyst.Components.OGSLink.LinesNode* a, [InAttribute][OutAttribute] Interop.Objects.UString* interfaceID)
 	{
-		if (interfaceID == paw)
+		if (interfaceID == linesNodeInterfaceId)
 		{
 			return a;
 		}

@@ -17,7 +17,7 @@ internal partial class Module1
 
     internal static unsafe Interop.Objects.UString* GetAggregateName(Autodesk.Catalyst.Components.OGSLink.AggregateWorld* a)
     {
-        return bzb;
+        return aggregateName;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -277,7 +277,7 @@ internal partial class Module1
 
     internal static unsafe Interop.Objects.UString* GetStageRendererName(Autodesk.Catalyst.Components.OGSLink.Renderer.CatalystStageRenderer* a)
     {
-        return chh;
+        return stageRendererName;
     }
 
     /// <summary>
@@ -1187,12 +1187,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// An interface ID matches this agent only if it is the very object at etx. The comparison is
+    /// An interface ID matches this agent only if it is the very object at hlrAgentInterfaceId. The comparison is
     /// by address, so an equal string stored elsewhere goes on to anra for the base lookup.
     /// </summary>
     internal static unsafe void* QueryInterface(Autodesk.Catalyst.Components.OGSLink.HLRAgent* a, Interop.Objects.UString* interfaceID)
     {
-        if ((System.IntPtr)etx == (System.IntPtr)interfaceID)
+        if ((System.IntPtr)hlrAgentInterfaceId == (System.IntPtr)interfaceID)
         {
             // The agent pointer itself serves as the requested interface.
             return (void*)a;

@@ -9,8 +9,8 @@ internal unsafe partial class Module1
     private const string NativeHalf = "005_OGSLink";
 
     internal static Autodesk.Catalyst.Components.OGSLink.DrawManager* drawManager;
-    internal static Interop.Objects.UString* bzb, chh, etx, koe, kog, koi, kok, kom, koo,
-        kov, osg, paw, textNodeInterfaceId, trianglesNodeInterfaceId, uuc,
+    internal static Interop.Objects.UString* aggregateName, stageRendererName, hlrAgentInterfaceId, koe, kog, koi, kok, kom, koo,
+        kov, geometryNodeInterfaceId, linesNodeInterfaceId, textNodeInterfaceId, trianglesNodeInterfaceId, worldIntersectAgentInterfaceId,
         viewportNodeInterfaceId;
     internal static bool initializeAttempted;
     internal static double logOfTwo;

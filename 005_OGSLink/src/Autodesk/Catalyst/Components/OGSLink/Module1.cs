@@ -11,14 +11,14 @@ using System.Runtime.InteropServices;
 internal partial class Module1
 {
   /// <summary>
-  /// Interfaces are matched by pointer identity with uuc, not by string content. Only that exact
+  /// Interfaces are matched by pointer identity with worldIntersectAgentInterfaceId, not by string content. Only that exact
   /// UString instance yields a itself; every other id goes to anra.
   /// </summary>
   internal static unsafe void* QueryInterface
     (Autodesk.Catalyst.Components.OGSLink.WorldIntersectAgent* a, Interop.Objects.UString* interfaceID)
   {
 
-    if ((nint)uuc == (nint)interfaceID)
+    if ((nint)worldIntersectAgentInterfaceId == (nint)interfaceID)
     {
       return ((void*)a);
     }
