@@ -42,6 +42,9 @@ namespace Tests.OverlayControls
 
             menu.AddItems(Infos("a", "b", "c"));
             Assert.Equal(new[] { "a", "b", "c" }, menu.ControlView.Cast<ContextMenuItem>().Select(i => i.UniqueIdentifier));
+            // Infos labels each item with its id; a missing icon becomes a blank one.
+            Assert.Equal(new[] { "a", "b", "c" }, menu.ControlView.Cast<ContextMenuItem>().Select(i => i.Label));
+            Assert.All(menu.ControlView.Cast<ContextMenuItem>(), i => Assert.Equal(new Size(1, 1), i.Icon.Size));
             Assert.Equal(new[] { MenuItemLocation.Top, MenuItemLocation.Middle, MenuItemLocation.Bottom }, Positions(menu));
             Assert.Equal(new Rectangle(10, 20, 160, 72), menu.Bounds);
 

@@ -4,8 +4,9 @@ using Autodesk.Catalyst.Components.OverlayControls.Windows;
 namespace Autodesk.Catalyst.Components.OverlayControls.Controls
 {
     /// <summary>
-    /// An item of a menu window: its identifier, its place among the items (which decides how its
-    /// frame is drawn), the sub-menu it opens and whether it is highlighted.
+    /// An item of a menu window: its identifier, the label and icon it shows, its place among the
+    /// items (which decides how its frame is drawn), the sub-menu it opens and whether it is
+    /// highlighted.
     /// </summary>
     public class ContextMenuItem : Control
     {
@@ -25,6 +26,8 @@ namespace Autodesk.Catalyst.Components.OverlayControls.Controls
 
         public MenuWindow MenuWindow { get; }
         public string UniqueIdentifier { get; set; }
+        public string Label { get; set; }
+        public Bitmap Icon { get; set; }
         public MenuItemLocation MenuItemPosition { get; set; }
         public MenuWindow SubMenu { get; set; }
         public bool Highlighted { get; set; }

@@ -213,7 +213,9 @@ namespace Autodesk.Catalyst.Components.OverlayControls.Menus
 
             return new ContextMenuItem(this)
                        {
-                           UniqueIdentifier = itemInfo.mId
+                           UniqueIdentifier = itemInfo.mId,
+                           Label = itemInfo.Label,
+                           Icon = itemInfo.Icon
                        };
         }
 
