@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Threading;
 using Autodesk.Catalyst.Components.Controls.Objects;
 using Autodesk.Catalyst.Components.Framework.Events;
@@ -21,6 +22,20 @@ namespace Host
     {
         /// <summary>How often the idle event is raised while no input is waiting.</summary>
         private const int IdleIntervalMs = 10;
+
+        /// <summary>Off Windows there is no COM runtime, and Mono ends the process when an activation
+        /// fails (012's command activates the CFD importer when it is first created): the stand-in
+        /// beside the start (stubs/ole32) is loaded first, so that Mono's lookup of ole32 finds it.</summary>
+        static Program()
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                dlopen(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "libole32.so"), 2 /* RTLD_NOW */);
+            }
+        }
+
+        [DllImport("libdl.so.2")]
+        private static extern IntPtr dlopen(string file, int mode);
 
         [STAThread]
         public static int Main()

@@ -24,7 +24,8 @@ namespace Tests.FreewayApplicationCommands
             {
                 Host.Program.Execute(application, "open " + file);
                 Assert.NotNull(application.ActiveDocument);
-                // No importer can be created under Mono, so the command stays disabled.
+                // The stand-in importer answers no method under Mono, so pushing is not possible and
+                // the command stays disabled.
                 Assert.Equal(id + ": disabled", Host.Program.Execute(application, id));
             }
             finally
